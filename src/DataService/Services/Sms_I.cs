@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+using StoreSys.Models;
+using StoreSys.Models.CustomModels;
+using StoreSys.DataService.UnitOfWork;
+using System.Data.Entity;
+using StoreSys.Repository.Repositories;
+using AutoMapper;
+using StoreSys.Models.ModelView;
+using SmsIrRestful;
+
+namespace StoreSys.DataService.Services
+{
+    public interface Sms_I : IDisposable
+    {
+        List<SmsData> GetAllRecived();
+        List<SmsData> GetAllSend();
+        /// <summary>
+        /// Returns an int position of the last received message.
+        /// </summary>
+        int getLastResived();
+        SmsData Add(SmsData model);
+        SmsData Delete(SmsData model);
+    }
+}
