@@ -99,7 +99,7 @@ namespace StoreSys.DataService
             return _result;
         }
 
-        public static bool CheckForms(System.Windows.Forms.Form form, ref DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn cluTools, ref DevExpress.XtraBars.Docking2010.WindowsUIButtonPanel btns, ref DevExpress.XtraBars.BarManager barMenu)
+        public static bool CheckForms(System.Windows.Forms.Form form, ref DevExpress.XtraGrid.Columns.GridColumn cluTools, ref DevExpress.XtraBars.Docking2010.WindowsUIButtonPanel btns, ref DevExpress.XtraBars.BarManager barMenu)
         {
             bool _result = true;
             var formname = form.Name;
@@ -370,7 +370,7 @@ namespace StoreSys.DataService
 
         private static DevExpress.XtraBars.BarManager CheckingBar(DevExpress.XtraBars.BarManager barMenu)
         {
-            System.Linq.IEnumerable<DevExpress.XtraBars.BarItem> _Items = barMenu.Items.Where(w=>w.Tag != null);
+            System.Collections.Generic.IEnumerable<DevExpress.XtraBars.BarItem> _Items = barMenu.Items.Where(w=>w.Tag != null);
             foreach (var ob in _Items)
             {
                 if (ob.Tag.ToString() == "cAccess")

@@ -8,7 +8,6 @@ using StoreSys.DataService.Services;
 using StoreSys.DataService;
 using DevExpress.XtraDialogs;
 using StoreSys.Models.CustomModels;
-using StoreSys.DataService.Query;
 using SmsIrRestful;
 
 namespace StoreSys.SMS
@@ -190,6 +189,28 @@ namespace StoreSys.SMS
 			_noty.Notifications[0].Body2 = message.Aggregate((a, b) => a + Environment.NewLine + b); ;
 			_noty.ShowNotification(_noty.Notifications[0]);
 		}
+
+		/// <summary>
+		/// Sends a customer the web-panel login details (company name, company code, user name) through the
+		/// gateway's user-info template with the company's SMS account.
+		/// </summary>
+		public static UltraFastSendResponse SendUserInfo(long mobile, string companyName, string companyCode, string userName)
+		{
+			string token = new SmsIrRestful.Token().GetToken(Utility.CompanyInfo.SmsPassword, Utility.CompanyInfo.SmsUser);
+			return new UltraFast().Send(token, new UltraFastSend
+			{
+				Mobile = mobile,
+				TemplateId = UserInfoTemplateId,
+				ParameterArray = new[]
+				{
+					new UltraFastParameters { Parameter = "Company", ParameterValue = companyName },
+					new UltraFastParameters { Parameter = "Code", ParameterValue = companyCode },
+					new UltraFastParameters { Parameter = "UserName", ParameterValue = userName }
+				}
+			});
+		}
+
+		private const int UserInfoTemplateId = 1;
 
 		public void smsSender_AndAdmin(string number, string mess, string adminMess, string Acc, long idexde, string name)
 		{

@@ -1,7 +1,7 @@
 using AutoMapper;
 using StoreSys.DAL;
 using StoreSys.DAL.ViewModel;
-using StoreSys.DataService.Repository.Extensions;
+using StoreSys.SMS;
 using StoreSys.DataService.Services;
 using StoreSys.Models;
 using StoreSys.Models.CustomModels;

@@ -12,7 +12,7 @@ using System.Linq;
 using System.Security.AccessControl;
 using System.Security.Principal;
 using System.Windows.Forms;
-using static StoreSys.Tools;
+using static StoreSys.DataService.Tools;
 using static StoreSys.UserControls.frmMessageBox;
 
 namespace StoreSys.DataService.Repository

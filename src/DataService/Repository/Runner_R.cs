@@ -45,7 +45,7 @@ namespace StoreSys.DataService.Repository
                         new frmMessageBox(2001L,
         frmMessageBox.enumHed.خطا,
         frmMessageBox.enumBt.OK,
-        nameof(frmRuners),
+        "frmRunners",
         ShowMessageError
 
         ).ShowDialog();
@@ -60,7 +60,7 @@ namespace StoreSys.DataService.Repository
                     new frmMessageBox(2001L,
         frmMessageBox.enumHed.خطا,
         frmMessageBox.enumBt.OK,
-        nameof(frmRuners),
+        "frmRunners",
         ex.Message
 
         ).ShowDialog();
@@ -98,7 +98,7 @@ namespace StoreSys.DataService.Repository
                         new frmMessageBox(2001L,
         frmMessageBox.enumHed.خطا,
         frmMessageBox.enumBt.OK,
-        nameof(frmRuners),
+        "frmRunners",
         ShowMessageError
 
         ).ShowDialog();
@@ -112,7 +112,7 @@ namespace StoreSys.DataService.Repository
                     new frmMessageBox(2001L,
         frmMessageBox.enumHed.خطا,
         frmMessageBox.enumBt.OK,
-        nameof(frmRuners),
+        "frmRunners",
         ex.Message
 
         ).ShowDialog();
@@ -145,7 +145,7 @@ namespace StoreSys.DataService.Repository
                         new frmMessageBox(2001L,
         frmMessageBox.enumHed.خطا,
         frmMessageBox.enumBt.OK,
-        nameof(frmRuners),
+        "frmRunners",
         ShowMessageError
 
         ).ShowDialog();
@@ -159,7 +159,7 @@ namespace StoreSys.DataService.Repository
                     new frmMessageBox(2001L,
         frmMessageBox.enumHed.خطا,
         frmMessageBox.enumBt.OK,
-        nameof(frmRuners),
+        "frmRunners",
         ex.Message
 
         ).ShowDialog();
@@ -240,7 +240,7 @@ namespace StoreSys.DataService.Repository
                 new frmMessageBox(2001L,
         frmMessageBox.enumHed.خطا,
         frmMessageBox.enumBt.OK,
-        nameof(frmRuners),
+        "frmRunners",
         ex.Message
 
         ).ShowDialog();
@@ -262,7 +262,7 @@ namespace StoreSys.DataService.Repository
                 new frmMessageBox(2001L,
         frmMessageBox.enumHed.خطا,
         frmMessageBox.enumBt.OK,
-        nameof(frmRuners),
+        "frmRunners",
         ex.Message
 
         ).ShowDialog();
@@ -284,7 +284,7 @@ namespace StoreSys.DataService.Repository
                 new frmMessageBox(2001L,
         frmMessageBox.enumHed.خطا,
         frmMessageBox.enumBt.OK,
-        nameof(frmRuners),
+        "frmRunners",
         ex.Message
 
         ).ShowDialog();

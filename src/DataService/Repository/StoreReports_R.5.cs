@@ -82,7 +82,7 @@ namespace StoreSys.DataService.Repository
         private TicketView ToView(StoreTicketHed modelTicket, StoreDbModel db)
         {
             TicketView view = new TicketView();
-            view.Date = StoreSys.Models.Date.ToFarsi(DateTime.Now);
+            view.Date = StoreSys.Date.ToFarsi(DateTime.Now);
             if (modelTicket.Id_TiketHed > 0)
             {
                 view.Kind = modelTicket.Kind;

@@ -2,6 +2,7 @@ using EntityState = System.Data.Entity.EntityState;
 using StoreSys.DataService.Services;
 using StoreSys.Models;
 using StoreSys.Models.CustomModels;
+using StoreSys.UserControls;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;
@@ -44,6 +45,67 @@ namespace StoreSys.DataService.Repository
             }
             db.Dispose();
             return result;
+        }
+        /// <summary>
+        /// Recalculates one central product and its customers' products from the tickets
+        /// (amount = opening + receipts - issues, the same for wages) and returns its stock row.
+        /// </summary>
+        public List<MasterView> UpdateAmountsPrd(long prd, StoreDbModel db, bool disposeDB = false)
+        {
+            List<MasterView> result = new();
+            try
+            {
+                RecalcAmounts(db, db.MasterCustomers.Where(w => w.IdPrdMaster == prd).ToList());
+                result = ViewAmountsAll(db, false).Where(w => w.IdPrd == prd).ToList();
+            }
+            catch (Exception ex)
+            {
+                new frmMessageBox(2001, frmMessageBox.enumHed.خطا, frmMessageBox.enumBt.OK, "frmRep_Amounts", ex.Message).ShowDialog();
+            }
+            if (disposeDB) db.Dispose();
+            return result;
+        }
+        /// <summary>
+        /// Recalculates every customer product and every central product from the tickets; the
+        /// customer rows are returned when returnList is set.
+        /// </summary>
+        public List<MasterCustomerView> CalcAmounts_ForCustomers(bool returnList, StoreDbModel db)
+        {
+            var customers = RecalcAmounts(db, db.MasterCustomers.ToList());
+            return returnList ? customers.Select(ToViewMasterC).ToList() : new List<MasterCustomerView>();
+        }
+        private List<MasterCustomer> RecalcAmounts(StoreDbModel db, List<MasterCustomer> customers)
+        {
+            var ids = customers.Select(s => s.IdPrd).ToList();
+            var lines = db.Store_TicketDtls.Where(w => ids.Contains(w.IdPrdC))
+                .Select(s => new { s.IdPrdC, s.StoreTicketHed.Kind, s.Amount, s.Wage }).ToList();
+            var calcC = customers.Select(c => Calc(c.IdPrd, c.MojodiA, c.WageA,
+                lines.Where(w => w.IdPrdC == c.IdPrd && w.Kind == 9).Select(l => (l.Amount, l.Wage)),
+                lines.Where(w => w.IdPrdC == c.IdPrd && w.Kind == 10).Select(l => (l.Amount, l.Wage)))).ToList();
+            CalcModelToMasterCUpdate(calcC, db.MasterCustomers, db);
+            var masterIds = customers.Select(s => s.IdPrdMaster).Distinct().ToList();
+            var calcM = db.Masters.Where(w => masterIds.Contains(w.IdPrd)).ToList().Select(m =>
+            {
+                var mine = calcC.Where(c => customers.First(f => f.IdPrd == c.IdPrd).IdPrdMaster == m.IdPrd).ToList();
+                return Calc(m.IdPrd, m.MojodiA, m.WageA, mine.Select(c => (c.Varedeh, c.WageImport)), mine.Select(c => (c.Sadereh, c.WageExport)));
+            }).ToList();
+            CalcModelToMasterUpdate(calcM, db.Masters, db);
+            db.SaveChanges();
+            return customers;
+        }
+        private static CalcAmountProducts Calc(long idPrd, double mojodiA, double wageA, IEnumerable<(double Amount, double Wage)> receipts, IEnumerable<(double Amount, double Wage)> issues)
+        {
+            var r = receipts.ToList();
+            var i = issues.ToList();
+            var c = new CalcAmountProducts
+            {
+                IdPrd = idPrd, First = mojodiA, MojodiA = mojodiA, WageFirst = wageA, WageA = wageA,
+                Varedeh = r.Sum(s => s.Amount), Sadereh = i.Sum(s => s.Amount),
+                WageImport = r.Sum(s => s.Wage), WageExport = i.Sum(s => s.Wage)
+            };
+            c.Amount = mojodiA + c.Varedeh - c.Sadereh;
+            c.Wage = wageA + c.WageImport - c.WageExport;
+            return c;
         }
         /// <summary>
         /// Applies one entry to both the customer row and its linked store row, so the two stay in

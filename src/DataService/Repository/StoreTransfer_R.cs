@@ -1,7 +1,6 @@
 using AutoMapper;
 using DevExpress.XtraEditors;
 using StoreSys.DataService.Services;
-using StoreSys.Library;
 using StoreSys.Models;
 using StoreSys.Models.CustomModels;
 using StoreSys.UserControls;

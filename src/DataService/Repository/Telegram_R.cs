@@ -6,7 +6,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using static StoreSys.Tools;
+using static StoreSys.DataService.Tools;
 using static StoreSys.UserControls.frmMessageBox;
 
 namespace StoreSys.DataService.Repository

@@ -1,6 +1,4 @@
 using System;
-using StoreSys.DataService.UnitOfWork;
-using StoreSys.Repository.Repositories;
 using StoreSys.Models;
 using AutoMapper;
 using System.Collections.Generic;

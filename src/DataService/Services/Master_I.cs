@@ -1,11 +1,9 @@
-using StoreSys.DataService.UnitOfWork;
 using StoreSys.Models;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;
 using AutoMapper;
 using StoreSys.Models.CustomModels;
-using StoreSys.Repository.Repositories;
 
 namespace StoreSys.DataService.Services
 {

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using StoreSys.Models;
 using StoreSys.Models.CustomModels;
-using StoreSys.DataService.UnitOfWork;
-using StoreSys.Repository.Repositories;
 using AutoMapper;
 using System.Data.SqlClient;
 using StoreSys.DAL.ViewModel;

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using StoreSys.Models;
 using StoreSys.Models.CustomModels;
-using StoreSys.DataService.UnitOfWork;
-using StoreSys.Repository.Repositories;
 using AutoMapper;
 using DAL.ViewModel;
 using Z.EntityFramework.Extensions;

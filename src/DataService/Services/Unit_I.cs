@@ -2,11 +2,8 @@ using System;
 using System.Collections.Generic;
 using StoreSys.Models;
 using StoreSys.Models.CustomModels;
-using StoreSys.DataService.UnitOfWork;
 using System.Data.Entity;
-using StoreSys.Repository.Repositories;
 using AutoMapper;
-using StoreSys.Models.ModelView;
 
 namespace StoreSys.DataService.Services
 {

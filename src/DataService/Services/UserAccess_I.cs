@@ -1,7 +1,5 @@
 using System;
 using StoreSys.Models;
-using StoreSys.DataService.UnitOfWork;
-using StoreSys.Repository.Repositories;
 using AutoMapper;
 using StoreSys.Models.CustomModels;
 

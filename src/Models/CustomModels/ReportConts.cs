@@ -1,8 +1,3 @@
-using FarsiLibrary.Utils;
-using StoreSys.BusinessLogic;
-using StoreSys.DataAccess;
-using StoreSys.Forms;
-using StoreSys.Models.Repositories;
 using System.Collections.Generic;
 
 namespace StoreSys.Models.CustomModels

@@ -50,7 +50,7 @@ namespace StoreSys.DAL.Models.Client
         {
             if (!optionsBuilder.IsConfigured)
             {
-                optionsBuilder.UseSqlServer(StrCon);
+                optionsBuilder.UseSqlite(StrCon);
             }
         }
 

@@ -1,0 +1,9 @@
+namespace DAL.ViewModel
+{
+    public class AttachFileVM
+    {
+        public string Path { get; set; }
+        public string FileName { get; set; }
+        public byte[] FileData { get; set; }
+    }
+}

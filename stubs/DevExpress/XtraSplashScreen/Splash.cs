@@ -1,0 +1,124 @@
+// Stand-in for DevExpress WinForms (not served here): splash/wait forms shown and closed on the UI thread by SplashScreenManager.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+
+namespace DevExpress.XtraSplashScreen
+{
+    public enum ParentFormState { Locked, Unlocked }
+    public enum SplashFormStartPosition { Default, Manual }
+
+    public class SplashScreen : XtraForm
+    {
+        public SplashScreen() { FormBorderStyle = FormBorderStyle.None; StartPosition = FormStartPosition.CenterScreen; ShowInTaskbar = false; }
+        public virtual void ProcessCommand(Enum cmd, object arg) { }
+    }
+
+    public class SplashScreenManager : Component
+    {
+        static SplashScreenManager defaultManager;
+        readonly Control parent;
+        readonly Type formType;
+        Form form;
+
+        public SplashScreenManager() { }
+        public SplashScreenManager(IContainer container) { container?.Add(this); }
+        public SplashScreenManager(Form parentForm, Type splashFormType, bool useFadeIn, bool useFadeOut) { parent = parentForm; formType = splashFormType; }
+        public SplashScreenManager(Form parentForm, Type splashFormType, bool useFadeIn, bool useFadeOut, bool throwExceptionIfAlreadyOpened) : this(parentForm, splashFormType, useFadeIn, useFadeOut) { }
+        public SplashScreenManager(UserControl parentControl, Type splashFormType, bool useFadeIn, bool useFadeOut, Type parentType, bool throwExceptionIfAlreadyOpened) { parent = parentControl; formType = splashFormType; }
+
+        public static SplashScreenManager Default => defaultManager;
+        public int ClosingDelay { get; set; }
+        public SplashFormStartPosition SplashFormStartPosition { get; set; }
+        public Point SplashFormLocation { get; set; }
+        public bool IsSplashFormVisible => form != null && !form.IsDisposed && form.Visible;
+        public Form SplashForm => form;
+
+        void Open(Type t, Control owner)
+        {
+            if (IsSplashFormVisible || t == null) return;
+            form = (Form)Activator.CreateInstance(t);
+            form.ShowInTaskbar = false;
+            var of = owner?.FindForm();
+            var ob = owner == null ? Rectangle.Empty : owner.RectangleToScreen(owner.ClientRectangle);
+            if (SplashFormStartPosition == SplashFormStartPosition.Manual) { form.StartPosition = FormStartPosition.Manual; form.Location = SplashFormLocation; }
+            else if (ob.Width > 0) { form.StartPosition = FormStartPosition.Manual; form.Location = new Point(ob.X + (ob.Width - form.Width) / 2, ob.Y + (ob.Height - form.Height) / 2); }
+            else form.StartPosition = FormStartPosition.CenterScreen;
+            if (of != null && of.Visible) form.Show(of); else form.Show();
+            form.Refresh();
+            defaultManager = this;
+        }
+
+        void Close()
+        {
+            if (form == null) return;
+            var f = form; form = null;
+            if (!f.IsDisposed) { f.Close(); f.Dispose(); }
+            if (defaultManager == this) defaultManager = null;
+        }
+
+        public void ShowWaitForm() => Open(formType ?? typeof(DevExpress.XtraWaitForm.DemoWaitForm), parent);
+        public void CloseWaitForm() => Close();
+        public void SetWaitFormCaption(string caption) { (form as DevExpress.XtraWaitForm.WaitForm)?.SetCaption(caption); form?.Refresh(); }
+        public void SetWaitFormDescription(string description) { (form as DevExpress.XtraWaitForm.WaitForm)?.SetDescription(description); form?.Refresh(); }
+        public void SendCommand(Enum cmd, object arg)
+        {
+            if (form is SplashScreen s) s.ProcessCommand(cmd, arg);
+            else (form as DevExpress.XtraWaitForm.WaitForm)?.ProcessCommand(cmd, arg);
+            form?.Refresh();
+        }
+
+        static SplashScreenManager statics;
+        public static void ShowForm(Type type) => ShowForm(null, type, true, true);
+        public static void ShowForm(Form parentForm, Type type, bool useFadeIn, bool useFadeOut) { (statics = statics ?? new SplashScreenManager()).Open(type, parentForm); }
+        public static void ShowForm(Form parentForm, Type type, bool useFadeIn, bool useFadeOut, bool throwExceptionIfAlreadyOpened) => ShowForm(parentForm, type, useFadeIn, useFadeOut);
+        public static void CloseForm() => CloseForm(false);
+        public static void CloseForm(bool throwExceptionIfAlreadyClosed) { if (statics != null) statics.Close(); else defaultManager?.Close(); }
+
+        protected override void Dispose(bool disposing) { if (disposing) Close(); base.Dispose(disposing); }
+    }
+}
+
+namespace DevExpress.XtraWaitForm
+{
+    public class WaitForm : XtraForm
+    {
+        public WaitForm() { FormBorderStyle = FormBorderStyle.None; StartPosition = FormStartPosition.CenterScreen; ShowInTaskbar = false; }
+        public virtual void SetCaption(string caption) { }
+        public virtual void SetDescription(string description) { }
+        public virtual void ProcessCommand(Enum cmd, object arg) { }
+    }
+
+    public class ProgressPanel : Control
+    {
+        public ProgressPanel() { Size = new Size(246, 66); }
+        string caption = "Please Wait", description = "Loading ...";
+        public string Caption { get => caption; set { caption = value; Invalidate(); } }
+        public string Description { get => description; set { description = value; Invalidate(); } }
+        public bool ShowCaption { get; set; } = true;
+        public bool ShowDescription { get; set; } = true;
+        public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
+        public DevExpress.Utils.AppearanceObject AppearanceCaption { get; } = new DevExpress.Utils.AppearanceObject();
+        public DevExpress.Utils.AppearanceObject AppearanceDescription { get; } = new DevExpress.Utils.AppearanceObject();
+        public int AnimationToTextDistance { get; set; }
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            var flags = TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.WordBreak;
+            int h = Height / 2;
+            if (ShowCaption) TextRenderer.DrawText(e.Graphics, Caption, new Font(Font, FontStyle.Bold), new Rectangle(0, 0, Width, ShowDescription ? h : Height), ForeColor, flags);
+            if (ShowDescription) TextRenderer.DrawText(e.Graphics, Description, Font, new Rectangle(0, ShowCaption ? h : 0, Width, ShowCaption ? Height - h : Height), ForeColor, flags);
+        }
+    }
+
+    public class DemoWaitForm : WaitForm
+    {
+        readonly ProgressPanel panel = new ProgressPanel { Dock = DockStyle.Fill };
+        public DemoWaitForm() { Size = new Size(260, 80); Controls.Add(panel); }
+        public override void SetCaption(string caption) => panel.Caption = caption;
+        public override void SetDescription(string description) => panel.Description = description;
+    }
+}
