@@ -77,7 +77,7 @@ namespace StoreSys
             repUser.LoadUser(login.Model);
             Utility.CompanyInfo = StartNinject.Resolve<InfoCompany_I>().GetCompanyInfo();
             Hide();
-            DialogResult = DialogResult.OK;
+            new frmMain().Show();
         }
     }
 }

@@ -67,7 +67,7 @@ namespace StoreSys.Dashboard
             this.tabItemExport = new DevExpress.XtraEditors.TileItem();
             this.tileGroup3 = new DevExpress.XtraEditors.TileGroup();
             this.tabItemTransfer = new DevExpress.XtraEditors.TileItem();
-            this.splashScreenManager1 = new DevExpress.XtraSplashScreen.SplashScreenManager(this, typeof(WaitForm1), true, true, typeof(System.Windows.Forms.UserControl), true);
+            this.splashScreenManager1 = new DevExpress.XtraSplashScreen.SplashScreenManager(this, typeof(global::StoreSys.UserControls.WaitForm1), true, true, typeof(System.Windows.Forms.UserControl), true);
             this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
             this.xtraScrollableControl1 = new DevExpress.XtraEditors.XtraScrollableControl();
             this.lblHeadLvl1 = new DevExpress.XtraEditors.LabelControl();

@@ -20,7 +20,7 @@ namespace StoreSys.DataService
                     }
                     break;
                 case "LVL1":
-                    foreach (DevExpress.XtraNavBar.NavBarItemLink itemlink in mainMenu.Groups[3].ItemLinks)
+                    foreach (DevExpress.XtraNavBar.NavBarItemLink itemlink in mainMenu.Groups[4].ItemLinks)
                     {
                         if (itemlink.Item.Name != "navBackup")
                             itemlink.Item.Enabled = false;
@@ -30,16 +30,16 @@ namespace StoreSys.DataService
                         if (itemlink.Item.Name != "navAmount_Rep" && itemlink.Item.Name != "navIEProducts")
                             itemlink.Item.Enabled = false;
                     }
-                    mainMenu.Groups[4].Visible = false;
+                    mainMenu.Groups[5].Visible = false;
                     break;
                 case "LVL2":
-                    mainMenu.Groups[4].Visible = false;
+                    mainMenu.Groups[5].Visible = false;
                     break;
                 case "LVL3":
-                    mainMenu.Groups[4].Visible = false;
+                    mainMenu.Groups[5].Visible = false;
                     break;
                 case "LVL4":
-                    mainMenu.Groups[4].Visible = false;
+                    mainMenu.Groups[5].Visible = false;
                     tilebar.Groups[0].Items[4].Enabled = true;
                     break;
                 default:

@@ -279,7 +279,8 @@ namespace StoreSys.DataService
         {
             ErrorModel err = new ErrorModel
             {
-                Error = false
+                Error = false,
+                ErrorMessage = new List<string>()
             };
             try
             {

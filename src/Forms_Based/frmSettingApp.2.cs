@@ -12,7 +12,7 @@ using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraEditors.ButtonPanel;
 
 using StoreSys.Models;
-using StoreSys.Repository;
+using StoreSys.DataService.Repository;
 using StoreSys.Models.CustomModels;
 
 namespace StoreSys.Forms_Based

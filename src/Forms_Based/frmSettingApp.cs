@@ -316,7 +316,7 @@ namespace StoreSys.Forms_Based
             _modelSetting.FooterExport = txtExportFooter.EditValue != null ? txtExportFooter.EditValue.ToString().Trim() : "";
             _modelSetting.Footer = txtRecivedFooter.EditValue != null ? txtRecivedFooter.EditValue.ToString().Trim() : "";
 
-            Utility.UserInfo.UserSetting = _modelSetting;
+            if (_modelUser.UserC == Utility.UserInfo.UserC) Utility.UserInfo.UserSetting = _modelSetting;
         }
 
         private void UpdateSetting()
@@ -358,7 +358,7 @@ namespace StoreSys.Forms_Based
             _modelSetting.UpdateWebSiteAuto = chkAutoWebUpdate.Checked;
             _modelSetting.UpdateWebOn = Convert.ToInt32(txtWebUpdateMin.EditValue);
 
-            Utility.UserInfo.UserSetting = _modelSetting;
+            if (_modelUser.UserC == Utility.UserInfo.UserC) Utility.UserInfo.UserSetting = _modelSetting;
         }
 
         private void UpdateDGUsers()

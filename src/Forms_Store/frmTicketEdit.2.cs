@@ -7,8 +7,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraEditors.DXErrorProvider;
 using StoreSys.Models;
-using StoreSys.Enums;
-using StoreSys.LocalServices;
 using DevExpress.XtraGrid;
 using DevExpress.XtraReports;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Text;
-using CustomFormControls;
 using DevExpress.XtraReports.UI;
 using System.IO;
 using System.Windows.Forms;

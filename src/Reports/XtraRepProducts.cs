@@ -7,7 +7,6 @@ using DevExpress.DataAccess.EntityFramework;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrinting.Shape;
 using DevExpress.XtraReports.UI;
-using StoreSys.LibApp;
 
 namespace StoreSys.Reports
 {

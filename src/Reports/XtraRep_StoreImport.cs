@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
-using StoreSys.StaticClasses;
 
 namespace StoreSys.Reports
 {

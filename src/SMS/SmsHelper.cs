@@ -139,7 +139,7 @@ namespace StoreSys.SMS
 							FullName = name,
 							IdExde = idexde,
 							Intercept_Number = response.Ids[0].ID,
-							Message = message.FirstOrDefault(),
+							Message = mess,
 							Mob = number,
 							Send = true,
 							User_Id = Utility.UserInfo.UserC
@@ -258,7 +258,7 @@ namespace StoreSys.SMS
 							FullName = name,
 							IdExde = idexde,
 							Intercept_Number = response.Ids[0].ID,
-							Message = message.FirstOrDefault(),
+							Message = mess,
 							Mob = number,
 							Send = true,
 							User_Id = Utility.UserInfo.UserC

@@ -33,6 +33,7 @@ namespace StoreSys.TelegramServices {
             if (!string.IsNullOrEmpty(Utility.CompanyInfo.TelegramAccessToken)) {
                 try {
                     bot = new TelegramBot(Utility.CompanyInfo.TelegramAccessToken);
+                    Directory.CreateDirectory(Application.StartupPath + "\\TelegramData\\Send"); Directory.CreateDirectory(Application.StartupPath + "\\TelegramData\\Recived");
                     rep = StartNinject.Resolve<Telegram_I>();
                     repC = StartNinject.Resolve<ExDes_I>();
                     repM = StartNinject.Resolve<Master_I>();

@@ -101,7 +101,7 @@ namespace SmsIrRestful
 
     public class ReceiveMessage
     {
-        // Files dropped in in/ are numbered on first sight and kept in received/<id>_<name>.json.
+        // Files dropped in in/ are numbered on first sight and kept in received/<id>_<name>.json; id is the first one wanted (the caller passes last + 1).
         public ReceiveMessageResponseById GetByLastMessageID(string token, int id)
         {
             if (string.IsNullOrEmpty(token)) return new ReceiveMessageResponseById { Message = "Invalid token" };
@@ -112,7 +112,7 @@ namespace SmsIrRestful
                 foreach (var f in Directory.GetFiles(inbox, "*.json").OrderBy(f => f, StringComparer.Ordinal))
                     File.Move(f, Path.Combine(received, (next++).ToString("D9") + "_" + Path.GetFileName(f)));
                 var js = new JavaScriptSerializer();
-                var list = Directory.GetFiles(received).Where(f => Box.Id(f) > id).OrderBy(Box.Id).Select(f =>
+                var list = Directory.GetFiles(received).Where(f => Box.Id(f) >= id).OrderBy(Box.Id).Select(f =>
                 {
                     var d = js.Deserialize<Dictionary<string, object>>(File.ReadAllText(f));
                     return new ReceivedMessages { ID = Box.Id(f), MobileNo = Convert.ToString(d["mobile"]), SMSMessageBody = Convert.ToString(d["text"]) };

@@ -15,6 +15,7 @@ namespace StoreSys.DAL.Models
         protected override void OnConfiguring(DbContextOptionsBuilder optionsBuilder)
         {
             if (optionsBuilder.IsConfigured) return;
+            SqliteNative.Init();
             var cs = new SqliteConnectionStringBuilder(Properties.Settings.Default.WebManagerDb);
             if (!Path.IsPathRooted(cs.DataSource))
                 cs.DataSource = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, cs.DataSource);

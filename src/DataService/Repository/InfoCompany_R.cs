@@ -300,6 +300,7 @@ namespace StoreSys.DataService.Repository
                 entity.SmsNumber = model.SmsNumber;
                 entity.SmsPassword = Utility.Coding(model.SmsPassword);
                 entity.SmsUser = model.SmsUser;
+                entity.SmsAdminNumber = model.SmsAdminNumber;
                 entity.TelegramAccessToken = Utility.Coding(model.TelegramAccessToken);
                 dbf.Entry(entity).State = EntityState.Modified;
 
@@ -324,7 +325,8 @@ namespace StoreSys.DataService.Repository
                 try
                 {
                     model = CheckForSave(model, oldname, ref messageerror);
-                    if (!File.Exists(model.Logo))
+                    if (messageerror.Count > 0) throw new Exception(string.Join("\n", messageerror));
+                    if (File.Exists(model.Logo) && model.Logo != AddressSaveLogo)
                     {
                         File.Copy(model.Logo, AddressSaveLogo, true);
                     }
@@ -359,6 +361,12 @@ namespace StoreSys.DataService.Repository
             Infoco infoco = db.Infocoes.FirstOrDefault(f => f.ID == model.ID);
             infoco.Addres = model.Addres;
             infoco.Email_Info = model.Email_Info;
+            infoco.Email_Sale = model.Email_Sale;
+            infoco.Email_Supp = model.Email_Supp;
+            infoco.WebSite1 = model.WebSite1;
+            infoco.WebSite2 = model.WebSite2;
+            infoco.Sms_Sale = model.Sms_Sale;
+            infoco.Sms_Supp = model.Sms_Supp;
             infoco.Fax = model.Fax;
             infoco.Nameco = model.Nameco;
             infoco.Sms = model.Sms;

@@ -513,7 +513,7 @@ namespace StoreSys.DataService.Repository
                 {
                     // For a customer, blank rows come from that customer's products whose master
                     // got no row above.
-                    List<MasterCustomer> blankMC = db.MasterCustomers.Where(w => w.IdExDe == model.CustomerID && !getPrdids.Any(a => a == w.IdPrdMaster)).ToList();
+                    List<MasterCustomer> blankMC = db.MasterCustomers.Where(w => w.IdExDe == model.CustomerID && !getPrdids.Contains(w.IdPrdMaster)).ToList();
                     blankMC.ForEach(f => resetMasterC(f));
 
                     masterShow.AddRange(blankMC.Select(ToViewMaster).ToList());

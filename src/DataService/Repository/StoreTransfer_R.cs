@@ -980,7 +980,7 @@ namespace StoreSys.DataService.Repository
             List<Transfer_StoreHed> list = db.Transfer_StoreHed.ToList();
             mess = new List<string>();
             var MessageList = new List<string>();
-            if (model.Lock || model.Archive)
+            if ((model.Lock || model.Archive) && list.Any(w => w.Id_TransferHed == model.Id_TransferHed && w.Lock == model.Lock && w.Archive == model.Archive))
             {
                 error = false;
                 if (model.Lock)

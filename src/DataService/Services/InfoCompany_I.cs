@@ -26,7 +26,7 @@ namespace StoreSys.DataService.Services
         /// <summary>
         /// dispose says whether the passed context is disposed after the backup.
         /// </summary>
-        bool SaveBackup(string strpath, StoreDbModel db, bool dispose);
+        bool SaveBackup(string strpath, StoreDbModel db, bool dispose = false);
         Infoco UpdateBot(Infoco model);
         Infoco Update(Infoco model, string oldName, string AddressSaveLogo);
 

@@ -21,7 +21,7 @@ namespace DevExpress.Utils
     {
         public FormatType FormatType { get; set; }
         public string FormatString { get; set; } = "";
-        public string GetDisplayText(object v) => v is System.IFormattable f && !string.IsNullOrEmpty(FormatString) ? f.ToString(FormatString, null) : v?.ToString() ?? "";
+        public string GetDisplayText(object v) => v is System.IFormattable f && !string.IsNullOrEmpty(FormatString) ? (FormatString.Contains("{0") ? string.Format(FormatString, v) : f.ToString(FormatString, null)) : v?.ToString() ?? "";
     }
 
     public class TextOptions

@@ -76,14 +76,14 @@ namespace DevExpress.XtraBars.Docking2010
                 if (!(ib is BaseButtonImpl b) || !b.Visible) continue;
                 if (b.IsSeparator) { _flow.Controls.Add(new Label { Width = 8, Height = 1 }); continue; }
                 var img = b.ImageOptionsCore?.Image;
+                var tip = b.SuperTip?.ToString(); if (string.IsNullOrEmpty(tip)) tip = b.ToolTip;
                 var btn = new Button
                 {
-                    Text = b.UseCaption ? b.Caption : "", Image = b.UseImage ? img : null, Enabled = b.Enabled,
+                    Text = b.UseCaption || img == null ? (string.IsNullOrEmpty(b.Caption) ? tip : b.Caption) : "", Image = b.UseImage ? img : null, Enabled = b.Enabled,
                     TextImageRelation = TextImageRelation.ImageAboveText, AutoSize = true, MinimumSize = new Size(b.Width > 0 ? b.Width : 48, 40),
                     FlatStyle = FlatStyle.Flat, Margin = new Padding(Math.Max(2, ButtonInterval / 2))
                 };
                 btn.FlatAppearance.BorderSize = b.Style == ButtonStyle.CheckButton && b.Checked ? 2 : 0;
-                var tip = b.SuperTip?.ToString(); if (string.IsNullOrEmpty(tip)) tip = b.ToolTip;
                 if (!string.IsNullOrEmpty(tip)) new ToolTip().SetToolTip(btn, tip);
                 btn.Click += (s, e) => PerformClick(ib);
                 _flow.Controls.Add(btn);

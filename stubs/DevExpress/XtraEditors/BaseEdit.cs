@@ -24,7 +24,7 @@ namespace DevExpress.XtraEditors
     {
         readonly RepositoryItem properties;
         object editValue;
-        public BaseEdit() { properties = CreateRepositoryItem(); properties.OwnerEdit = this; }
+        public BaseEdit() { SetStyle(ControlStyles.SupportsTransparentBackColor, true); properties = CreateRepositoryItem(); properties.OwnerEdit = this; }
         protected virtual RepositoryItem CreateRepositoryItem() => new RepositoryItem();
         [Browsable(false)] public RepositoryItem Properties => properties;
         public object MenuManager { get; set; }
@@ -53,8 +53,18 @@ namespace DevExpress.XtraEditors
             return true;
         }
 
+        // Bound value first, as .NET's EndEdit pull would give the editor's handlers (Mono's EndEdit does not pull).
+        void WriteBindings()
+        {
+            foreach (Binding b in DataBindings)
+                if (b.DataSourceUpdateMode == DataSourceUpdateMode.OnPropertyChanged && (b.PropertyName == "EditValue" || b.PropertyName == "Text" || b.PropertyName == "Value"))
+                    b.WriteValue();
+        }
+        protected override void OnTextChanged(EventArgs e) { WriteBindings(); base.OnTextChanged(e); }
+
         protected virtual void OnEditValueChanged()
         {
+            WriteBindings();
             properties.RaiseEditValueChanged(this);
             EditValueChanged?.Invoke(this, EventArgs.Empty);
         }
@@ -161,6 +171,7 @@ namespace DevExpress.XtraEditors
     public class MemoEdit : TextEdit
     {
         public MemoEdit() { box.Multiline = true; box.AcceptsReturn = true; box.ScrollBars = ScrollBars.Vertical; Size = new Size(100, 96); }
+        protected override void OnLayout(LayoutEventArgs e) { base.OnLayout(e); box.Height = ClientSize.Height; }
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemMemoEdit();
         public new RepositoryItemMemoEdit Properties => (RepositoryItemMemoEdit)base.Properties;
         public string[] Lines { get => box.Lines; set => box.Lines = value; }

@@ -173,6 +173,7 @@ namespace DevExpress.XtraEditors.Repository
         public string Caption { get; set; }
         public object ValueChecked { get; set; } = true;
         public object ValueUnchecked { get; set; } = false;
+        public int RadioGroupIndex { get; set; } = -1;
         public event EventHandler CheckedChanged;
         internal void RaiseCheckedChanged(object s) => CheckedChanged?.Invoke(s, EventArgs.Empty);
     }

@@ -88,7 +88,7 @@ namespace DevExpress.XtraEditors
         public string Name { get; set; }
         public int Id { get; set; }
         public object Tag { get; set; }
-        public string Text { get => text ?? (Elements.Count > 0 ? Elements[0].Text : null); set { text = value; OnChanged(); } }
+        public string Text { get => text ?? (Elements.Count > 0 ? Elements[0].Text : null); set { if (Elements.Count > 0) Elements[0].Text = value; else text = value; OnChanged(); } }
         public bool Enabled { get => enabled; set { enabled = value; OnChanged(); } }
         public bool Visible { get => visible; set { visible = value; OnChanged(); } }
         public bool Checked { get => isChecked; set { if (isChecked == value) return; isChecked = value; OnChanged(); CheckedChanged?.Invoke(this, new TileItemEventArgs(this)); } }
@@ -196,6 +196,7 @@ namespace DevExpress.XtraEditors
 
         internal void RefreshItem(TileItem item)
         {
+            if (InvokeRequired) { BeginInvoke((Action)(() => RefreshItem(item))); return; }
             foreach (Control c in panel.Controls) if (c.Tag == item && c is Button b) { Apply(b, item); return; }
             Rebuild();
         }

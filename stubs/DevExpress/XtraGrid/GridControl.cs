@@ -14,7 +14,7 @@ using DevExpress.XtraGrid.Views.Grid;
 
 namespace DevExpress.XtraGrid
 {
-    public class GridControl : Control, ISupportInitialize
+    public class GridControl : Control, ISupportInitialize, Utils.ISearchControlClient
     {
         public const int InvalidRowHandle = int.MinValue;
         object _ds; BaseView _main; bool _init;
@@ -51,6 +51,7 @@ namespace DevExpress.XtraGrid
         internal bool Initializing => _init;
         public void RefreshDataSource() => _main?.RefreshData();
         public void ApplyFindFilter(string text) { if (_main is ColumnView v) v.FindFilterText = text; }
+        void Utils.ISearchControlClient.ApplyFindFilter(XtraEditors.SearchControl source, string text) => ApplyFindFilter(text);
         protected override void OnCreateControl() { base.OnCreateControl(); Load?.Invoke(this, EventArgs.Empty); }
 
         internal void ViewChanged(ColumnView v)

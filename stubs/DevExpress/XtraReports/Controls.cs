@@ -146,4 +146,11 @@ namespace DevExpress.XtraReports.UI
     public class PageFooterBand : Band { }
     public class TopMarginBand : Band { }
     public class BottomMarginBand : Band { }
+    public class DetailReportBand : Band
+    {
+        public List<Band> Bands { get; } = new List<Band>();
+        public string DataMember { get; set; } = "";
+        public int Level { get; set; }
+        internal override IEnumerable<XRControl> Children => Bands;
+    }
 }

@@ -68,7 +68,7 @@ namespace DevExpress.XtraReports.UI
             var sb = new StringBuilder();
             object first = rows.FirstOrDefault(), last = rows.LastOrDefault();
             Emit<TopMarginBand>(sb, first); Emit<ReportHeaderBand>(sb, first); Emit<PageHeaderBand>(sb, first);
-            foreach (var r in rows) Emit<DetailBand>(sb, r);
+            foreach (var r in rows) Detail(sb, r, Bands);
             Emit<ReportFooterBand>(sb, last); Emit<PageFooterBand>(sb, last); Emit<BottomMarginBand>(sb, last);
             row = null;
             return sb.ToString();
@@ -93,9 +93,21 @@ namespace DevExpress.XtraReports.UI
             else if (m != null) rows.Add(m);
         }
 
-        void Emit<T>(StringBuilder sb, object r) where T : Band
+        void Detail(StringBuilder sb, object r, List<Band> bands)
         {
-            foreach (var b in Bands.OfType<T>())
+            Emit<DetailBand>(sb, r, bands);
+            foreach (var d in bands.OfType<DetailReportBand>())
+            {
+                var kids = Get(r, d.DataMember.Split('.'), out _) is IEnumerable l && !(l is string) ? l.Cast<object>().ToList() : new List<object>();
+                Emit<ReportHeaderBand>(sb, kids.FirstOrDefault() ?? r, d.Bands);
+                foreach (var k in kids) Detail(sb, k, d.Bands);
+                Emit<ReportFooterBand>(sb, kids.LastOrDefault() ?? r, d.Bands);
+            }
+        }
+
+        void Emit<T>(StringBuilder sb, object r, List<Band> bands = null) where T : Band
+        {
+            foreach (var b in (bands ?? Bands).OfType<T>())
             {
                 row = r;
                 if (b.Visible && b.RaiseBeforePrint())

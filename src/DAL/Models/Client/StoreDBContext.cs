@@ -50,6 +50,7 @@ namespace StoreSys.DAL.Models.Client
         {
             if (!optionsBuilder.IsConfigured)
             {
+                SqliteNative.Init();
                 optionsBuilder.UseSqlite(StrCon);
             }
         }

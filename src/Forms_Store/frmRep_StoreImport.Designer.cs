@@ -1,0 +1,229 @@
+namespace StoreSys.Forms_Store
+{
+    partial class frmRep_StoreImport
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null)) components.Dispose();
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
+            this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
+            this.txtSOfDate = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
+            this.txtSToDate = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
+            this.lookCustomer = new DevExpress.XtraEditors.LookUpEdit();
+            this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
+            this.txtHavale = new DevExpress.XtraEditors.TextEdit();
+            this.pnl_btns = new DevExpress.XtraEditors.PanelControl();
+            this.btnPanel = new DevExpress.XtraBars.Docking2010.WindowsUIButtonPanel();
+            this.uc_print1 = new StoreSys.UserControls.uc_print();
+            this.uc_Exit1 = new StoreSys.UserControls.uc_Exit();
+            this.GrdDataView = new DevExpress.XtraGrid.GridControl();
+            this.grdHed = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.cluNumber = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.cluDate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.cluName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.cluHavaleh = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.cluAmount = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.cluWage = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.cluPass = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.cluBaskol = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.cluChange = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.cluTakhliye = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.cluOther = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.cluTax = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.cluPrice = new DevExpress.XtraGrid.Columns.GridColumn();
+            ((System.ComponentModel.ISupportInitialize)(this.GrdDataView)).BeginInit();
+            this.panelControl1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // panelControl1
+            // 
+            this.panelControl1.Controls.Add(this.labelControl1);
+            this.panelControl1.Controls.Add(this.txtSOfDate);
+            this.panelControl1.Controls.Add(this.labelControl2);
+            this.panelControl1.Controls.Add(this.txtSToDate);
+            this.panelControl1.Controls.Add(this.labelControl3);
+            this.panelControl1.Controls.Add(this.lookCustomer);
+            this.panelControl1.Controls.Add(this.labelControl4);
+            this.panelControl1.Controls.Add(this.txtHavale);
+            this.panelControl1.Controls.Add(this.pnl_btns);
+            this.panelControl1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelControl1.Name = "panelControl1";
+            this.panelControl1.Size = new System.Drawing.Size(1100, 100);
+            // 
+            // labelControl1
+            // 
+            this.labelControl1.Location = new System.Drawing.Point(1000, 18);
+            this.labelControl1.Name = "labelControl1";
+            this.labelControl1.Size = new System.Drawing.Size(80, 19);
+            this.labelControl1.Text = "از تاریخ";
+            // 
+            // txtSOfDate
+            // 
+            this.txtSOfDate.Location = new System.Drawing.Point(860, 15);
+            this.txtSOfDate.Name = "txtSOfDate";
+            this.txtSOfDate.Size = new System.Drawing.Size(130, 26);
+            this.txtSOfDate.TabIndex = 0;
+            // 
+            // labelControl2
+            // 
+            this.labelControl2.Location = new System.Drawing.Point(1000, 58);
+            this.labelControl2.Name = "labelControl2";
+            this.labelControl2.Size = new System.Drawing.Size(80, 19);
+            this.labelControl2.Text = "تا تاریخ";
+            // 
+            // txtSToDate
+            // 
+            this.txtSToDate.Location = new System.Drawing.Point(860, 55);
+            this.txtSToDate.Name = "txtSToDate";
+            this.txtSToDate.Size = new System.Drawing.Size(130, 26);
+            this.txtSToDate.TabIndex = 1;
+            // 
+            // labelControl3
+            // 
+            this.labelControl3.Location = new System.Drawing.Point(730, 18);
+            this.labelControl3.Name = "labelControl3";
+            this.labelControl3.Size = new System.Drawing.Size(110, 19);
+            this.labelControl3.Text = "نام مشتری (انبار)";
+            // 
+            // lookCustomer
+            // 
+            this.lookCustomer.Location = new System.Drawing.Point(480, 15);
+            this.lookCustomer.Name = "lookCustomer";
+            this.lookCustomer.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Delete)});
+            this.lookCustomer.Properties.NullText = "";
+            this.lookCustomer.Properties.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.lookCustomer_Properties_ButtonClick);
+            this.lookCustomer.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.lookCustomer.Size = new System.Drawing.Size(242, 26);
+            this.lookCustomer.TabIndex = 2;
+            // 
+            // labelControl4
+            // 
+            this.labelControl4.Location = new System.Drawing.Point(730, 58);
+            this.labelControl4.Name = "labelControl4";
+            this.labelControl4.Size = new System.Drawing.Size(110, 19);
+            this.labelControl4.Text = "حواله/بارنامه";
+            // 
+            // txtHavale
+            // 
+            this.txtHavale.Location = new System.Drawing.Point(480, 55);
+            this.txtHavale.Name = "txtHavale";
+            this.txtHavale.Size = new System.Drawing.Size(242, 26);
+            this.txtHavale.TabIndex = 3;
+            // 
+            // pnl_btns
+            // 
+            this.pnl_btns.Controls.Add(this.btnPanel);
+            this.pnl_btns.Controls.Add(this.uc_print1);
+            this.pnl_btns.Controls.Add(this.uc_Exit1);
+            this.pnl_btns.Dock = System.Windows.Forms.DockStyle.Left;
+            this.pnl_btns.Name = "pnl_btns";
+            this.pnl_btns.Size = new System.Drawing.Size(240, 96);
+            // 
+            // btnPanel
+            // 
+            this.btnPanel.Buttons.AddRange(new DevExpress.XtraEditors.ButtonPanel.IBaseButton[] {
+            new DevExpress.XtraBars.Docking2010.WindowsUIButton("جستجو", true, null, DevExpress.XtraBars.Docking2010.ButtonStyle.PushButton, "", -1, true, null, true, false, true, null, -1, false)});
+            this.btnPanel.Dock = System.Windows.Forms.DockStyle.Left;
+            this.btnPanel.Name = "btnPanel";
+            this.btnPanel.Size = new System.Drawing.Size(80, 96);
+            this.btnPanel.ButtonClick += new DevExpress.XtraBars.Docking2010.ButtonEventHandler(this.btnPanel_ButtonClick);
+            // 
+            // uc_print1
+            // 
+            this.uc_print1.Dock = System.Windows.Forms.DockStyle.Left;
+            this.uc_print1.Name = "uc_print1";
+            this.uc_print1.Size = new System.Drawing.Size(80, 96);
+            // 
+            // uc_Exit1
+            // 
+            this.uc_Exit1.Dock = System.Windows.Forms.DockStyle.Left;
+            this.uc_Exit1.Name = "uc_Exit1";
+            this.uc_Exit1.Size = new System.Drawing.Size(80, 96);
+            // 
+            // GrdDataView
+            // 
+            this.GrdDataView.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.GrdDataView.MainView = this.grdHed;
+            this.GrdDataView.Name = "GrdDataView";
+            this.GrdDataView.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.grdHed });
+            // 
+            // grdHed
+            // 
+            this.grdHed.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.cluNumber, this.cluDate, this.cluName, this.cluHavaleh, this.cluAmount, this.cluWage, this.cluPass,
+            this.cluBaskol, this.cluChange, this.cluTakhliye, this.cluOther, this.cluTax, this.cluPrice});
+            this.grdHed.GridControl = this.GrdDataView;
+            this.grdHed.Name = "grdHed";
+            this.grdHed.OptionsBehavior.Editable = false;
+            this.grdHed.OptionsView.ShowFooter = true;
+            this.cluNumber.Caption = "شماره"; this.cluNumber.FieldName = "Number_Ticket"; this.cluNumber.Visible = true;
+            this.cluDate.Caption = "تاریخ"; this.cluDate.FieldName = "Date"; this.cluDate.Visible = true;
+            this.cluName.Caption = "نام مشتری"; this.cluName.FieldName = "Name"; this.cluName.Visible = true;
+            this.cluHavaleh.Caption = "حواله/بارنامه"; this.cluHavaleh.FieldName = "Havale_Barname"; this.cluHavaleh.Visible = true;
+            this.cluAmount.Caption = "تعداد کل"; this.cluAmount.FieldName = "Total_Amount"; this.cluAmount.Visible = true;
+            this.cluWage.Caption = "وزن کل"; this.cluWage.FieldName = "Total_Wage"; this.cluWage.Visible = true;
+            this.cluPass.Caption = "پسکرایه"; this.cluPass.FieldName = "Bongah_Paskeraye"; this.cluPass.Visible = true;
+            this.cluBaskol.Caption = "باسکول"; this.cluBaskol.FieldName = "Baskol"; this.cluBaskol.Visible = true;
+            this.cluChange.Caption = "تعویض"; this.cluChange.FieldName = "Dirkard_Taviz"; this.cluChange.Visible = true;
+            this.cluTakhliye.Caption = "تخلیه"; this.cluTakhliye.FieldName = "Bargiri_Takhliye"; this.cluTakhliye.Visible = true;
+            this.cluOther.Caption = "متفرقه"; this.cluOther.FieldName = "OtherCost"; this.cluOther.Visible = true;
+            this.cluTax.Caption = "مالیات و عوارض"; this.cluTax.FieldName = "Tax"; this.cluTax.Visible = true;
+            this.cluPrice.Caption = "جمع کل"; this.cluPrice.FieldName = "Total_Price"; this.cluPrice.Visible = true;
+            // 
+            // frmRep_StoreImport
+            // 
+            this.ClientSize = new System.Drawing.Size(1100, 600);
+            this.Controls.Add(this.GrdDataView);
+            this.Controls.Add(this.panelControl1);
+            this.Name = "frmRep_StoreImport";
+            this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.RightToLeftLayout = true;
+            this.Text = "گزارش رسید انبار";
+            this.Load += new System.EventHandler(this.frmRep_StoreImport_Load);
+            this.Shown += new System.EventHandler(this.frmRep_StoreImport_Shown);
+            ((System.ComponentModel.ISupportInitialize)(this.GrdDataView)).EndInit();
+            this.panelControl1.ResumeLayout(false);
+            this.ResumeLayout(false);
+        }
+
+        private DevExpress.XtraEditors.PanelControl panelControl1;
+        private DevExpress.XtraEditors.LabelControl labelControl1;
+        private DevExpress.XtraEditors.TextEdit txtSOfDate;
+        private DevExpress.XtraEditors.LabelControl labelControl2;
+        private DevExpress.XtraEditors.TextEdit txtSToDate;
+        private DevExpress.XtraEditors.LabelControl labelControl3;
+        private DevExpress.XtraEditors.LookUpEdit lookCustomer;
+        private DevExpress.XtraEditors.LabelControl labelControl4;
+        private DevExpress.XtraEditors.TextEdit txtHavale;
+        private DevExpress.XtraEditors.PanelControl pnl_btns;
+        private DevExpress.XtraBars.Docking2010.WindowsUIButtonPanel btnPanel;
+        private StoreSys.UserControls.uc_print uc_print1;
+        private StoreSys.UserControls.uc_Exit uc_Exit1;
+        private DevExpress.XtraGrid.GridControl GrdDataView;
+        private DevExpress.XtraGrid.Views.Grid.GridView grdHed;
+        private DevExpress.XtraGrid.Columns.GridColumn cluNumber;
+        private DevExpress.XtraGrid.Columns.GridColumn cluDate;
+        private DevExpress.XtraGrid.Columns.GridColumn cluName;
+        private DevExpress.XtraGrid.Columns.GridColumn cluHavaleh;
+        private DevExpress.XtraGrid.Columns.GridColumn cluAmount;
+        private DevExpress.XtraGrid.Columns.GridColumn cluWage;
+        private DevExpress.XtraGrid.Columns.GridColumn cluPass;
+        private DevExpress.XtraGrid.Columns.GridColumn cluBaskol;
+        private DevExpress.XtraGrid.Columns.GridColumn cluChange;
+        private DevExpress.XtraGrid.Columns.GridColumn cluTakhliye;
+        private DevExpress.XtraGrid.Columns.GridColumn cluOther;
+        private DevExpress.XtraGrid.Columns.GridColumn cluTax;
+        private DevExpress.XtraGrid.Columns.GridColumn cluPrice;
+    }
+}

@@ -1,0 +1,194 @@
+using System.Data.SQLite;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraBars.Docking2010;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Layout;
+using DevExpress.XtraNavBar;
+using StoreSys.DataService;
+using StoreSys.DataService.Services;
+using StoreSys.Forms_Based;
+using StoreSys.Models.CustomModels;
+using Xunit;
+
+namespace StoreSys.Tests
+{
+    /// <summary>Issue 7: company info, users and access levels, per-user settings.</summary>
+    public class SettingsTests
+    {
+        public SettingsTests() => TestDb.Fresh();
+
+        static T F<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        static void Click(object frm, string panel) { var p = F<WindowsUIButtonPanel>(frm, panel); p.PerformClick(p.Buttons[0]); }
+
+        static frmSettingApp OpenSettings() { var frm = new frmSettingApp(); frm.Show(); Application.DoEvents(); return frm; }
+
+        static int Row(frmSettingApp frm, string user)
+        {
+            var lv = F<LayoutView>(frm, "Lv_Users");
+            return Enumerable.Range(0, lv.RowCount).Single(h => ((UserView)lv.GetRow(h)).UserName == user);
+        }
+
+        // The card's tool button: 0 edit, 1 delete.
+        static void Card(frmSettingApp frm, string user, int button) =>
+            F<LayoutView>(frm, "Lv_Users").ClickCellButton(Row(frm, user), F<LayoutViewColumn>(frm, "clutools"), button);
+
+        static void AddUser(frmSettingApp frm, string name, string pass, string level = null)
+        {
+            Click(frm, "UserListBtn");
+            F<TextEdit>(frm, "txtUserName").Text = name;
+            F<TextEdit>(frm, "txtNewPassword").Text = pass;
+            F<CheckEdit>(frm, "chkStatus").Checked = true;
+            Click(frm, "UserSaveBtn");
+            if (level == null) return;
+            Card(frm, name, 0);
+            F<CheckEdit>(frm, "chkLvl" + level).Checked = true;
+            Click(frm, "btnSaveAccess");
+        }
+
+        static void Close(Form frm) { frm.Close(); frm.Dispose(); }
+
+        [Fact]
+        public void Company_info_is_saved_and_reloaded_and_an_empty_name_is_refused()
+        {
+            using (var con = new SQLiteConnection("Data Source=" + Path.Combine(TestDb.Folder, "StoreDB.db")))
+            {
+                con.Open();
+                using (var cmd = con.CreateCommand())
+                {
+                    cmd.CommandText = "INSERT INTO City (Id,CityName,User_Id,DateModified) VALUES (5,'تهران',1,'2024-01-01');" +
+                                      "INSERT INTO State (Id,StateName,Id_City,User_Id,DateModified) VALUES (7,'شمیران',5,1,'2024-01-01'),(8,'اصفهان',6,1,'2024-01-01');";
+                    cmd.ExecuteNonQuery();
+                }
+            }
+            var logo = Path.Combine(TestDb.Folder, "in.png");
+            using (var bmp = new Bitmap(8, 8)) bmp.Save(logo);
+            var frm = new frmInfoCompany(); frm.Show(); Application.DoEvents();
+            Assert.Equal("شرکت نمونه", F<TextEdit>(frm, "txtNameco").Text);
+            F<TextEdit>(frm, "txtNameco").Text = "انبار آزمون";
+            F<TextEdit>(frm, "txtWebSite1").Text = "store.example";
+            F<TextEdit>(frm, "txtSms_Sale").Text = "3000123";
+            F<TextEdit>(frm, "txtCompanyId").Text = "C-77";
+            F<CheckEdit>(frm, "chkActiveWebSite").Checked = true;
+            F<LookUpEdit>(frm, "lookCity").EditValue = 5;
+            Assert.Equal(new[] { "شمیران" }, ((System.Collections.IEnumerable)F<LookUpEdit>(frm, "lookState").Properties.DataSource).Cast<Models.State>().Select(s => s.StateName));
+            F<LookUpEdit>(frm, "lookState").EditValue = 7;
+            F<ButtonEdit>(frm, "btnLogo").Text = logo;
+            using (var d = new Dialogs()) { Click(frm, "btnPanel"); Assert.Empty(d.Codes); }
+
+            var info = Utility.CompanyInfo;
+            Assert.Equal("انبار آزمون", info.Nameco);
+            Assert.Equal("store.example", info.WebSite1);
+            Assert.Equal("3000123", info.Sms_Sale);
+            Assert.Equal("C-77", Utility.DeCoding(info.CompanyId));
+            Assert.True(info.ActiveWebSite);
+            Assert.Equal("شمیران", info.State.StateName);
+            Assert.Equal(Path.Combine(Application.StartupPath, "Logo.png"), info.Logo);
+            Assert.True(File.Exists(info.Logo));
+            File.Delete(info.Logo);
+
+            F<TextEdit>(frm, "txtNameco").Text = "";
+            using (var d = new Dialogs()) { Click(frm, "btnPanel"); Assert.Contains(2001L, d.Codes); }
+            Assert.Same(info, Utility.CompanyInfo);
+            Assert.Equal("انبار آزمون", TestDb.Resolve<InfoCompany_I>().GetCompanyInfo().Nameco);
+            Close(frm);
+        }
+
+        [Fact]
+        public void A_user_added_with_LVL1_logs_in_and_is_kept_out_of_the_screens_LVL1_may_not_open()
+        {
+            var frm = OpenSettings();
+            AddUser(frm, "ali", "1234", "1");
+            Close(frm);
+            Assert.True(TestDb.Resolve<User_I>().Login("ali", "wrong").Error);
+            TestDb.LoginAs("ali", "1234");
+            Assert.Equal("LVL1", Utility.UserInfo.UserAccessList.Access_En);
+            Assert.False(Utility.UserInfo.UserIsAdmin || Utility.UserInfo.UserIsSuperAdmin);
+
+            foreach (var f in new Form[] { new frmSettingApp(), new frmInfoCompany() })
+            {
+                f.Show(); Application.DoEvents();
+                Assert.False(f.Visible, f.Name);
+                Close(f);
+            }
+            Assert.True(CheckingAccessLvl.CheckForms(new Form { Name = "frmCustomers" }));
+            Assert.False(CheckingAccessLvl.CheckForms(new Form { Name = "frmRep_Income" }));
+
+            // frmMain's groups: base, in/out, reports, tickets, settings, archive.
+            var nav = new NavBarControl();
+            NavBarGroup G(params string[] items) { var g = new NavBarGroup(); foreach (var i in items) g.ItemLinks.Add(new NavBarItem { Name = i }); nav.Groups.Add(g); return g; }
+            G("navCustomers"); G("NavImportStore");
+            var reports = G("navAmount_Rep", "navIEProducts", "navIncome_Rep");
+            var tickets = G("navBarNewTicket");
+            var settings = G("navBarInfo", "navUser", "navBackup");
+            var archive = G("navTransferDel");
+            var tiles = new DevExpress.XtraBars.Navigation.TileBar();
+            var tg = new DevExpress.XtraBars.Navigation.TileBarGroup();
+            for (int i = 0; i < 6; i++) tg.Items.Add(new DevExpress.XtraBars.Navigation.TileBarItem());
+            tiles.Groups.Add(tg);
+            CheckingAccessLvl.CheckMainForm(ref nav, ref tiles);
+            Assert.Equal(new[] { false, false, true }, settings.ItemLinks.Select(l => l.Item.Enabled));
+            Assert.Equal(new[] { true, true, false }, reports.ItemLinks.Select(l => l.Item.Enabled));
+            Assert.True(tickets.ItemLinks[0].Item.Enabled && tickets.Visible);
+            Assert.False(archive.Visible);
+        }
+
+        [Fact]
+        public void A_password_changes_only_with_the_current_one_and_the_current_user_cannot_be_deleted()
+        {
+            var rep = TestDb.Resolve<User_I>();
+            var frm = OpenSettings();
+            AddUser(frm, "reza", "old");
+            Card(frm, "reza", 0);
+            F<TextEdit>(frm, "txtPassword").Text = "wrong";
+            F<TextEdit>(frm, "txtNewPassword").Text = "new";
+            Click(frm, "UserSaveBtn");
+            Assert.True(rep.Login("reza", "new").Error);
+            Assert.False(rep.Login("reza", "old").Error);
+
+            Card(frm, "reza", 0);
+            F<TextEdit>(frm, "txtPassword").Text = "old";
+            F<TextEdit>(frm, "txtNewPassword").Text = "new";
+            Click(frm, "UserSaveBtn");
+            Assert.False(rep.Login("reza", "new").Error);
+
+            using (var d = new Dialogs(DialogResult.Yes))
+            {
+                Card(frm, "reza", 1);
+                Card(frm, "admin", 1);
+                Assert.Equal(new long[] { 1000, 1000 }, d.Codes);
+            }
+            Assert.Equal(new[] { "admin" }, rep.GetAll().Select(u => u.UserName));
+            Assert.Contains(Application.OpenForms.Cast<Form>(), f => "alarm".Equals(f.Tag) && f.Controls[0].Text.Contains("کاربر جاری"));
+            Close(frm);
+        }
+
+        [Fact]
+        public void The_tax_percent_applies_at_once_to_the_current_user_only_and_is_read_back_at_login()
+        {
+            var frm = OpenSettings();
+            F<SpinEdit>(frm, "txtTax").EditValue = 9m;
+            F<SpinEdit>(frm, "txtTol").EditValue = 1m;
+            Click(frm, "btnSettingSave");
+            Assert.Equal(9, Utility.UserInfo.UserSetting.Tax);
+
+            // Another user's settings go to that user's row and leave the current user's alone.
+            AddUser(frm, "sara", "1");
+            Card(frm, "sara", 0);
+            F<SpinEdit>(frm, "txtTax").EditValue = 5m;
+            Click(frm, "btnSettingSave");
+            Assert.Equal(9, Utility.UserInfo.UserSetting.Tax);
+            var rep = TestDb.Resolve<UserSetting_I>();
+            Assert.Equal(5, rep.GetByUserC(rep.GetByUserC(1).UserC + 1).Tax);
+            Close(frm);
+
+            TestDb.LoginAs("admin", "admin");
+            Assert.Equal(9, Utility.UserInfo.UserSetting.Tax);
+            Assert.Equal(1, Utility.UserInfo.UserSetting.Toll);
+        }
+    }
+}

@@ -1,0 +1,195 @@
+using System;
+using System.Configuration;
+using System.Reflection;
+using System.Data.SQLite;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using StoreSys.DAL.Models;
+using StoreSys.DAL.ErrorModels;
+using StoreSys.DAL.Models.Client;
+using StoreSys.DAL.Repository;
+using StoreSys.DAL.ViewModel;
+using StoreSys.Forms_Based;
+using DevExpress.XtraBars.Docking2010;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using StoreSys.DataService.Services;
+using StoreSys.Models.CustomModels;
+using StoreSys.UserControls;
+using Xunit;
+
+namespace StoreSys.Tests
+{
+    /// <summary>Issue 11: the web panel upload and the support tickets, on temporary manager and company SQLite files.</summary>
+    public class WebTests : IDisposable
+    {
+        static readonly ApplicationSettingsBase Settings = (ApplicationSettingsBase)typeof(Utility).Assembly.GetType("StoreSys.Properties.Settings").GetProperty("Default", BindingFlags.Public | BindingFlags.Static).GetValue(null);
+        readonly object oldManager = Settings["WebManagerDb"];
+        readonly string companyDb;
+
+        public WebTests()
+        {
+            TestDb.Fresh();
+            Exec(Path.Combine(TestDb.Folder, "StoreDB.db"), "INSERT INTO City VALUES (1,'تهران',1,'2024-01-01 00:00:00'); INSERT INTO State VALUES (7,'ری',1,1,'2024-01-01 00:00:00');");
+            var manager = Create("manager.db", "StoreDBW_Manager.sql");
+            companyDb = Create("company.db", "StoreDBWeb.sql");
+            Settings["WebManagerDb"] = "Data Source=" + manager;
+            Utility.CompanyInfo.ActiveWebSite = true;
+            Utility.CompanyInfo.CompanyId = Utility.Coding("C-100");
+        }
+
+        public void Dispose() => Settings["WebManagerDb"] = oldManager;
+
+        static string Create(string name, string schema)
+        {
+            var file = Path.Combine(TestDb.Folder, name);
+            Exec(file, File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "db", schema)));
+            return file;
+        }
+
+        static void Exec(string file, string sql, params (string, object)[] ps)
+        {
+            using (var con = new SQLiteConnection("Data Source=" + file))
+            using (var cmd = con.CreateCommand())
+            {
+                con.Open();
+                cmd.CommandText = sql;
+                foreach (var (n, v) in ps) cmd.Parameters.AddWithValue(n, v);
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        void Register()
+        {
+            using (var db = new StoreDBWebContext())
+            {
+                db.CompanyInformations.Add(new CompanyInformation { CompanyName = Utility.CompanyInfo.Nameco, CompanyCode = "C-100", DbString = "Data Source=" + companyDb });
+                db.SaveChanges();
+            }
+        }
+
+        static ExdeView WebCustomer(string name, string user, bool active)
+        {
+            var c = DataLayerTests.NewCustomer(name);
+            c.ActiveWeb = active; c.UserName = user; c.Pass = "p-" + user; c.FirstTime = true; c.Id_City = 1; c.Id_State = 7;
+            TestDb.Resolve<ExDes_I>().Update(c, c.Mob);
+            return c;
+        }
+
+        static Control Find(Control root, string name) => root.Controls.Find(name, true).Single();
+        static T Field<T>(object frm, string name) => (T)frm.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm);
+        static void Click(Form frm, int button) { var p = Field<WindowsUIButtonPanel>(frm, "btnPanel"); p.PerformClick(p.Buttons[button]); }
+
+        static void Upload(Dialogs d)
+        {
+            var frm = new UploadServer_splash();
+            frm.Show();
+            var close = Find(frm, "btnclose");
+            for (var until = DateTime.Now.AddSeconds(30); !close.Enabled && DateTime.Now < until;) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+            Assert.True(close.Enabled, d.All);
+            Assert.Equal("اتمام بارگذاری اطلاعات", close.Text);
+            frm.Close(); frm.Dispose();
+        }
+
+        [Fact]
+        public void Upload_pushes_web_customers_users_cities_and_states_and_pulls_back_a_changed_password()
+        {
+            Register();
+            var web = WebCustomer("مشتری وب", "web1", true);
+            WebCustomer("مشتری محلی", "local1", false);
+            using (var client = new StoreDBContext("Data Source=" + companyDb))
+            {
+                client.ClientExdes.Add(new ClientExde { Id = web.Id, AccnoV = web.AccnoV, Mob = web.Mob, UserName = "web1", Pass = "changed", ActiveWeb = true, FirstTime = false, DateModified = DateTime.Now });
+                client.SaveChanges();
+            }
+            using (var d = new Dialogs()) { Upload(d); Assert.Empty(d.Shown); }
+
+            using (var client = new StoreDBContext("Data Source=" + companyDb))
+            {
+                var ex = client.ClientExdes.Single();
+                Assert.Equal(web.Id, ex.Id);
+                Assert.Equal("changed", ex.Pass);
+                Assert.Equal("admin", client.ClientUserIds.Single().UserName);
+                Assert.Equal("تهران", client.ClientCities.Single().CityName);
+                Assert.Equal(1, client.ClientStates.Single(s => s.Id == 7).IdCity);
+            }
+            using (var db = new StoreDBWebContext())
+                Assert.True(db.CompanyInformations.Single().LastUpdateDate > DateTime.Now.AddMinutes(-1));
+            var local = TestDb.Resolve<ExDes_I>().GetById(web.Id);
+            Assert.Equal("changed", local.Pass);
+            Assert.False(local.FirstTime);
+        }
+        [Fact]
+        public void Upload_with_the_company_not_registered_shows_the_message_and_writes_nothing()
+        {
+            var web = WebCustomer("مشتری وب", "web1", true);
+            var before = TestDb.Resolve<ExDes_I>().GetById(web.Id);
+            using (var d = new Dialogs())
+            {
+                Upload(d);
+                Assert.Contains("اطلاعات مرتبط با بانک اطلاعاتی سرور یافت نشد", d.All);
+            }
+            using (var client = new StoreDBContext("Data Source=" + companyDb))
+                Assert.Empty(client.ClientExdes);
+            using (var db = new StoreDBWebContext())
+                Assert.Empty(db.CompanyInformations);
+            var after = TestDb.Resolve<ExDes_I>().GetById(web.Id);
+            Assert.Equal((before.Pass, before.FirstTime), (after.Pass, after.FirstTime));
+        }
+
+        [Fact]
+        public void A_ticket_is_sent_listed_and_its_web_answer_is_reported_by_the_poll()
+        {
+            Register();
+            var file = Path.Combine(TestDb.Folder, "slip.txt");
+            File.WriteAllText(file, "slip");
+            var edit = new frmRequestTicketEdit(new RequestTicketEVM { UserCreator = Utility.vuserC, UserModify = Utility.vuserC, Kind = KindTicket.Support, StatusTicket = StatusTicket.New, CloseRequest = false });
+            edit.Show();
+            Click(edit, 0);
+            using (var db = new StoreDBWebContext()) Assert.Empty(db.RequestTickets);
+            Field<TextEdit>(edit, "txtTitle").Text = "چاپ نمی شود";
+            Field<TextEdit>(edit, "txtMobile").Text = "09120000000";
+            Field<MemoEdit>(edit, "txtMessage").Text = "قبض چاپ نمی شود";
+            var attach = Field<ButtonEdit>(edit, "txtAttach");
+            attach.Text = file;
+            attach.PerformClick(attach.Properties.Buttons[1]);
+            Click(edit, 0);
+            edit.Close(); edit.Dispose();
+
+            long id;
+            int company;
+            using (var db = new StoreDBWebContext())
+            {
+                var t = db.RequestTickets.Single();
+                Assert.Equal(("چاپ نمی شود", "09120000000", StatusTicket.New), (t.Title, t.Mobile, t.StatusTicket));
+                var dtl = db.RequestTicketDtls.Single();
+                Assert.Equal("قبض چاپ نمی شود", dtl.Message);
+                Assert.Equal("slip.txt", db.AfTicketRs.Single(a => a.TicketChildId == dtl.TicketChildId).FileName);
+                (id, company) = (t.TicketId, t.CompanyId);
+            }
+
+            var list = new frmRequestTickets();
+            list.Show();
+            var view = Field<GridView>(list, "ViewData");
+            Assert.Equal(1, view.DataRowCount);
+            Assert.Equal(id, ((global::DAL.ViewModel.RequestTicketVM)view.GetRow(0)).TicketId);
+
+            var poll = new RequestTicketRepository();
+            Assert.Equal(0, poll.GetNewTicketRequest(company).Result.Model);
+            Exec(Settings["WebManagerDb"].ToString().Substring("Data Source=".Length),
+                "INSERT INTO RequestTicketDtl (TicketId, Message, Answer, UserTicket, SmsSend, CreateDate, Trash) VALUES (@t, 'بررسی شد', 1, 0, 0, @d, 0); UPDATE RequestTicket SET StatusTicket = 2 WHERE TicketId = @t;",
+                ("@t", id), ("@d", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")));
+            var polled = poll.GetNewTicketRequest(company).Result;
+            Assert.True(polled.Success, polled.EngGetExplain);
+            Assert.Equal(1, polled.Model);
+
+            view.ClickCellButton(0, Field<DevExpress.XtraGrid.Columns.GridColumn>(list, "cluTools"), 0);
+            var opened = Application.OpenForms.OfType<frmRequestTicketEdit>().Single();
+            Assert.Equal(2, Field<GridView>(opened, "ViewDtl").DataRowCount);
+            Assert.Equal(0, poll.GetNewTicketRequest(company).Result.Model);
+            opened.Close(); opened.Dispose();
+            list.Close(); list.Dispose();
+        }
+    }
+}
