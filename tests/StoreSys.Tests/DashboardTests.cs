@@ -1,0 +1,121 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraBars.Navigation;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using StoreSys.Dashboard;
+using StoreSys.DataService.Services;
+using StoreSys.Forms_Store;
+using StoreSys.Models;
+using StoreSys.Models.CustomModels;
+using Xunit;
+using static StoreSys.Tests.DataLayerTests;
+
+namespace StoreSys.Tests
+{
+    /// <summary>Issue 12: the dashboard (a user's actions as tiles and the stock amounts) inside an MDI parent, as frmMain opens it.</summary>
+    public class DashboardTests : IDisposable
+    {
+        readonly ExdeView a, b;
+        readonly MasterCustomer rice;
+        readonly Form main = new Form { IsMdiContainer = true, Size = new System.Drawing.Size(1280, 900) };
+
+        public DashboardTests()
+        {
+            TestDb.Fresh();
+            a = NewCustomer("انبار الف");
+            b = NewCustomer("انبار ب");
+            rice = NewProduct(a, "1001", "برنج");
+            main.Show();
+        }
+
+        public void Dispose()
+        {
+            foreach (var f in Application.OpenForms.Cast<Form>().ToList()) { f.Close(); f.Dispose(); }
+        }
+
+        static T F<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
+
+        frmDashboard Open()
+        {
+            var frm = new frmDashboard { MdiParent = main };
+            frm.Show();
+            Application.DoEvents();
+            return frm;
+        }
+
+        static string[] Tile(uc_ActionUser uc, string name) => F<TileItem>(uc, name).Elements.Skip(1).Select(e => e.Text.Trim()).ToArray();
+
+        static List<List<T>> Pages<T>(uc_ActionUser uc, string tile, string grid)
+        {
+            F<TileItem>(uc, tile).PerformItemClick();
+            var view = (UsActionViewData)uc.Controls.Find("UsActionViewData", true).Single();
+            Assert.True(view.fpPanel.Visible);
+            var tabs = view.fpPanel.Controls.OfType<TabPane>().Single();
+            return tabs.Pages.Select(p =>
+            {
+                tabs.SelectedPage = p;
+                Application.DoEvents();
+                var g = F<GridView>(p.Controls[0], grid);
+                return Enumerable.Range(0, g.DataRowCount).Select(h => (T)g.GetRow(h)).ToList();
+            }).ToList();
+        }
+
+        [Fact]
+        public void The_tiles_count_a_users_new_edited_and_deleted_documents_and_open_them_in_the_grid()
+        {
+            var first = Ticket(a, 9, "R-1", (rice, 10));
+            var second = Ticket(a, 9, "R-2", (rice, 5));
+            var tickets = TestDb.Resolve<StoreTicket_I>();
+            Assert.False(tickets.AddEdit(first.Id_TiketHed).Error);
+            first.Explain = "ویرایش";
+            Assert.False(tickets.Update(first, new StoreDbModel(), true).Error);
+            var transfers = TestDb.Resolve<StoreTransfer_I>();
+            var t = new TransferView { Of_IdExDe = a.Id, Of_Store = a.AccnoV, To_IdExDe = b.Id, To_Store = b.AccnoV, Number = "T-1", Date = first.Date };
+            using (var d = new Dialogs())
+                t = transfers.Add(t, new TransferViewDtl { IdPrdC = rice.IdPrd, Id_PrdMaster = rice.IdPrdMaster, CodeN = rice.CodeN, Amount = 2 }, null).Model;
+            Assert.False(transfers.AddR(t.Id_TransferHed).Error);
+            Assert.False(transfers.Delete(transfers.GetByIdView(t.Id_TransferHed)).Error);
+
+            var uc = Open().uc_ActionUser1;
+            Assert.Equal(new[] { "جدید 1", "ویرایش شده 1", "حذف شده 0" }, Tile(uc, "tabItemRecived"));
+            Assert.Equal(new[] { "جدید 0", "ویرایش شده 0", "حذف شده 0" }, Tile(uc, "tabItemExport"));
+            Assert.Equal(new[] { "جدید 0", "ویرایش شده 0", "حذف شده 1" }, Tile(uc, "tabItemTransfer"));
+
+            var receipts = Pages<TicketView>(uc, "tabItemRecived", "grdHed");
+            Assert.Equal(new[] { second.Number_Ticket }, receipts[0].Select(r => r.Number_Ticket));
+            Assert.Equal(new[] { first.Number_Ticket }, receipts[1].Select(r => r.Number_Ticket));
+            Assert.Empty(receipts[2]);
+            var moved = Pages<TransferView>(uc, "tabItemTransfer", "grdHed");
+            Assert.Empty(moved[0]);
+            Assert.Equal("T-1", moved[2].Single().Number);
+            Assert.Single(uc.Controls.Find("UsActionViewData", true));
+        }
+
+        [Fact]
+        public void The_stock_amounts_of_the_dashboard_match_the_stock_report()
+        {
+            var sugar = NewProduct(a, "1002", "شکر");
+            Ticket(a, 9, "R-1", (rice, 10), (sugar, 4));
+            Ticket(a, 10, "H-1", (rice, 3));
+            Ticket(b, 9, "R-2", (NewProduct(b, "1001", "برنج"), 6));
+
+            var dash = Open().uc_RepAmountData1;
+            var report = new frmRep_Amounts();
+            report.Show();
+            Application.DoEvents();
+            IEnumerable<string> Rows(object owner)
+            {
+                var g = F<GridView>(owner, "grdHed");
+                return Enumerable.Range(0, g.DataRowCount).Select(h => (MasterView)g.GetRow(h)).OrderBy(r => r.CodeN)
+                    .Select(r => $"{r.CodeN} {r.First} {r.Varedeh} {r.Sadereh} {r.Amount} " + string.Join(",", r.MasterCustomers.OrderBy(c => c.IdExDe).Select(c => c.IdExDe + ":" + c.Amount)));
+            }
+            Assert.Equal(Rows(report), Rows(dash));
+            Assert.Equal(new[] { $"1001 0 16 3 13 {a.Id}:7,{b.Id}:6", $"1002 0 4 0 4 {a.Id}:4" }, Rows(dash));
+            Assert.False(F<Control>(dash, "GaCountView").Visible);
+        }
+    }
+}
