@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
@@ -47,19 +48,24 @@ namespace StoreSys.Tests
             return frm;
         }
 
-        static string[] Tile(uc_ActionUser uc, string name) => F<TileItem>(uc, name).Elements.Skip(1).Select(e => e.Text.Trim()).ToArray();
+        static string[] Tile(uc_ActionUser uc, string name) => F<TileItem>(uc, name).Elements.Skip(1).Take(3).Select(e => e.Text.Trim()).ToArray();
 
-        static List<List<T>> Pages<T>(uc_ActionUser uc, string tile, string grid)
+        static UsActionViewData Flyout(uc_ActionUser uc, string tile)
         {
             F<TileItem>(uc, tile).PerformItemClick();
             var view = (UsActionViewData)uc.Controls.Find("UsActionViewData", true).Single();
             Assert.True(view.fpPanel.Visible);
+            return view;
+        }
+
+        static List<List<T>> Pages<T>(UsActionViewData view)
+        {
             var tabs = view.fpPanel.Controls.OfType<TabPane>().Single();
             return tabs.Pages.Select(p =>
             {
                 tabs.SelectedPage = p;
                 Application.DoEvents();
-                var g = F<GridView>(p.Controls[0], grid);
+                var g = F<GridView>(p.Controls[0], "grdHed");
                 return Enumerable.Range(0, g.DataRowCount).Select(h => (T)g.GetRow(h)).ToList();
             }).ToList();
         }
@@ -67,6 +73,13 @@ namespace StoreSys.Tests
         [Fact]
         public void The_tiles_count_a_users_new_edited_and_deleted_documents_and_open_them_in_the_grid()
         {
+            Ticket(a, 9, "R-0", (rice, 1));
+            var ali = TestDb.Resolve<User_I>().Add(new UserView { UserName = "ali", Pass = Utility.Coding("1234"), Status = true }).Model;
+            TestDb.Resolve<UserAccess_I>().Add(new User_Access { UserC = ali.UserC, Access_Name = "کاربر", Access_En = "LVL1", Access = true, Explain = "", User_Id = 1, DateModified = DateTime.Now });
+            var setting = TestDb.Resolve<UserSetting_I>().GetByUserC(1);
+            setting.UserC = ali.UserC;
+            TestDb.Resolve<UserSetting_I>().Add(setting);
+            TestDb.LoginAs("ali", "1234");
             var first = Ticket(a, 9, "R-1", (rice, 10));
             var second = Ticket(a, 9, "R-2", (rice, 5));
             var tickets = TestDb.Resolve<StoreTicket_I>();
@@ -79,20 +92,34 @@ namespace StoreSys.Tests
                 t = transfers.Add(t, new TransferViewDtl { IdPrdC = rice.IdPrd, Id_PrdMaster = rice.IdPrdMaster, CodeN = rice.CodeN, Amount = 2 }, null).Model;
             Assert.False(transfers.AddR(t.Id_TransferHed).Error);
             Assert.False(transfers.Delete(transfers.GetByIdView(t.Id_TransferHed)).Error);
+            var kept = new TransferView { Of_IdExDe = a.Id, Of_Store = a.AccnoV, To_IdExDe = b.Id, To_Store = b.AccnoV, Number = "T-2", Date = first.Date };
+            using (var d = new Dialogs())
+                kept = transfers.Add(kept, new TransferViewDtl { IdPrdC = rice.IdPrd, Id_PrdMaster = rice.IdPrdMaster, CodeN = rice.CodeN, Amount = 1 }, null).Model;
+            Assert.False(transfers.AddEdit(kept.Id_TransferHed).Error);
+            kept.Explain = "ویرایش";
+            Assert.False(transfers.Update(kept).Error);
+            TestDb.LoginAs("admin", "admin");
 
             var uc = Open().uc_ActionUser1;
+            Assert.Equal(new[] { "جدید 1", "ویرایش شده 0", "حذف شده 0" }, Tile(uc, "tabItemRecived"));
+            Assert.Equal(new[] { "جدید 0", "ویرایش شده 0", "حذف شده 0" }, Tile(uc, "tabItemTransfer"));
+            F<LookUpEdit>(uc, "lookUser").EditValue = ali.UserC;
+            var search = F<WindowsUIButtonPanel>(uc, "btnPanel");
+            search.PerformClick(search.Buttons[0]);
             Assert.Equal(new[] { "جدید 1", "ویرایش شده 1", "حذف شده 0" }, Tile(uc, "tabItemRecived"));
             Assert.Equal(new[] { "جدید 0", "ویرایش شده 0", "حذف شده 0" }, Tile(uc, "tabItemExport"));
-            Assert.Equal(new[] { "جدید 0", "ویرایش شده 0", "حذف شده 1" }, Tile(uc, "tabItemTransfer"));
+            Assert.Equal(new[] { "جدید 0", "ویرایش شده 1", "حذف شده 1" }, Tile(uc, "tabItemTransfer"));
 
-            var receipts = Pages<TicketView>(uc, "tabItemRecived", "grdHed");
+            var view = Flyout(uc, "tabItemRecived");
+            var receipts = Pages<TicketView>(view);
             Assert.Equal(new[] { second.Number_Ticket }, receipts[0].Select(r => r.Number_Ticket));
             Assert.Equal(new[] { first.Number_Ticket }, receipts[1].Select(r => r.Number_Ticket));
             Assert.Empty(receipts[2]);
-            var moved = Pages<TransferView>(uc, "tabItemTransfer", "grdHed");
+            var moved = Pages<TransferView>(Flyout(uc, "tabItemTransfer"));
+            Assert.False(view.fpPanel.Visible);
             Assert.Empty(moved[0]);
+            Assert.Equal("T-2", moved[1].Single().Number);
             Assert.Equal("T-1", moved[2].Single().Number);
-            Assert.Single(uc.Controls.Find("UsActionViewData", true));
         }
 
         [Fact]
@@ -101,7 +128,7 @@ namespace StoreSys.Tests
             var sugar = NewProduct(a, "1002", "شکر");
             Ticket(a, 9, "R-1", (rice, 10), (sugar, 4));
             Ticket(a, 10, "H-1", (rice, 3));
-            Ticket(b, 9, "R-2", (NewProduct(b, "1001", "برنج"), 6));
+            Ticket(b, 9, "R-2", (NewProduct(b, "1003", "عدس"), 6));
 
             var dash = Open().uc_RepAmountData1;
             var report = new frmRep_Amounts();
@@ -114,7 +141,7 @@ namespace StoreSys.Tests
                     .Select(r => $"{r.CodeN} {r.First} {r.Varedeh} {r.Sadereh} {r.Amount} " + string.Join(",", r.MasterCustomers.OrderBy(c => c.IdExDe).Select(c => c.IdExDe + ":" + c.Amount)));
             }
             Assert.Equal(Rows(report), Rows(dash));
-            Assert.Equal(new[] { $"1001 0 16 3 13 {a.Id}:7,{b.Id}:6", $"1002 0 4 0 4 {a.Id}:4" }, Rows(dash));
+            Assert.Equal(new[] { $"1001 0 10 3 7 {a.Id}:7", $"1002 0 4 0 4 {a.Id}:4", $"1003 0 6 0 6 {b.Id}:6" }, Rows(dash));
             Assert.False(F<Control>(dash, "GaCountView").Visible);
         }
     }

@@ -1159,12 +1159,12 @@ namespace StoreSys.DataService.Repository
                 actions.ImportEdit = edits.Where(w => w.Kind == 9).OrderByDescending(o => o.DateModified).ToList();
                 actions.ImportTrash = trashs.Where(w => w.Kind == 9).OrderByDescending(o => o.DateModified).ToList();
                 actions.ImportNew = all.Where(w => w.Kind == 9).OrderByDescending(o => o.DateModified).ToList();
-                actions.ImportNew = actions.ImportNew.Where(w => !actions.ImportEdit.Any(a => a.Id_TiketHed == w.Id_TiketHed)).ToList();
+                actions.ImportNew = actions.ImportNew.Where(w => !actions.ImportEdit.Any(a => a.Number_Ticket == w.Number_Ticket)).ToList();
 
                 actions.ExportEdit = edits.Where(w => w.Kind == 10).OrderByDescending(o => o.DateModified).ToList();
                 actions.ExportTrash = trashs.Where(w => w.Kind == 10).OrderByDescending(o => o.DateModified).ToList();
                 actions.ExportNew = all.Where(w => w.Kind == 10).OrderByDescending(o => o.DateModified).ToList();
-                actions.ExportNew = actions.ExportNew.Where(w => !actions.ExportEdit.Any(a => a.Id_TiketHed == w.Id_TiketHed)).ToList();
+                actions.ExportNew = actions.ExportNew.Where(w => !actions.ExportEdit.Any(a => a.Number_Ticket == w.Number_Ticket)).ToList();
                 return actions;
             }
             catch (Exception er)

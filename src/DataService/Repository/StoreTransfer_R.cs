@@ -1204,7 +1204,7 @@ namespace StoreSys.DataService.Repository
                 actions.TransferEdit = GetActionUserEdit(ofDate, toDate, UserC);
                 actions.TransferTrash = GetActionUserTrash(ofDate, toDate, UserC);
                 actions.TransferNew = GetActionUser(ofDate, toDate, UserC);
-                actions.TransferNew = actions.TransferNew.Where(w => !actions.TransferEdit.Any(a => a.Id_TransferHed == w.Id_TransferHed)).ToList();
+                actions.TransferNew = actions.TransferNew.Where(w => !actions.TransferEdit.Any(a => a.Id_Ticket_Export == w.Id_Ticket_Export)).ToList();
                 return actions;
             }
             catch (Exception ex)

@@ -76,7 +76,7 @@ namespace StoreSys.DataService.Repository
                 UserName = Model.UserName,
                 UserC = Model.UserC,
                 Status = Model.Status,
-                UserSetting = setting,
+                UserSetting = setting ?? new User_Setting { UserC = Model.UserC },
                 UserAccessList = access,
                 UserIsSuperAdmin = Model.UserC == 1,
                 UserIsAdmin = access.Access_En == "LVL4"

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress WinForms (not served here): FlyoutPanel is a hidden UserControl shown next to its OwnerControl, with a bottom button panel.
+// Stand-in for DevExpress WinForms (not served here): FlyoutPanel is a hidden UserControl shown next to its OwnerControl (ShowBeakForm: in a borderless popup window), with a bottom button panel.
 using System;
 using System.Collections.ObjectModel;
 using System.Drawing;
@@ -87,7 +87,26 @@ namespace DevExpress.Utils
             buttonPanel.BringToFront();
         }
 
-        public void ShowBeakForm() => ShowPopup();
+        Form beak; Control home; Point homeAt;
+        public void ShowBeakForm()
+        {
+            if (beak != null) return;
+            home = Parent; homeAt = Location;
+            var top = (OwnerControl ?? home)?.TopLevelControl as Form;
+            beak = new Form { FormBorderStyle = FormBorderStyle.None, ShowInTaskbar = false, StartPosition = FormStartPosition.Manual, ClientSize = Size, Owner = top, RightToLeft = RightToLeft };
+            var r = OwnerControl != null ? OwnerControl.RectangleToScreen(OwnerControl.ClientRectangle) : new Rectangle(Cursor.Position, Size.Empty);
+            var wa = Screen.FromRectangle(r).WorkingArea;
+            int x = RightToLeft == RightToLeft.Yes ? r.Left - Width : r.Right;
+            beak.Location = new Point(Math.Max(wa.Left, Math.Min(x, wa.Right - Width)), Math.Max(wa.Top, Math.Min(r.Top, wa.Bottom - Height)));
+            Location = Point.Empty;
+            beak.Controls.Add(this);
+            if (home != null) home.ParentChanged += HomeGone;
+            BuildButtons();
+            Visible = true;
+            beak.Show();
+            Shown?.Invoke(this, EventArgs.Empty);
+        }
+        void HomeGone(object s, EventArgs e) { if (home?.Parent == null) HideBeakForm(); }
         public void ShowPopup()
         {
             var host = Parent;
@@ -103,7 +122,16 @@ namespace DevExpress.Utils
             BringToFront();
             Shown?.Invoke(this, EventArgs.Empty);
         }
-        public void HideBeakForm() => HidePopup();
+        public void HideBeakForm()
+        {
+            if (beak == null) { HidePopup(); return; }
+            var b = beak; beak = null;
+            Visible = false;
+            if (home != null) { home.ParentChanged -= HomeGone; if (!home.IsDisposed) { home.Controls.Add(this); Location = homeAt; } }
+            b.Controls.Remove(this);
+            b.Dispose();
+            Hidden?.Invoke(this, EventArgs.Empty);
+        }
         public void HidePopup() { if (!Visible) return; Visible = false; Hidden?.Invoke(this, EventArgs.Empty); }
         public void BeginInit() { }
         public void EndInit() { }

@@ -79,7 +79,7 @@ namespace DevExpress.XtraBars.Docking2010
                 var tip = b.SuperTip?.ToString(); if (string.IsNullOrEmpty(tip)) tip = b.ToolTip;
                 var btn = new Button
                 {
-                    Text = b.UseCaption || img == null ? (string.IsNullOrEmpty(b.Caption) ? tip : b.Caption) : "", Image = b.UseImage ? img : null, Enabled = b.Enabled,
+                    Text = b.UseCaption || img == null ? (string.IsNullOrEmpty(b.Caption) ? tip?.Split('\n')[0] : b.Caption) : "", Image = b.UseImage ? img : null, Enabled = b.Enabled,
                     TextImageRelation = TextImageRelation.ImageAboveText, AutoSize = true, MinimumSize = new Size(b.Width > 0 ? b.Width : 48, 40),
                     FlatStyle = FlatStyle.Flat, Margin = new Padding(Math.Max(2, ButtonInterval / 2))
                 };

@@ -72,7 +72,7 @@ namespace DevExpress.XtraBars.Navigation
                 p.Dock = DockStyle.Fill;
                 p.Visible = p == _sel;
                 if (!p.PageVisible) continue;
-                var b = new RadioButton { Appearance = Appearance.Button, AutoSize = true, Text = p.Caption ?? p.Name, Image = p.ImageOptions.Image, TextImageRelation = TextImageRelation.ImageBeforeText, Checked = p == _sel };
+                var b = new RadioButton { Appearance = Appearance.Button, AutoSize = true, Padding = new Padding(2, 3, 2, 3), Text = p.Caption ?? p.Name, Image = p.ImageOptions.Image, TextImageRelation = TextImageRelation.ImageBeforeText, Checked = p == _sel };
                 var page = p; b.Click += (s, e) => SelectedPage = page;
                 _strip.Controls.Add(b);
             }

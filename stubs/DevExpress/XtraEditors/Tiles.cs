@@ -141,7 +141,7 @@ namespace DevExpress.XtraEditors
     public class TileControl : Control
     {
         readonly FlowLayoutPanel panel = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, WrapContents = false };
-        readonly ToolTip tip = new ToolTip();
+        readonly ToolTip tip = new ToolTip { ShowAlways = true };
         public TileControl() { Groups = new TileGroupCollection(this); Controls.Add(panel); }
         public TileGroupCollection Groups { get; }
         public int MaxId { get; set; }
@@ -177,6 +177,7 @@ namespace DevExpress.XtraEditors
                 var b = new Button { Tag = item, Margin = new Padding(4), TextImageRelation = TextImageRelation.ImageAboveText };
                 b.Click += (s, e) => ((TileItem)((Button)s).Tag).PerformItemClick();
                 b.DoubleClick += (s, e) => ((TileItem)((Button)s).Tag).PerformItemDoubleClick();
+                b.MouseEnter += (s, e) => tip.SetToolTip((Button)s, ((TileItem)((Button)s).Tag).SuperTip?.ToString() ?? "");
                 panel.Controls.Add(b);
                 Apply(b, item);
             }
@@ -187,6 +188,7 @@ namespace DevExpress.XtraEditors
         {
             b.Text = string.Join(Environment.NewLine, item.Elements.Select(e => e.Text).Where(t => !string.IsNullOrEmpty(t)).DefaultIfEmpty(item.Text ?? ""));
             b.Image = item.Elements.Select(e => e.Image).FirstOrDefault(i => i != null);
+            if (b.Text == "" && b.Image == null) b.Text = item.SuperTip?.ToString().Split('\n')[0] ?? "";
             b.Enabled = item.Enabled;
             b.Visible = item.Visible && (item.Group?.Visible ?? true);
             b.FlatStyle = item.Checked ? FlatStyle.Flat : FlatStyle.Standard;

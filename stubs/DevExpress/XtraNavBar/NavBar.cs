@@ -122,7 +122,7 @@ namespace DevExpress.XtraNavBar
         {
             Groups = new NavBarGroupCollection(this); Items = new NavBarItemCollection(this);
             Controls.Add(_panel);
-            _panel.SizeChanged += (s, e) => { foreach (Control c in _panel.Controls) c.Width = _panel.ClientSize.Width - 8; };
+            _panel.SizeChanged += (s, e) => { foreach (Control c in _panel.Controls) c.Width = LinkWidth; };
         }
         public NavBarGroupCollection Groups { get; }
         public NavBarItemCollection Items { get; }
@@ -137,13 +137,14 @@ namespace DevExpress.XtraNavBar
         public void BeginInit() => _init = true;
         public void EndInit() { _init = false; Rebuild(); }
 
+        int LinkWidth => Math.Max(50, _panel.ClientSize.Width - SystemInformation.VerticalScrollBarWidth - 8);
         internal void Rebuild()
         {
             if (_init) return;
             if (!IsHandleCreated) { if (!_dirty) { _dirty = true; HandleCreated += (s, e) => Rebuild(); } return; }
             _panel.SuspendLayout();
             foreach (Control c in _panel.Controls.Cast<Control>().ToList()) c.Dispose();
-            int w = Math.Max(50, _panel.ClientSize.Width - 8);
+            int w = LinkWidth;
             foreach (var g in Groups.Where(x => x.Visible))
             {
                 _panel.Controls.Add(new Label { Text = g.Caption, Image = g.ImageOptions.SmallImage, ImageAlign = ContentAlignment.MiddleLeft, Font = new Font(Font, FontStyle.Bold), BackColor = SystemColors.ControlDark, Width = w, Height = 24, TextAlign = ContentAlignment.MiddleCenter });

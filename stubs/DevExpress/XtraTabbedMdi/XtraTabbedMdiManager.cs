@@ -1,13 +1,50 @@
-// Stand-in for DevExpress WinForms (not served here): tabbed MDI manager (inert; MDI children show as normal MDI children).
+// Stand-in for DevExpress WinForms (not served here): tabbed MDI manager; MDI children open maximized, with a strip of tabs (and a close button) above them.
+using System.Linq;
 using System.Windows.Forms;
 
 namespace DevExpress.XtraTabbedMdi
 {
     public class XtraTabbedMdiManager : System.ComponentModel.Component, System.ComponentModel.ISupportInitialize
     {
+        Form _parent;
+        readonly ToolStrip _tabs = new ToolStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden, Visible = false };
         public XtraTabbedMdiManager() { }
         public XtraTabbedMdiManager(System.ComponentModel.IContainer container) { container?.Add(this); }
-        public Form MdiParent { get; set; }
+        public Form MdiParent
+        {
+            get => _parent;
+            set
+            {
+                _parent = value;
+                if (value == null) return;
+                value.Controls.Add(_tabs);
+                value.ControlAdded += (s, e) => Hook(e.Control as MdiClient);
+                Hook(value.Controls.OfType<MdiClient>().FirstOrDefault());
+                value.MdiChildActivate += (s, e) => Tabs();
+            }
+        }
+        void Hook(MdiClient client)
+        {
+            if (client == null) return;
+            client.ControlAdded += (s, e) =>
+            {
+                var f = (Form)e.Control;
+                f.WindowState = FormWindowState.Maximized;
+                f.TextChanged += (x, y) => Tabs();
+                f.VisibleChanged += (x, y) => Tabs();
+            };
+            client.ControlRemoved += (s, e) => Tabs();
+        }
+        void Tabs()
+        {
+            if (_parent == null || _parent.IsDisposed) return;
+            _tabs.Items.Clear();
+            var active = _parent.ActiveMdiChild;
+            foreach (var f in _parent.MdiChildren.Where(f => f.Visible && !f.IsDisposed))
+                _tabs.Items.Add(new ToolStripButton(f.Text, null, (s, e) => f.Activate()) { Checked = f == active });
+            if (active != null) _tabs.Items.Add(new ToolStripButton("×", null, (s, e) => active.Close()) { Alignment = ToolStripItemAlignment.Right });
+            _tabs.Visible = _tabs.Items.Count > 0;
+        }
         public void BeginInit() { }
         public void EndInit() { }
     }
