@@ -87,7 +87,7 @@ namespace StoreSys.Forms_Based
             frmCustomerEdit ss = new frmCustomerEdit(new ExdeView { Transferee = _tahvil })
             {
                 MdiParent = MdiParent,
-                FormName = _tahvil ? "frmCustomerEdit" : "frmTransfreeEdit",
+                FormName = _tahvil ? "frmTransfreeEdit" : "frmCustomerEdit",
             };
 
             ss.Show();
@@ -147,7 +147,7 @@ namespace StoreSys.Forms_Based
                     frmCustomerEdit ss = new frmCustomerEdit(selectedItem)
                     {
                         MdiParent = MdiParent,
-                        FormName = _tahvil ? "frmCustomerEdit" : "frmTransfreeEdit",
+                        FormName = _tahvil ? "frmTransfreeEdit" : "frmCustomerEdit",
                     };
 
                     ss.Show();
