@@ -73,7 +73,6 @@ namespace StoreSys
             strUserName = user;
             strPass_Con = pass;
             strCon = "Data Source=" + server + ";Initial Catalog=" + db + ";User ID=" + user + ";Password=" + pass;
-            DataConModel = new EntityConnection(CreateConnectionString(metadata, server, db, user, pass));
         }
 
         public static void SetConnectionMaster(string server, string pass)
@@ -114,11 +113,12 @@ namespace StoreSys
                 return result;
             }
             string file = Path.Combine(strPathDataBaseFile, newName);
+            var login = AttachDb(newName, newName, strPass_Con);
             result.Model = new[]
             {
                 $"RESTORE DATABASE [{newName}] FROM DISK = N'{backupPath}' WITH MOVE N'{dataLogical}' TO N'{file}.mdf', MOVE N'{logLogical}' TO N'{file}_log.ldf', REPLACE",
-                AttachDb(newName, newName, strPass_Con)[1],
-                AttachDb(newName, newName, strPass_Con)[2]
+                login[1],
+                login[2]
             };
             return result;
         }
@@ -193,7 +193,7 @@ namespace StoreSys
             var fields = AllControls(controls).Where(c => c.Enabled && c.TabStop && IsField(c)).OrderBy(c => c.TabIndex).ToList();
             Control target;
             if (index >= 0) target = fields.FirstOrDefault(c => c.TabIndex == index);
-            else if (sender is Control from) target = fields.FirstOrDefault(c => c.TabIndex > from.TabIndex && c != from);
+            else if (sender is Control from) target = fields.FirstOrDefault(c => c.TabIndex > from.TabIndex);
             else target = fields.FirstOrDefault();
             target?.Focus();
         }

@@ -78,18 +78,18 @@ namespace StoreSys.DataService.Repository
         {
             var ids = customers.Select(s => s.IdPrd).ToList();
             var lines = db.Store_TicketDtls.Where(w => ids.Contains(w.IdPrdC))
-                .Select(s => new { s.IdPrdC, s.StoreTicketHed.Kind, s.Amount, s.Wage }).ToList();
+                .Select(s => new { s.IdPrdC, s.StoreTicketHed.Kind, s.Amount, s.Wage }).ToList().ToLookup(l => l.IdPrdC);
             var calcC = customers.Select(c => Calc(c.IdPrd, c.MojodiA, c.WageA,
-                lines.Where(w => w.IdPrdC == c.IdPrd && w.Kind == 9).Select(l => (l.Amount, l.Wage)),
-                lines.Where(w => w.IdPrdC == c.IdPrd && w.Kind == 10).Select(l => (l.Amount, l.Wage)))).ToList();
-            CalcModelToMasterCUpdate(calcC, db.MasterCustomers, db);
-            var masterIds = customers.Select(s => s.IdPrdMaster).Distinct().ToList();
-            var calcM = db.Masters.Where(w => masterIds.Contains(w.IdPrd)).ToList().Select(m =>
-            {
-                var mine = calcC.Where(c => customers.First(f => f.IdPrd == c.IdPrd).IdPrdMaster == m.IdPrd).ToList();
-                return Calc(m.IdPrd, m.MojodiA, m.WageA, mine.Select(c => (c.Varedeh, c.WageImport)), mine.Select(c => (c.Sadereh, c.WageExport)));
-            }).ToList();
-            CalcModelToMasterUpdate(calcM, db.Masters, db);
+                lines[c.IdPrd].Where(w => w.Kind == 9).Select(l => (l.Amount, l.Wage)),
+                lines[c.IdPrd].Where(w => w.Kind == 10).Select(l => (l.Amount, l.Wage)))).ToList();
+            // The rows are already tracked by db, so the copy looks them up in memory.
+            CalcModelToMasterCUpdate(calcC, customers.AsQueryable(), db);
+            var byMaster = customers.Zip(calcC, (c, calc) => new { c.IdPrdMaster, calc }).ToLookup(k => k.IdPrdMaster, k => k.calc);
+            var masterIds = byMaster.Select(g => g.Key).ToList();
+            var masters = db.Masters.Where(w => masterIds.Contains(w.IdPrd)).ToList();
+            var calcM = masters.Select(m => Calc(m.IdPrd, m.MojodiA, m.WageA,
+                byMaster[m.IdPrd].Select(c => (c.Varedeh, c.WageImport)), byMaster[m.IdPrd].Select(c => (c.Sadereh, c.WageExport)))).ToList();
+            CalcModelToMasterUpdate(calcM, masters.AsQueryable(), db);
             db.SaveChanges();
             return customers;
         }
