@@ -8,6 +8,12 @@ namespace DevExpress.Data
 {
     public enum ColumnSortOrder { None, Ascending, Descending }
     public enum UnboundColumnType { Bound, Integer, Decimal, DateTime, String, Boolean, Object }
+
+    internal static class Fields
+    {
+        internal static PropertyDescriptor Find(object row, string name) => row == null || string.IsNullOrEmpty(name) ? null : TypeDescriptor.GetProperties(row).Find(name, true);
+        internal static object Get(object row, string name) => Find(row, name)?.GetValue(row);
+    }
 }
 
 namespace DevExpress.Data.Helpers { public static class NamespaceMarker { } }
@@ -29,11 +35,7 @@ namespace DevExpress.Data.Filtering
         public OperandProperty() { }
         public OperandProperty(string propertyName) { PropertyName = propertyName; }
         public string PropertyName { get; set; }
-        public override object Evaluate(object row)
-        {
-            if (row == null || PropertyName == null) return null;
-            return TypeDescriptor.GetProperties(row).Find(PropertyName, true)?.GetValue(row);
-        }
+        public override object Evaluate(object row) => Fields.Get(row, PropertyName);
     }
 
     public class OperandValue : CriteriaOperator

@@ -21,7 +21,13 @@ namespace DevExpress.Utils
     {
         public FormatType FormatType { get; set; }
         public string FormatString { get; set; } = "";
-        public string GetDisplayText(object v) => v is System.IFormattable f && !string.IsNullOrEmpty(FormatString) ? (FormatString.Contains("{0") ? string.Format(FormatString, v) : f.ToString(FormatString, null)) : v?.ToString() ?? "";
+        public string GetDisplayText(object v)
+        {
+            if (v == null) return "";
+            if (FormatType != FormatType.None && !string.IsNullOrEmpty(FormatString))
+                try { return FormatString.Contains("{0") ? string.Format(FormatString, v) : v is System.IFormattable f ? f.ToString(FormatString, null) : v.ToString(); } catch (System.FormatException) { }
+            return v.ToString();
+        }
     }
 
     public class TextOptions

@@ -80,7 +80,7 @@ namespace DevExpress.XtraBars
         internal override ToolStripItem CreateToolStripItem()
         {
             var t = (ToolStripMenuItem)base.CreateToolStripItem();
-            foreach (var l in LinksPersistInfo) if (l.Item != null) t.DropDownItems.Add(l.Item.CreateToolStripItem());
+            LinksPersistInfo.Fill(t.DropDownItems);
             return t;
         }
     }

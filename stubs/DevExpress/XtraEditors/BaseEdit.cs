@@ -24,6 +24,7 @@ namespace DevExpress.XtraEditors
     {
         readonly RepositoryItem properties;
         object editValue;
+        protected bool syncing;
         public BaseEdit() { SetStyle(ControlStyles.SupportsTransparentBackColor, true); properties = CreateRepositoryItem(); properties.OwnerEdit = this; }
         protected virtual RepositoryItem CreateRepositoryItem() => new RepositoryItem();
         [Browsable(false)] public RepositoryItem Properties => properties;
@@ -80,22 +81,13 @@ namespace DevExpress.XtraEditors
         }
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); OnPropertiesChanged(); }
 
-        public virtual string GetDisplayText(object v)
-        {
-            if (v == null) return "";
-            var f = properties.DisplayFormat;
-            string s = v.ToString();
-            if (f.FormatType != FormatType.None && !string.IsNullOrEmpty(f.FormatString))
-                try { s = f.FormatString.Contains("{0") ? string.Format(f.FormatString, v) : v is IFormattable fo ? fo.ToString(f.FormatString, null) : s; } catch (FormatException) { }
-            return properties.RaiseCustomDisplayText(this, v, s);
-        }
+        public virtual string GetDisplayText(object v) => v == null ? "" : properties.RaiseCustomDisplayText(this, v, properties.DisplayFormat.GetDisplayText(v));
         public bool DoValidate() { var e = new CancelEventArgs(); OnValidating(e); if (!e.Cancel) OnValidated(EventArgs.Empty); return !e.Cancel; }
     }
 
     public class TextEdit : BaseEdit
     {
         protected readonly TextBox box = new TextBox { Dock = DockStyle.Fill, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle };
-        protected bool syncing;
         public TextEdit()
         {
             Controls.Add(box);
@@ -180,11 +172,7 @@ namespace DevExpress.XtraEditors
     public class ButtonEdit : TextEdit
     {
         readonly Panel buttonPanel = new Panel { Dock = DockStyle.Right, Width = 0 };
-        public ButtonEdit()
-        {
-            Controls.Add(buttonPanel);
-            Properties.Buttons.CollectionChanged += (s, e) => RebuildButtons();
-        }
+        public ButtonEdit() { Controls.Add(buttonPanel); }
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemButtonEdit();
         public new RepositoryItemButtonEdit Properties => (RepositoryItemButtonEdit)base.Properties;
         public event ButtonPressedEventHandler ButtonClick { add => Properties.ButtonClick += value; remove => Properties.ButtonClick -= value; }

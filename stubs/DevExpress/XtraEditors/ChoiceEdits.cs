@@ -12,7 +12,6 @@ namespace DevExpress.XtraEditors
     public class CheckEdit : BaseEdit
     {
         readonly CheckBox check = new CheckBox { Dock = DockStyle.Fill };
-        bool syncing;
         public CheckEdit()
         {
             Controls.Add(check);
@@ -54,7 +53,6 @@ namespace DevExpress.XtraEditors
     public class RadioGroup : BaseEdit
     {
         readonly FlowLayoutPanel panel = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true };
-        bool syncing;
         int lastIndex = -1;
         public RadioGroup()
         {

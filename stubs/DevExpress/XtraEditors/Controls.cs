@@ -88,7 +88,6 @@ namespace DevExpress.XtraEditors.Controls
     public class LookUpColumnInfoCollection : List<LookUpColumnInfo>
     {
         public LookUpColumnInfo this[string fieldName] => Find(c => c.FieldName == fieldName);
-        public new void AddRange(IEnumerable<LookUpColumnInfo> items) => base.AddRange(items);
     }
 
     public class RadioGroupItem
@@ -119,7 +118,6 @@ namespace DevExpress.XtraEditors.Controls
         protected override void RemoveItem(int i) { base.RemoveItem(i); CollectionChanged?.Invoke(this, EventArgs.Empty); }
         protected override void ClearItems() { base.ClearItems(); CollectionChanged?.Invoke(this, EventArgs.Empty); }
         public void AddRange(System.Collections.IEnumerable items) { foreach (var i in items) Add(i); }
-        public void AddRange(object[] items) { foreach (var i in items) Add(i); }
     }
 
     public class PopupFilterEventArgs : EventArgs

@@ -28,14 +28,13 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         readonly Dictionary<Control, ErrorInfo> manual = new Dictionary<Control, ErrorInfo>();
         readonly Dictionary<Control, ErrorInfo> bound = new Dictionary<Control, ErrorInfo>();
         readonly ErrorProvider provider = new ErrorProvider { BlinkStyle = ErrorBlinkStyle.NeverBlink };
-        ContainerControl container;
         object dataSource;
 
         public DXErrorProvider() { }
         public DXErrorProvider(IContainer container) : this() { container?.Add(this); }
         public DXErrorProvider(ContainerControl parentControl) : this() { ContainerControl = parentControl; }
 
-        public ContainerControl ContainerControl { get => container; set { container = value; provider.ContainerControl = value; } }
+        public ContainerControl ContainerControl { get => provider.ContainerControl; set => provider.ContainerControl = value; }
         public object DataSource { get => dataSource; set { dataSource = value; RefreshControls(); } }
         public string DataMember { get; set; }
 
@@ -99,7 +98,7 @@ namespace DevExpress.XtraEditors.DXErrorProvider
 
         public void RefreshControls()
         {
-            if (container != null) foreach (var c in All(container).ToList()) if (c.DataBindings.Count > 0 || bound.ContainsKey(c)) RefreshControl(c);
+            if (ContainerControl != null) foreach (var c in All(ContainerControl).ToList()) if (c.DataBindings.Count > 0 || bound.ContainsKey(c)) RefreshControl(c);
             foreach (var c in manual.Keys.ToList()) Show(c);
         }
         public void UpdateBinding() => RefreshControls();
@@ -118,7 +117,7 @@ namespace DevExpress.XtraEditors.DXErrorProvider
             {
                 RefreshControls();
                 if (manual.Values.Any(Blocking) || bound.Values.Any(Blocking)) return true;
-                if (container == null && ItemOf(dataSource) is IDXDataErrorInfo item)
+                if (ContainerControl == null && ItemOf(dataSource) is IDXDataErrorInfo item)
                     foreach (PropertyDescriptor p in TypeDescriptor.GetProperties(item))
                     { var e = new ErrorInfo(); item.GetPropertyError(p.Name, e); if (!string.IsNullOrEmpty(e.ErrorText) && Blocking(e)) return true; }
                 return false;

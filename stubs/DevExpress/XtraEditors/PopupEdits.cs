@@ -100,7 +100,6 @@ namespace DevExpress.XtraEditors
             base.OnBoxLeave();
         }
 
-        protected override void OnLostFocus(EventArgs e) { base.OnLostFocus(e); }
         protected override void Dispose(bool disposing) { if (disposing) popup?.Dispose(); base.Dispose(disposing); }
     }
 

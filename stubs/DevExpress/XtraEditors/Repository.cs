@@ -134,14 +134,10 @@ namespace DevExpress.XtraEditors.Repository
 
         public IList GetRows()
         {
-            var l = ListBindingHelper.GetList(DataSource) as IList;
-            return l ?? (ListBindingHelper.GetList(DataSource) is IEnumerable en ? new ArrayList(new System.Collections.Generic.List<object>(System.Linq.Enumerable.Cast<object>(en))) : new ArrayList());
+            var l = ListBindingHelper.GetList(DataSource);
+            return l as IList ?? (l is IEnumerable en ? new ArrayList(System.Linq.Enumerable.ToList(System.Linq.Enumerable.Cast<object>(en))) : new ArrayList());
         }
-        internal static object Field(object row, string member)
-        {
-            if (row == null || string.IsNullOrEmpty(member)) return row;
-            return TypeDescriptor.GetProperties(row).Find(member, true)?.GetValue(row);
-        }
+        internal static object Field(object row, string member) => string.IsNullOrEmpty(member) ? row : DevExpress.Data.Fields.Get(row, member);
         internal static bool SameValue(object a, object b)
         {
             if (Equals(a, b)) return true;

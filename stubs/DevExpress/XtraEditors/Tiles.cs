@@ -145,8 +145,7 @@ namespace DevExpress.XtraEditors
         public TileControl() { Groups = new TileGroupCollection(this); Controls.Add(panel); }
         public TileGroupCollection Groups { get; }
         public int MaxId { get; set; }
-        Orientation orientation = Orientation.Horizontal;
-        public Orientation Orientation { get => orientation; set { orientation = value; panel.FlowDirection = value == Orientation.Horizontal ? FlowDirection.LeftToRight : FlowDirection.TopDown; } }
+        public Orientation Orientation { get => panel.FlowDirection == FlowDirection.TopDown ? Orientation.Vertical : Orientation.Horizontal; set => panel.FlowDirection = value == Orientation.Horizontal ? FlowDirection.LeftToRight : FlowDirection.TopDown; }
         public TileControlScrollMode ScrollMode { get; set; }
         public bool AllowDrag { get; set; }
         public bool ShowGroupText { get; set; }

@@ -50,19 +50,20 @@ namespace DevExpress.XtraGauges.Core.Model
 namespace DevExpress.XtraGauges.Win
 {
     public class GaugeColorScheme { public TargetElement TargetElements { get; set; } public Color Color { get; set; } }
-    public class GaugeCollection : List<IGauge> { }
+    public class GaugeCollection : System.Collections.ObjectModel.Collection<IGauge>
+    {
+        readonly GaugeControl _c; internal GaugeCollection(GaugeControl c) { _c = c; }
+        public void AddRange(IGauge[] gauges) { foreach (var g in gauges) Add(g); }
+        protected override void InsertItem(int i, IGauge g) { base.InsertItem(i, g); if (g is CircularGauge c) c.Control = _c; }
+    }
     public class GaugeControl : Control
     {
-        public GaugeControl() { SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.AllPaintingInWmPaint, true); }
-        public GaugeCollection Gauges { get; } = new GaugeCollection();
+        public GaugeControl() { Gauges = new GaugeCollection(this); SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.AllPaintingInWmPaint, true); }
+        public GaugeCollection Gauges { get; }
         public GaugeColorScheme ColorScheme { get; } = new GaugeColorScheme();
         public int LayoutInterval { get; set; }
         public Thickness LayoutPadding { get; set; } = new Thickness();
         public bool ShowToolTips { get; set; }
-        internal static void Repaint(IGauge g) { foreach (var c in All) if (c.Gauges.Contains(g)) c.Invalidate(); }
-        static readonly List<WeakReference<GaugeControl>> _all = new List<WeakReference<GaugeControl>>();
-        static IEnumerable<GaugeControl> All { get { _all.RemoveAll(w => !w.TryGetTarget(out _)); return _all.Select(w => { w.TryGetTarget(out var c); return c; }).Where(c => c != null).ToList(); } }
-        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); _all.Add(new WeakReference<GaugeControl>(this)); }
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
@@ -82,9 +83,9 @@ namespace DevExpress.XtraGauges.Win.Base
         string _text;
         public LabelComponent() { }
         public LabelComponent(string name) { Name = name; }
-        internal IGauge Owner;
+        internal CircularGauge Owner;
         public string Name { get; set; }
-        public string Text { get => _text; set { _text = value; if (Owner != null) Win.GaugeControl.Repaint(Owner); } }
+        public string Text { get => _text; set { _text = value; Owner?.Repaint(); } }
         public SizeF Size { get; set; }
         public int ZOrder { get; set; }
         public PointF2D Position { get; set; }
@@ -103,10 +104,10 @@ namespace DevExpress.XtraGauges.Win.Gauges.Circular
         float _value, _max = 100;
         public ArcScaleComponent() { }
         public ArcScaleComponent(string name) { Name = name; }
-        internal IGauge Owner;
+        internal CircularGauge Owner;
         public string Name { get; set; }
-        public float Value { get => _value; set { _value = value; if (Owner != null) Win.GaugeControl.Repaint(Owner); } }
-        public float MaxValue { get => _max; set { _max = value; if (Owner != null) Win.GaugeControl.Repaint(Owner); } }
+        public float Value { get => _value; set { _value = value; Owner?.Repaint(); } }
+        public float MaxValue { get => _max; set { _max = value; Owner?.Repaint(); } }
         public float MinValue { get; set; }
         public PointF2D Center { get; set; }
         public float StartAngle { get; set; } = -240;
@@ -149,6 +150,8 @@ namespace DevExpress.XtraGauges.Win.Gauges.Circular
     public class CircularGauge : IGauge, ISupportInitialize
     {
         public CircularGauge() { Scales = new ScaleCollection(this); Labels = new LabelCollection(this); }
+        internal GaugeControl Control;
+        internal void Repaint() => Control?.Invalidate();
         public string Name { get; set; }
         public Rectangle Bounds { get; set; }
         public ScaleCollection Scales { get; }

@@ -48,7 +48,6 @@ namespace DevExpress.XtraGrid
         public BaseView FocusedView { get => _main; set { } }
         public void BeginInit() => _init = true;
         public void EndInit() { _init = false; _main?.RefreshData(); }
-        internal bool Initializing => _init;
         public void RefreshDataSource() => _main?.RefreshData();
         public void ApplyFindFilter(string text) { if (_main is ColumnView v) v.FindFilterText = text; }
         void Utils.ISearchControlClient.ApplyFindFilter(XtraEditors.SearchControl source, string text) => ApplyFindFilter(text);
@@ -212,15 +211,15 @@ namespace DevExpress.XtraGrid.Columns
 
     public class GridColumn
     {
-        string _field = "", _caption; bool _visible; int _vi = -1;
+        string _field = "", _caption; int _vi = -1;
         internal Data.ColumnSortOrder sort;
         public ColumnView View { get; internal set; }
         void Changed() => View?.LayoutChanged();
         public string Name { get; set; }
         public string FieldName { get => _field; set { _field = value ?? ""; Changed(); } }
         public string Caption { get => _caption; set { _caption = value; Changed(); } }
-        public bool Visible { get => _visible; set { _visible = value; if (!value) _vi = -1; else if (_vi < 0) _vi = View == null ? 0 : View.Columns.Count(c => c._visible && c != this) ; Changed(); } }
-        public int VisibleIndex { get => _vi; set { _vi = value; _visible = value >= 0; Changed(); } }
+        public bool Visible { get => _vi >= 0; set { if (!value) _vi = -1; else if (_vi < 0) _vi = View == null ? 0 : View.Columns.Count(c => c.Visible && c != this); Changed(); } }
+        public int VisibleIndex { get => _vi; set { _vi = value; Changed(); } }
         public int Width { get; set; } = 75;
         public int MinWidth { get; set; } = 20;
         public int MaxWidth { get; set; }
@@ -249,7 +248,7 @@ namespace DevExpress.XtraGrid.Columns
     {
         readonly ColumnView _v;
         public GridColumnCollection(ColumnView v) { _v = v; }
-        public GridColumn this[string fieldName] => this.FirstOrDefault(c => c.FieldName == fieldName) ?? this.FirstOrDefault(c => c.Name == fieldName);
+        public GridColumn this[string fieldName] => ColumnByFieldName(fieldName) ?? this.FirstOrDefault(c => c.Name == fieldName);
         public GridColumn ColumnByFieldName(string f) => this.FirstOrDefault(c => c.FieldName == f);
         public GridColumn AddField(string f) { var c = new GridColumn { FieldName = f, Visible = true }; Add(c); return c; }
         public GridColumn AddVisible(string f, string caption = null) { var c = AddField(f); c.Caption = caption; return c; }

@@ -116,7 +116,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 IOrderedEnumerable<object> o = null;
                 foreach (var c in sorts)
                 {
-                    Func<object, object> k = r => Value(r, c.FieldName); var cmp = Comparer<object>.Create(CompareValues);
+                    Func<object, object> k = r => Data.Fields.Get(r, c.FieldName); var cmp = Comparer<object>.Create(CompareValues);
                     bool d = c.sort == Data.ColumnSortOrder.Descending;
                     o = o == null ? (d ? list.OrderByDescending(k, cmp) : list.OrderBy(k, cmp)) : (d ? o.ThenByDescending(k, cmp) : o.ThenBy(k, cmp));
                 }
@@ -134,12 +134,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (a is IComparable x && a.GetType() == b.GetType()) return x.CompareTo(b);
             return string.Compare(a.ToString(), b.ToString(), StringComparison.CurrentCulture);
         }
-        internal static object Value(object row, string field)
-        {
-            if (row == null || string.IsNullOrEmpty(field)) return null;
-            return TypeDescriptor.GetProperties(row).Find(field, true)?.GetValue(row);
-        }
-        static string Text(object row, GridColumn c) => c.DisplayFormat.GetDisplayText(Value(row, c.FieldName)) ?? "";
+        static string Text(object row, GridColumn c) => c.DisplayFormat.GetDisplayText(Data.Fields.Get(row, c.FieldName));
 
         public int DataRowCount => _rows.Count;
         public int RowCount => _rows.Count;
@@ -160,14 +155,14 @@ namespace DevExpress.XtraGrid.Views.Base
                 FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(old, value));
             }
         }
-        public object GetRowCellValue(int rowHandle, GridColumn column) => column == null ? null : Value(GetRow(rowHandle), column.FieldName);
-        public object GetRowCellValue(int rowHandle, string fieldName) => Value(GetRow(rowHandle), fieldName);
+        public object GetRowCellValue(int rowHandle, GridColumn column) => column == null ? null : GetRowCellValue(rowHandle, column.FieldName);
+        public object GetRowCellValue(int rowHandle, string fieldName) => Data.Fields.Get(GetRow(rowHandle), fieldName);
         public object GetFocusedRowCellValue(GridColumn column) => GetRowCellValue(_focus, column);
         public object GetFocusedRowCellValue(string fieldName) => GetRowCellValue(_focus, fieldName);
         public string GetRowCellDisplayText(int rowHandle, GridColumn column) => column == null ? "" : Text(GetRow(rowHandle), column);
         public void SetRowCellValue(int rowHandle, GridColumn column, object value)
         {
-            var row = GetRow(rowHandle); var p = row == null || column == null ? null : TypeDescriptor.GetProperties(row).Find(column.FieldName, true);
+            var row = GetRow(rowHandle); var p = column == null ? null : Data.Fields.Find(row, column.FieldName);
             if (p == null || p.IsReadOnly) return;
             var t = Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;
             p.SetValue(row, value == null || value is DBNull || t.IsInstanceOfType(value) ? (value is DBNull ? null : value) : Convert.ChangeType(value, t));
@@ -297,7 +292,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             string name = GetRelationName(rowHandle, relationIndex);
             var ce = new MasterRowGetChildListEventArgs(rowHandle, relationIndex);
             MasterRowGetChildList?.Invoke(this, ce);
-            var list = ce.ChildList ?? ListBindingHelper.GetList(Value(GetRow(rowHandle), name)) as IList;
+            var list = ce.ChildList ?? ListBindingHelper.GetList(Data.Fields.Get(GetRow(rowHandle), name)) as IList;
             var ve = new MasterRowGetLevelDefaultViewEventArgs(rowHandle, relationIndex, GridControl?.LevelTree.Nodes.FindNodeByRelationName(name)?.LevelTemplate);
             MasterRowGetLevelDefaultView?.Invoke(this, ve);
             if (!(ve.DefaultView is ColumnView v)) return null;

@@ -190,7 +190,7 @@ namespace DevExpress.XtraReports.UI
             foreach (var p in path)
             {
                 if (o == null) { found = true; return null; }
-                var pd = TypeDescriptor.GetProperties(o).Find(p, true);
+                var pd = DevExpress.Data.Fields.Find(o, p);
                 if (pd == null) return null;
                 o = pd.GetValue(o);
             }

@@ -18,7 +18,6 @@ namespace DevExpress.XtraSplashScreen
 
     public class SplashScreenManager : Component
     {
-        static SplashScreenManager defaultManager;
         readonly Control parent;
         readonly Type formType;
         Form form;
@@ -29,38 +28,33 @@ namespace DevExpress.XtraSplashScreen
         public SplashScreenManager(Form parentForm, Type splashFormType, bool useFadeIn, bool useFadeOut, bool throwExceptionIfAlreadyOpened) : this(parentForm, splashFormType, useFadeIn, useFadeOut) { }
         public SplashScreenManager(UserControl parentControl, Type splashFormType, bool useFadeIn, bool useFadeOut, Type parentType, bool throwExceptionIfAlreadyOpened) { parent = parentControl; formType = splashFormType; }
 
-        public static SplashScreenManager Default => defaultManager;
         public int ClosingDelay { get; set; }
         public SplashFormStartPosition SplashFormStartPosition { get; set; }
         public Point SplashFormLocation { get; set; }
         public bool IsSplashFormVisible => form != null && !form.IsDisposed && form.Visible;
         public Form SplashForm => form;
 
-        void Open(Type t, Control owner)
+        public void ShowWaitForm()
         {
-            if (IsSplashFormVisible || t == null) return;
-            form = (Form)Activator.CreateInstance(t);
+            if (IsSplashFormVisible) return;
+            form = (Form)Activator.CreateInstance(formType ?? typeof(DevExpress.XtraWaitForm.DemoWaitForm));
             form.ShowInTaskbar = false;
-            var of = owner?.FindForm();
-            var ob = owner == null ? Rectangle.Empty : owner.RectangleToScreen(owner.ClientRectangle);
+            var of = parent?.FindForm();
+            var ob = parent == null ? Rectangle.Empty : parent.RectangleToScreen(parent.ClientRectangle);
             if (SplashFormStartPosition == SplashFormStartPosition.Manual) { form.StartPosition = FormStartPosition.Manual; form.Location = SplashFormLocation; }
             else if (ob.Width > 0) { form.StartPosition = FormStartPosition.Manual; form.Location = new Point(ob.X + (ob.Width - form.Width) / 2, ob.Y + (ob.Height - form.Height) / 2); }
             else form.StartPosition = FormStartPosition.CenterScreen;
             if (of != null && of.Visible) form.Show(of); else form.Show();
             form.Refresh();
-            defaultManager = this;
         }
 
-        void Close()
+        public void CloseWaitForm()
         {
             if (form == null) return;
             var f = form; form = null;
             if (!f.IsDisposed) { f.Close(); f.Dispose(); }
-            if (defaultManager == this) defaultManager = null;
         }
 
-        public void ShowWaitForm() => Open(formType ?? typeof(DevExpress.XtraWaitForm.DemoWaitForm), parent);
-        public void CloseWaitForm() => Close();
         public void SetWaitFormCaption(string caption) { (form as DevExpress.XtraWaitForm.WaitForm)?.SetCaption(caption); form?.Refresh(); }
         public void SetWaitFormDescription(string description) { (form as DevExpress.XtraWaitForm.WaitForm)?.SetDescription(description); form?.Refresh(); }
         public void SendCommand(Enum cmd, object arg)
@@ -70,14 +64,7 @@ namespace DevExpress.XtraSplashScreen
             form?.Refresh();
         }
 
-        static SplashScreenManager statics;
-        public static void ShowForm(Type type) => ShowForm(null, type, true, true);
-        public static void ShowForm(Form parentForm, Type type, bool useFadeIn, bool useFadeOut) { (statics = statics ?? new SplashScreenManager()).Open(type, parentForm); }
-        public static void ShowForm(Form parentForm, Type type, bool useFadeIn, bool useFadeOut, bool throwExceptionIfAlreadyOpened) => ShowForm(parentForm, type, useFadeIn, useFadeOut);
-        public static void CloseForm() => CloseForm(false);
-        public static void CloseForm(bool throwExceptionIfAlreadyClosed) { if (statics != null) statics.Close(); else defaultManager?.Close(); }
-
-        protected override void Dispose(bool disposing) { if (disposing) Close(); base.Dispose(disposing); }
+        protected override void Dispose(bool disposing) { if (disposing) CloseWaitForm(); base.Dispose(disposing); }
     }
 }
 
