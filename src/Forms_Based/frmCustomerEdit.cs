@@ -73,8 +73,6 @@ namespace StoreSys.Forms_Based
             lookState.Properties.DataSource = lookCity.EditValue == null ? null : rep.GetStateByCity(Convert.ToInt32(lookCity.EditValue));
         }
 
-        private static string T(DevExpress.XtraEditors.BaseEdit edit) => (edit.EditValue as string ?? "").Trim();
-
         private void FromForm()
         {
             _model.Name = T(txtName);

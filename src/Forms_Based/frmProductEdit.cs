@@ -70,8 +70,6 @@ namespace StoreSys.Forms_Based
                 lookUnit.EditValue = master.Unit;
         }
 
-        private static string T(DevExpress.XtraEditors.BaseEdit edit) => (edit.EditValue as string ?? "").Trim();
-
         private void Save()
         {
             var customer = lookCustomer.GetSelectedDataRow() as ComboView;

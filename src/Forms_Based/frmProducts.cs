@@ -60,8 +60,6 @@ namespace StoreSys.Forms_Based
 
         private void lookCustomer_EditValueChanged(object sender, EventArgs e) => LoadData();
 
-        private static string T(DevExpress.XtraEditors.BaseEdit edit) => (edit.EditValue as string ?? "").Trim();
-
         private void LoadData()
         {
             string code = T(txtSCode), name = T(txtSName), unit = T(txtSUnit), price = T(txtSPrice);

@@ -13,6 +13,7 @@ namespace StoreSys.Forms_Based
     {
         readonly RequestTicketRepository rep = new RequestTicketRepository();
         public string FormName = "frmRequestTickets";
+        bool shown;
         public frmRequestTickets()
         {
             InitializeComponent();
@@ -20,11 +21,13 @@ namespace StoreSys.Forms_Based
             lookStatus.Properties.DataSource = new[] { StatusTicketSearch.All, StatusTicketSearch.Open, StatusTicketSearch.New, StatusTicketSearch.NewAnswer, StatusTicketSearch.InProgress }
                 .Select(s => new { Id = s, Name = s == StatusTicketSearch.InProgress ? EnumHelper.GetDescription(StatusTicket.InProgress) : EnumHelper.GetDescription(s) }).ToList();
             lookStatus.EditValue = StatusTicketSearch.All;
+            Shown += (s, e) => shown = true;
         }
 
         private void frmRequestTickets_Load(object sender, EventArgs e) => Search();
 
-        private void frmRequestTickets_Activated(object sender, EventArgs e) { if (IsHandleCreated && Visible) Search(); }
+        /// <summary>Activation comes before Shown on first display too: Load has searched then.</summary>
+        private void frmRequestTickets_Activated(object sender, EventArgs e) { if (shown) Search(); }
 
         void Search()
         {

@@ -45,8 +45,6 @@ namespace StoreSys.Forms_Based
             txtCode1.EditValue = m.Code1; txtCode2.EditValue = m.Code2; txtCode3.EditValue = m.Code3; txtCode4.EditValue = m.Code4; txtCode5.EditValue = m.Code5;
         }
 
-        private static string T(DevExpress.XtraEditors.BaseEdit edit) => (edit.EditValue as string ?? "").Trim();
-
         private void NewItem()
         {
             _model = new RunerView();

@@ -8,5 +8,6 @@ namespace StoreSys.Forms_Store
     /// </summary>
     public class BaseForm : XtraForm
     {
+        protected static string T(BaseEdit edit) => (edit.EditValue as string ?? "").Trim();
     }
 }

@@ -3,7 +3,8 @@ using DevExpress.XtraReports.UI;
 
 namespace StoreSys.Reports
 {
-    /// <summary>Bands shared by the stock reports: header (company, report name, date, search), captions, one row per record, sums.</summary>
+    /// <summary>Bands shared by the stock reports: header (company, report name, date, search), captions, one row per record, sums.
+    /// Label and Row also build the controls of the ticket and transfer reports.</summary>
     internal static class ReportLayout
     {
         public static void Build(XtraReport r, string[] captions, string[] fields, string[] sums)
@@ -28,14 +29,15 @@ namespace StoreSys.Reports
             r.Bands.AddRange(new Band[] { head, caption, detail, footer });
         }
 
-        static XRLabel Label(string expression, float y)
+        internal static XRLabel Label(string expression, float y, float x = 0, float width = 1000, float height = 30)
         {
-            var l = new XRLabel { LocationFloat = new DevExpress.Utils.PointFloat(0, y), SizeF = new System.Drawing.SizeF(1000, 30) };
+            var l = new XRLabel { LocationFloat = new DevExpress.Utils.PointFloat(x, y), SizeF = new System.Drawing.SizeF(width, height) };
             l.ExpressionBindings.Add(new ExpressionBinding("BeforePrint", "Text", expression));
             return l;
         }
 
-        static XRTable Row(string[] cells, System.Func<string, string> bind)
+        /// <summary>A one-row table: captions (no bind), or cells bound to bind's expression of each.</summary>
+        internal static XRTable Row(string[] cells, System.Func<string, string> bind, float width = 1000, float height = 25)
         {
             var row = new XRTableRow();
             foreach (var c in cells)
@@ -44,7 +46,7 @@ namespace StoreSys.Reports
                 if (bind != null && bind(c) != "") cell.ExpressionBindings.Add(new ExpressionBinding("BeforePrint", "Text", bind(c)));
                 row.Cells.Add(cell);
             }
-            var t = new XRTable { SizeF = new System.Drawing.SizeF(1000, 25) };
+            var t = new XRTable { SizeF = new System.Drawing.SizeF(width, height) };
             t.Rows.Add(row);
             return t;
         }

@@ -59,26 +59,9 @@ namespace StoreSys.Reports
             foreach (var n in names) r.Parameters.Add(new Parameter { Name = n, Type = typeof(string), Visible = false, Value = "" });
         }
 
-        internal static XRLabel Lbl(float y, float x, string expr)
-        {
-            var l = new XRLabel { LocationFloat = new DevExpress.Utils.PointFloat(x * 600, y), SizeF = new System.Drawing.SizeF(600, 50) };
-            l.ExpressionBindings.Add(new ExpressionBinding("BeforePrint", "Text", expr));
-            return l;
-        }
+        internal static XRLabel Lbl(float y, float x, string expr) => ReportLayout.Label(expr, y, x * 600, 600, 50);
 
         /// <summary>A one-row table: captions, or (bound) cells whose texts are expressions.</summary>
-        internal static XRTable Table(bool bound, params string[] cells)
-        {
-            var tr = new XRTableRow();
-            foreach (var c in cells)
-            {
-                var cell = new XRTableCell();
-                if (bound) cell.ExpressionBindings.Add(new ExpressionBinding("BeforePrint", "Text", c)); else cell.Text = c;
-                tr.Cells.Add(cell);
-            }
-            var t = new XRTable { SizeF = new System.Drawing.SizeF(1900, 50) };
-            t.Rows.Add(tr);
-            return t;
-        }
+        internal static XRTable Table(bool bound, params string[] cells) => ReportLayout.Row(cells, bound ? c => c : (System.Func<string, string>)null, 1900, 50);
     }
 }

@@ -1,6 +1,4 @@
-using System.Drawing;
 using System.Drawing.Printing;
-using System.Linq;
 using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraReports.UI;
 
@@ -42,26 +40,9 @@ namespace StoreSys.Reports
             r.Bands.Add(top);
         }
 
-        internal static XRLabel Lbl(string expr, float y)
-        {
-            var l = new XRLabel { LocationFloat = new DevExpress.Utils.PointFloat(0, y), SizeF = new SizeF(1900, 25) };
-            l.ExpressionBindings.Add(new ExpressionBinding("BeforePrint", "Text", expr));
-            return l;
-        }
+        internal static XRLabel Lbl(string expr, float y) => ReportLayout.Label(expr, y, 0, 1900, 25);
 
-        internal static XRTable Row(params string[] exprs)
-        {
-            var tr = new XRTableRow();
-            tr.Cells.AddRange(exprs.Select(e =>
-            {
-                var c = new XRTableCell();
-                c.ExpressionBindings.Add(new ExpressionBinding("BeforePrint", "Text", e));
-                return c;
-            }));
-            var t = new XRTable { SizeF = new SizeF(1900, 25) };
-            t.Rows.Add(tr);
-            return t;
-        }
+        internal static XRTable Row(params string[] exprs) => ReportLayout.Row(exprs, e => e, 1900, 25);
     }
 
     public class XtraTransferA5 : XtraTransfer
