@@ -80,6 +80,6 @@ namespace NetTelegramBotApi.Requests
         public GetFile(string fileId) { FileId = fileId; }
         public string FileId { get; }
         internal override TelegramFile Run(TelegramBot bot) =>
-            new TelegramFile { FileId = FileId, FilePath = FileId, FileDownloadUrl = new Uri(Path.GetFullPath(FileId)).AbsoluteUri };
+            new TelegramFile { FileDownloadUrl = new Uri(Path.GetFullPath(FileId)).AbsoluteUri };
     }
 }

@@ -57,14 +57,13 @@ namespace NetTelegramBotApi
             if (from == 0 && n(d, "channel_post") == 0) from = chat;
             var m = new Message
             {
-                MessageId = updateId,
                 Date = File.GetLastWriteTime(file),
                 Chat = new Chat { Id = chat },
                 Text = s(d, "text")
             };
             if (from != 0) m.From = new User { Id = from, Username = s(d, "username"), FirstName = s(d, "first_name"), LastName = s(d, "last_name") };
             if (d.TryGetValue("contact", out var c) && c is Dictionary<string, object> cd)
-                m.Contact = new Contact { PhoneNumber = s(cd, "phone_number"), UserId = cd.ContainsKey("user_id") ? n(cd, "user_id") : from, FirstName = s(cd, "first_name"), LastName = s(cd, "last_name") };
+                m.Contact = new Contact { PhoneNumber = s(cd, "phone_number"), UserId = cd.ContainsKey("user_id") ? n(cd, "user_id") : from };
             var photo = s(d, "photo");
             if (!string.IsNullOrEmpty(photo)) m.Photo = new[] { new PhotoSize { FileId = Path.Combine(inbox, photo) } };
             return n(d, "channel_post") != 0 ? new Update { UpdateId = updateId, ChannelPost = m }

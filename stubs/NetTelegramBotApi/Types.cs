@@ -19,8 +19,6 @@ namespace NetTelegramBotApi.Types
     public class Contact
     {
         public string PhoneNumber { get; set; }
-        public string FirstName { get; set; }
-        public string LastName { get; set; }
         public long UserId { get; set; }
     }
 
@@ -31,14 +29,11 @@ namespace NetTelegramBotApi.Types
 
     public class TelegramFile
     {
-        public string FileId { get; set; }
-        public string FilePath { get; set; }
         public string FileDownloadUrl { get; set; }
     }
 
     public class Message
     {
-        public long MessageId { get; set; }
         public User From { get; set; }
         public DateTime Date { get; set; }
         public Chat Chat { get; set; }

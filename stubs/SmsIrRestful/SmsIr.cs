@@ -55,7 +55,6 @@ namespace SmsIrRestful
     public class SentSMSLog2
     {
         public long ID { get; set; }
-        public string MobileNo { get; set; }
     }
 
     public class MessageSendResponseObject : BaseResponseApiModel
@@ -81,7 +80,7 @@ namespace SmsIrRestful
                     if (bad.Contains(m)) continue;
                     m = m.Trim();
                     var text = obj.Messages[Math.Min(i, obj.Messages.Length - 1)];
-                    ids.Add(new SentSMSLog2 { ID = Box.Write(m, "from: " + obj.LineNumber + "\r\n" + text), MobileNo = m });
+                    ids.Add(new SentSMSLog2 { ID = Box.Write(m, "from: " + obj.LineNumber + "\r\n" + text) });
                 }
             return new MessageSendResponseObject { IsSuccessful = true, Message = "Sent", Ids = ids.ToArray() };
         }

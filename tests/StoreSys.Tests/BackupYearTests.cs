@@ -8,6 +8,7 @@ using StoreSys.DataService.Services;
 using StoreSys.Forms_Based;
 using StoreSys.Models;
 using Xunit;
+using static StoreSys.Tests.TestDb;
 
 namespace StoreSys.Tests
 {
@@ -20,8 +21,6 @@ namespace StoreSys.Tests
             Utility.SetConnectionMaster(".", "");
             Utility.strConMaster += ";Connect Timeout=1";
         }
-
-        static T Find<T>(Form f, string name) where T : Control => (T)f.Controls.Find(name, true).Single();
 
         [Fact]
         public void Backup_management_lists_backs_up_and_restores_ending_in_the_codes_error_message()
@@ -67,8 +66,11 @@ namespace StoreSys.Tests
             frm.Close(); frm.Dispose();
         }
 
+        /// <summary>A product with negative stock, then frmNewYear open with its backup file chosen.</summary>
         static frmNewYear OpenNewYear()
         {
+            var prd = DataLayerTests.NewProduct(DataLayerTests.NewCustomer("مشتری منفی"), "2001", "شکر");
+            using (var db = new StoreDbModel()) { db.MasterCustomers.Single(s => s.IdPrd == prd.IdPrd).MojodiA = -5; db.SaveChanges(); }
             var frm = new frmNewYear();
             frm.Show();
             Find<ButtonEdit>(frm, "txtBackup").Text = Path.Combine(TestDb.Folder, "NewYear.bak");
@@ -78,8 +80,6 @@ namespace StoreSys.Tests
         [Fact]
         public void A_new_year_is_validated_warns_of_negative_stock_and_reaches_CreateNewYear()
         {
-            var prd = DataLayerTests.NewProduct(DataLayerTests.NewCustomer("مشتری منفی"), "2001", "شکر");
-            using (var db = new StoreDbModel()) { db.MasterCustomers.Single(s => s.IdPrd == prd.IdPrd).MojodiA = -5; db.SaveChanges(); }
             var frm = OpenNewYear();
             Assert.Equal("StoreDB" + Find<TextEdit>(frm, "txtYear").Text, Find<TextEdit>(frm, "txtDBName").Text);
             var create = Find<SimpleButton>(frm, "btnCreate");
@@ -106,8 +106,6 @@ namespace StoreSys.Tests
         [Fact]
         public void Declining_the_negative_stock_warning_stops_before_the_backup()
         {
-            var prd = DataLayerTests.NewProduct(DataLayerTests.NewCustomer("مشتری منفی"), "2001", "شکر");
-            using (var db = new StoreDbModel()) { db.MasterCustomers.Single(s => s.IdPrd == prd.IdPrd).MojodiA = -5; db.SaveChanges(); }
             var frm = OpenNewYear();
             using (var d = new Dialogs(DialogResult.No))
             {
@@ -121,13 +119,10 @@ namespace StoreSys.Tests
         [Fact]
         public void Switching_the_year_database_shows_the_other_years_data_and_back()
         {
-            string xml = Path.Combine(Application.StartupPath, "ArchiveYears.xml"), kept = File.Exists(xml) ? File.ReadAllText(xml) : null;
-            try
+            using (new YearsFile("StoreDB1406"))
             {
-                File.WriteAllText(xml, "<Years>" + Item("1405", "StoreDB", "False") + Item("1406", "StoreDB1406", "True") + "</Years>");
                 DataLayerTests.NewCustomer("مشتری ۱۴۰۵");
                 TestDb.Create("StoreDB1406");
-                Tools.Fill_YearArchive();
                 Assert.Equal("StoreDB1406", Tools.YearSelected.DBName);
 
                 Switch("StoreDB1406");
@@ -139,14 +134,7 @@ namespace StoreSys.Tests
                 Switch("StoreDB1406");
                 Assert.Equal(new[] { "مشتری ۱۴۰۶" }, TestDb.Resolve<ExDes_I>().GetAll(false).Select(s => s.Name));
             }
-            finally
-            {
-                if (kept == null) File.Delete(xml); else File.WriteAllText(xml, kept);
-            }
         }
-
-        static string Item(string year, string db, string defult) =>
-            $"<YearItem Active=\"True\" Defult=\"{defult}\"><YearName>سال مالی {year}</YearName><Year>{year}</Year><OfDate>{year}/01/01</OfDate><ToDate>{year}/12/29</ToDate><DBName>{db}</DBName></YearItem>";
 
         /// <summary>What frmMain's year flyout does on its confirm button.</summary>
         static void Switch(string dbName)

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
-using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
@@ -13,6 +11,7 @@ using StoreSys.Models;
 using StoreSys.Models.CustomModels;
 using StoreSys.UserControls;
 using Xunit;
+using static StoreSys.Tests.TestDb;
 using static StoreSys.Tests.DataLayerTests;
 
 namespace StoreSys.Tests
@@ -28,8 +27,6 @@ namespace StoreSys.Tests
                 f.Close();
         }
 
-        static T F<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        static void Click(Form frm, int button) { var p = F<WindowsUIButtonPanel>(frm, "btnPanel"); p.PerformClick(p.Buttons[button]); }
         static void Set(Form frm, string field, object value) => F<BaseEdit>(frm, field).EditValue = value;
         static List<T> Rows<T>(Form frm) { var v = F<GridView>(frm, "ViewData"); return Enumerable.Range(0, v.DataRowCount).Select(i => (T)v.GetRow(i)).ToList(); }
         static void Tool(Form frm, int row, int button) => F<GridView>(frm, "ViewData").ClickCellButton(row, F<GridColumn>(frm, "clutools"), button);

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
@@ -15,11 +14,12 @@ using StoreSys.Models.CustomModels;
 using StoreSys.SMS;
 using StoreSys.TelegramServices;
 using Xunit;
+using static StoreSys.Tests.TestDb;
 
 namespace StoreSys.Tests
 {
     /// <summary>Issues 9 and 10: bot settings and logs, the Telegram bot and the SMS service through the stand-ins' folders.</summary>
-    public class BotTests : IDisposable
+    public class BotTests
     {
         readonly string tg, sms;
         int n;
@@ -29,17 +29,8 @@ namespace StoreSys.Tests
             TestDb.Fresh();
             tg = Path.Combine(TestDb.Folder, "telegram");
             sms = Path.Combine(TestDb.Folder, "sms");
-            Environment.SetEnvironmentVariable("STORESYS_TELEGRAM_DIR", tg);
-            Environment.SetEnvironmentVariable("STORESYS_SMS_DIR", sms);
         }
 
-        public void Dispose()
-        {
-            Environment.SetEnvironmentVariable("STORESYS_TELEGRAM_DIR", null);
-            Environment.SetEnvironmentVariable("STORESYS_SMS_DIR", null);
-        }
-
-        static T Find<T>(Control f, string name) where T : Control => (T)f.Controls.Find(name, true).Single();
         static string Dir(string root, string sub) => Directory.CreateDirectory(Path.Combine(root, sub)).FullName;
         static string[] Files(string root, string sub) => Directory.GetFiles(Dir(root, sub)).OrderBy(f => f, StringComparer.Ordinal).ToArray();
         void Drop(string root, string json) => File.WriteAllText(Path.Combine(Dir(root, "in"), (++n).ToString("D3") + ".json"), json);
@@ -283,8 +274,7 @@ namespace StoreSys.Tests
             Sms();
             var frm = new frmTicketEdit(issue);
             frm.Show();
-            var panel = Find<WindowsUIButtonPanel>(frm, "btnPanel");
-            using (var d = new Dialogs(DialogResult.Yes)) panel.PerformClick(panel.Buttons[0]);
+            using (var d = new Dialogs(DialogResult.Yes)) Click(frm, 0);
             frm.Close(); frm.Dispose();
             var sent = Files(sms, "out").Select(File.ReadAllText).ToArray();
             Assert.Single(sent);

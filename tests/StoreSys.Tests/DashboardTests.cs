@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
-using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
@@ -13,6 +11,7 @@ using StoreSys.Forms_Store;
 using StoreSys.Models;
 using StoreSys.Models.CustomModels;
 using Xunit;
+using static StoreSys.Tests.TestDb;
 using static StoreSys.Tests.DataLayerTests;
 
 namespace StoreSys.Tests
@@ -37,8 +36,6 @@ namespace StoreSys.Tests
         {
             foreach (var f in Application.OpenForms.Cast<Form>().ToList()) { f.Close(); f.Dispose(); }
         }
-
-        static T F<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
 
         frmDashboard Open()
         {
@@ -74,11 +71,7 @@ namespace StoreSys.Tests
         public void The_tiles_count_a_users_new_edited_and_deleted_documents_and_open_them_in_the_grid()
         {
             Ticket(a, 9, "R-0", (rice, 1));
-            var ali = TestDb.Resolve<User_I>().Add(new UserView { UserName = "ali", Pass = Utility.Coding("1234"), Status = true }).Model;
-            TestDb.Resolve<UserAccess_I>().Add(new User_Access { UserC = ali.UserC, Access_Name = "کاربر", Access_En = "LVL1", Access = true, Explain = "", User_Id = 1, DateModified = DateTime.Now });
-            var setting = TestDb.Resolve<UserSetting_I>().GetByUserC(1);
-            setting.UserC = ali.UserC;
-            TestDb.Resolve<UserSetting_I>().Add(setting);
+            var ali = NewUser("ali", "1234");
             TestDb.LoginAs("ali", "1234");
             var first = Ticket(a, 9, "R-1", (rice, 10));
             var second = Ticket(a, 9, "R-2", (rice, 5));
@@ -87,14 +80,10 @@ namespace StoreSys.Tests
             first.Explain = "ویرایش";
             Assert.False(tickets.Update(first, new StoreDbModel(), true).Error);
             var transfers = TestDb.Resolve<StoreTransfer_I>();
-            var t = new TransferView { Of_IdExDe = a.Id, Of_Store = a.AccnoV, To_IdExDe = b.Id, To_Store = b.AccnoV, Number = "T-1", Date = first.Date };
-            using (var d = new Dialogs())
-                t = transfers.Add(t, new TransferViewDtl { IdPrdC = rice.IdPrd, Id_PrdMaster = rice.IdPrdMaster, CodeN = rice.CodeN, Amount = 2 }, null).Model;
+            var t = Transfer(a, b, rice, 2, "T-1");
             Assert.False(transfers.AddR(t.Id_TransferHed).Error);
             Assert.False(transfers.Delete(transfers.GetByIdView(t.Id_TransferHed)).Error);
-            var kept = new TransferView { Of_IdExDe = a.Id, Of_Store = a.AccnoV, To_IdExDe = b.Id, To_Store = b.AccnoV, Number = "T-2", Date = first.Date };
-            using (var d = new Dialogs())
-                kept = transfers.Add(kept, new TransferViewDtl { IdPrdC = rice.IdPrd, Id_PrdMaster = rice.IdPrdMaster, CodeN = rice.CodeN, Amount = 1 }, null).Model;
+            var kept = Transfer(a, b, rice, 1, "T-2");
             Assert.False(transfers.AddEdit(kept.Id_TransferHed).Error);
             kept.Explain = "ویرایش";
             Assert.False(transfers.Update(kept).Error);
@@ -104,8 +93,7 @@ namespace StoreSys.Tests
             Assert.Equal(new[] { "جدید 1", "ویرایش شده 0", "حذف شده 0" }, Tile(uc, "tabItemRecived"));
             Assert.Equal(new[] { "جدید 0", "ویرایش شده 0", "حذف شده 0" }, Tile(uc, "tabItemTransfer"));
             F<LookUpEdit>(uc, "lookUser").EditValue = ali.UserC;
-            var search = F<WindowsUIButtonPanel>(uc, "btnPanel");
-            search.PerformClick(search.Buttons[0]);
+            Click(uc, 0);
             Assert.Equal(new[] { "جدید 1", "ویرایش شده 1", "حذف شده 0" }, Tile(uc, "tabItemRecived"));
             Assert.Equal(new[] { "جدید 0", "ویرایش شده 0", "حذف شده 0" }, Tile(uc, "tabItemExport"));
             Assert.Equal(new[] { "جدید 0", "ویرایش شده 1", "حذف شده 1" }, Tile(uc, "tabItemTransfer"));

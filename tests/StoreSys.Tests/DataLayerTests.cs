@@ -43,6 +43,28 @@ namespace StoreSys.Tests
             return rep.GetByIdView(head.Id_TiketHed);
         }
 
+        internal static TransferView Transfer(ExdeView of, ExdeView to, MasterCustomer prd, double amount, string number)
+        {
+            var head = new TransferView { Of_IdExDe = of.Id, Of_Store = of.AccnoV, To_IdExDe = to.Id, To_Store = to.AccnoV, Number = number, Date = Date.ToFarsi(System.DateTime.Now) };
+            using (var d = new Dialogs())
+            {
+                var saved = TestDb.Resolve<StoreTransfer_I>().Add(head, new TransferViewDtl { IdPrdC = prd.IdPrd, Id_PrdMaster = prd.IdPrdMaster, CodeN = prd.CodeN, Amount = amount }, null);
+                Assert.False(saved.Error, d.All);
+                return saved.Model;
+            }
+        }
+
+        /// <summary>A second user at level LVL1 with a copy of the admin's settings.</summary>
+        internal static UserView NewUser(string name, string pass)
+        {
+            var user = TestDb.Resolve<User_I>().Add(new UserView { UserName = name, Pass = Utility.Coding(pass), Status = true }).Model;
+            TestDb.Resolve<UserAccess_I>().Add(new User_Access { UserC = user.UserC, Access_Name = "کاربر", Access_En = "LVL1", Access = true, Explain = "", User_Id = 1, DateModified = System.DateTime.Now });
+            var setting = TestDb.Resolve<UserSetting_I>().GetByUserC(1);
+            setting.UserC = user.UserC;
+            TestDb.Resolve<UserSetting_I>().Add(setting);
+            return user;
+        }
+
         internal static double Stock(MasterCustomer prd) => TestDb.Resolve<Master_I>().GetById(prd.IdExDe, prd.IdPrd).Amount;
 
         [Fact]

@@ -1,7 +1,5 @@
 using System;
 using System.ComponentModel;
-using System.Configuration;
-using System.Data.SQLite;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -18,21 +16,19 @@ using StoreSys.SMS;
 using StoreSys.TelegramServices;
 using StoreSys.UserControls;
 using Xunit;
+using static StoreSys.Tests.TestDb;
 
 namespace StoreSys.Tests
 {
     /// <summary>Issue 13: the main window, from the login to every menu, its workers, keys, year switch and access levels.</summary>
     public class MainTests : IDisposable
     {
-        static readonly ApplicationSettingsBase Settings = (ApplicationSettingsBase)typeof(Utility).Assembly.GetType("StoreSys.Properties.Settings").GetProperty("Default", BindingFlags.Public | BindingFlags.Static).GetValue(null);
-        readonly object oldManager = Settings["WebManagerDb"];
-        readonly string xml = Path.Combine(Application.StartupPath, "ArchiveYears.xml"), kept;
+        readonly YearsFile years;
 
         public MainTests()
         {
             TestDb.Fresh();
-            kept = File.Exists(xml) ? File.ReadAllText(xml) : null;
-            Years("StoreDB");
+            years = new YearsFile("StoreDB");
         }
 
         public void Dispose()
@@ -40,40 +36,14 @@ namespace StoreSys.Tests
             foreach (var f in Application.OpenForms.Cast<Form>().ToList()) { if (f is frmMain m) m.ExitConfirm = DialogResult.No; f.Dispose(); }
             TelegramHelper.TokenValid = false;
             SmsHelper.stopMe = false;
-            Settings["WebManagerDb"] = oldManager;
-            Environment.SetEnvironmentVariable("STORESYS_TELEGRAM_DIR", null);
-            Environment.SetEnvironmentVariable("STORESYS_SMS_DIR", null);
-            if (kept == null) File.Delete(xml); else File.WriteAllText(xml, kept);
-        }
-
-        void Years(string selected)
-        {
-            string Item(string year, string db) => $"<YearItem Active=\"True\" Defult=\"{db == selected}\"><YearName>سال مالی {year}</YearName><Year>{year}</Year><OfDate>{year}/01/01</OfDate><ToDate>{year}/12/29</ToDate><DBName>{db}</DBName></YearItem>";
-            File.WriteAllText(xml, "<Years>" + Item("1405", "StoreDB") + Item("1406", "StoreDB1406") + "</Years>");
-            Tools.Fill_YearArchive();
+            years.Dispose();
         }
 
         /// <summary>A web manager database on this machine and the company's web site switched on.</summary>
         static void WebSite()
         {
-            var manager = Path.Combine(TestDb.Folder, "manager.db");
-            using (var con = new SQLiteConnection("Data Source=" + manager)) { con.Open(); using (var cmd = con.CreateCommand()) { cmd.CommandText = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "db", "StoreDBW_Manager.sql")); cmd.ExecuteNonQuery(); } }
-            Settings["WebManagerDb"] = "Data Source=" + manager;
-            Sql("UPDATE Infoco SET ActiveWebSite = 1");
-        }
-
-        static T F<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-
-        static void Sql(string sql, params (string, object)[] ps)
-        {
-            using (var con = new SQLiteConnection("Data Source=" + Path.Combine(TestDb.Folder, "StoreDB.db")))
-            using (var cmd = con.CreateCommand())
-            {
-                con.Open();
-                cmd.CommandText = sql;
-                foreach (var (n, v) in ps) cmd.Parameters.AddWithValue(n, v);
-                cmd.ExecuteNonQuery();
-            }
+            WebManager();
+            Exec(Db(), "UPDATE Infoco SET ActiveWebSite = 1");
         }
 
         /// <summary>Logs in through frmLogin as a user would; returns the main window it opens.</summary>
@@ -95,11 +65,6 @@ namespace StoreSys.Tests
         }
 
         static void Key(Form f, Keys k) => typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { new KeyEventArgs(k) });
-
-        static void Wait(Func<bool> done, int seconds = 5)
-        {
-            for (var until = DateTime.Now.AddSeconds(seconds); !done() && DateTime.Now < until;) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
-        }
 
         static bool Busy(frmMain m, string worker) => F<BackgroundWorker>(m, worker).IsBusy;
 
@@ -209,13 +174,7 @@ namespace StoreSys.Tests
         [Fact]
         public void A_LVL1_user_sees_the_menus_its_level_allows_and_no_more()
         {
-            var users = TestDb.Resolve<User_I>();
-            var ali = users.Add(new Models.CustomModels.UserView { UserName = "ali", Pass = Utility.Coding("1234"), Status = true }).Model;
-            TestDb.Resolve<UserAccess_I>().Add(new Models.User_Access { UserC = ali.UserC, Access_Name = "کاربر", Access_En = "LVL1", Access = true, Explain = "", User_Id = 1, DateModified = DateTime.Now });
-            var setting = TestDb.Resolve<UserSetting_I>().GetByUserC(1);
-            setting.UserC = ali.UserC;
-            TestDb.Resolve<UserSetting_I>().Add(setting);
-
+            DataLayerTests.NewUser("ali", "1234");
             var main = Login("ali", "1234");
             Assert.Equal("ali\nکاربر عادی\nCTRL+T سرویس تلگرام غیر فعال\n سرویس پیام رسان غیر فعال\n سرویس پشتیبان گیری غیر فعال", Tip(main));
             var nav = F<NavBarControl>(main, "navBarControl1");
@@ -266,8 +225,6 @@ namespace StoreSys.Tests
         [Fact]
         public void The_workers_start_by_the_settings_and_ctrl_T_and_ctrl_Q_stop_the_bots()
         {
-            Environment.SetEnvironmentVariable("STORESYS_TELEGRAM_DIR", Path.Combine(TestDb.Folder, "telegram"));
-            Environment.SetEnvironmentVariable("STORESYS_SMS_DIR", Path.Combine(TestDb.Folder, "sms"));
             var info = Utility.CompanyInfo;
             info.ActiveTelegram = true; info.TelegramAccessToken = "123:abc";
             info.ActiveSms = true; info.SmsNumber = "30001"; info.SmsUser = "u"; info.SmsPassword = "p";

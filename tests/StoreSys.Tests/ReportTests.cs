@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
-using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
@@ -12,6 +10,7 @@ using StoreSys.Models;
 using StoreSys.Models.CustomModels;
 using StoreSys.UserControls;
 using Xunit;
+using static StoreSys.Tests.TestDb;
 using static StoreSys.Tests.DataLayerTests;
 
 namespace StoreSys.Tests
@@ -31,9 +30,7 @@ namespace StoreSys.Tests
             rice = NewProduct(a, "1001", "برنج");
             receipt = Costs(Ticket(a, 9, "R-1", (rice, 10)), 1000, 0);
             issue = Costs(Ticket(a, 10, "H-1", (rice, 3)), 2000, 90);
-            var t = new TransferView { Of_IdExDe = a.Id, Of_Store = a.AccnoV, To_IdExDe = b.Id, To_Store = b.AccnoV, Number = "T-1", Date = receipt.Date };
-            using (var d = new Dialogs())
-                Assert.False(TestDb.Resolve<StoreTransfer_I>().Add(t, new TransferViewDtl { IdPrdC = rice.IdPrd, Id_PrdMaster = rice.IdPrdMaster, CodeN = rice.CodeN, Amount = 2 }, null).Error, d.All);
+            Transfer(a, b, rice, 2, "T-1");
         }
 
         static TicketView Costs(TicketView t, double baskol, double tax)
@@ -43,11 +40,7 @@ namespace StoreSys.Tests
             return t;
         }
 
-        static T F<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        static void Click(Form f, int button) { var p = F<WindowsUIButtonPanel>(f, "btnPanel"); p.PerformClick(p.Buttons[button]); }
         static string Printed(Form f) => F<uc_print>(f, "uc_print1")._report.RenderText();
-        static T Open<T>(T f) where T : Form { f.Show(); Application.DoEvents(); return f; }
-        static void Close(Form f) { f.Close(); f.Dispose(); }
 
         [Fact]
         public void Stock_amounts_per_product_and_customer_and_recalculate_all_gives_the_same()

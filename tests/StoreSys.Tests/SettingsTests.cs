@@ -1,8 +1,6 @@
-using System.Data.SQLite;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraEditors;
@@ -14,6 +12,7 @@ using StoreSys.DataService.Services;
 using StoreSys.Forms_Based;
 using StoreSys.Models.CustomModels;
 using Xunit;
+using static StoreSys.Tests.TestDb;
 
 namespace StoreSys.Tests
 {
@@ -22,10 +21,7 @@ namespace StoreSys.Tests
     {
         public SettingsTests() => TestDb.Fresh();
 
-        static T F<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
         static void Click(object frm, string panel) { var p = F<WindowsUIButtonPanel>(frm, panel); p.PerformClick(p.Buttons[0]); }
-
-        static frmSettingApp OpenSettings() { var frm = new frmSettingApp(); frm.Show(); Application.DoEvents(); return frm; }
 
         static int Row(frmSettingApp frm, string user)
         {
@@ -50,24 +46,14 @@ namespace StoreSys.Tests
             Click(frm, "btnSaveAccess");
         }
 
-        static void Close(Form frm) { frm.Close(); frm.Dispose(); }
-
         [Fact]
         public void Company_info_is_saved_and_reloaded_and_an_empty_name_is_refused()
         {
-            using (var con = new SQLiteConnection("Data Source=" + Path.Combine(TestDb.Folder, "StoreDB.db")))
-            {
-                con.Open();
-                using (var cmd = con.CreateCommand())
-                {
-                    cmd.CommandText = "INSERT INTO City (Id,CityName,User_Id,DateModified) VALUES (5,'تهران',1,'2024-01-01');" +
-                                      "INSERT INTO State (Id,StateName,Id_City,User_Id,DateModified) VALUES (7,'شمیران',5,1,'2024-01-01'),(8,'اصفهان',6,1,'2024-01-01');";
-                    cmd.ExecuteNonQuery();
-                }
-            }
+            Exec(Db(), "INSERT INTO City (Id,CityName,User_Id,DateModified) VALUES (5,'تهران',1,'2024-01-01');" +
+                       "INSERT INTO State (Id,StateName,Id_City,User_Id,DateModified) VALUES (7,'شمیران',5,1,'2024-01-01'),(8,'اصفهان',6,1,'2024-01-01');");
             var logo = Path.Combine(TestDb.Folder, "in.png");
             using (var bmp = new Bitmap(8, 8)) bmp.Save(logo);
-            var frm = new frmInfoCompany(); frm.Show(); Application.DoEvents();
+            var frm = Open(new frmInfoCompany());
             Assert.Equal("شرکت نمونه", F<TextEdit>(frm, "txtNameco").Text);
             F<TextEdit>(frm, "txtNameco").Text = "انبار آزمون";
             F<TextEdit>(frm, "txtWebSite1").Text = "store.example";
@@ -101,7 +87,7 @@ namespace StoreSys.Tests
         [Fact]
         public void A_user_added_with_LVL1_logs_in_and_is_kept_out_of_the_screens_LVL1_may_not_open()
         {
-            var frm = OpenSettings();
+            var frm = Open(new frmSettingApp());
             AddUser(frm, "ali", "1234", "1");
             Close(frm);
             Assert.True(TestDb.Resolve<User_I>().Login("ali", "wrong").Error);
@@ -111,7 +97,7 @@ namespace StoreSys.Tests
 
             foreach (var f in new Form[] { new frmSettingApp(), new frmInfoCompany() })
             {
-                f.Show(); Application.DoEvents();
+                Open(f);
                 Assert.False(f.Visible, f.Name);
                 Close(f);
             }
@@ -141,7 +127,7 @@ namespace StoreSys.Tests
         public void A_password_changes_only_with_the_current_one_and_the_current_user_cannot_be_deleted()
         {
             var rep = TestDb.Resolve<User_I>();
-            var frm = OpenSettings();
+            var frm = Open(new frmSettingApp());
             AddUser(frm, "reza", "old");
             Card(frm, "reza", 0);
             F<TextEdit>(frm, "txtPassword").Text = "wrong";
@@ -170,7 +156,7 @@ namespace StoreSys.Tests
         [Fact]
         public void The_tax_percent_applies_at_once_to_the_current_user_only_and_is_read_back_at_login()
         {
-            var frm = OpenSettings();
+            var frm = Open(new frmSettingApp());
             F<SpinEdit>(frm, "txtTax").EditValue = 9m;
             F<SpinEdit>(frm, "txtTol").EditValue = 1m;
             Click(frm, "btnSettingSave");

@@ -1,9 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Data.SQLite;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraBars.ToastNotifications;
 using StoreSys.DataService;
 using StoreSys.DataService.Services;
@@ -16,10 +19,13 @@ namespace StoreSys.Tests
 {
     /// <summary>
     /// A fresh SQLite database from the shipped schema and seed for each test, the connection pointed
-    /// at it and the seeded admin logged in, as frmLogin does.
+    /// at it, the bots' folders and the web manager setting reset, and the seeded admin logged in, as frmLogin does.
     /// </summary>
     public static class TestDb
     {
+        public static readonly ApplicationSettingsBase Settings = (ApplicationSettingsBase)typeof(Utility).Assembly.GetType("StoreSys.Properties.Settings").GetProperty("Default", BindingFlags.Public | BindingFlags.Static).GetValue(null);
+        static readonly object manager = Settings["WebManagerDb"];
+
         static TestDb()
         {
             new StartNinject();
@@ -33,6 +39,9 @@ namespace StoreSys.Tests
             Folder = Path.Combine(Path.GetTempPath(), "storesys-tests", Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Folder);
             Create(dbName);
+            Settings["WebManagerDb"] = manager;
+            Environment.SetEnvironmentVariable("STORESYS_TELEGRAM_DIR", Path.Combine(Folder, "telegram"));
+            Environment.SetEnvironmentVariable("STORESYS_SMS_DIR", Path.Combine(Folder, "sms"));
             Utility.strPathDataBaseFile = Folder;
             Utility.SetConnection(".", dbName, "", "");
             Utility.Notifi = new ToastNotificationsManager();
@@ -40,17 +49,34 @@ namespace StoreSys.Tests
             LoginAs("admin", "admin");
         }
 
-        public static void Create(string dbName)
+        public static string Db(string name = "StoreDB") => Path.Combine(Folder, name + ".db");
+
+        /// <summary>A database file in the test folder from the shipped script db/schema.sql; returns its path.</summary>
+        public static string Create(string dbName, string schema = "StoreDB")
         {
-            using (var con = new SQLiteConnection("Data Source=" + Path.Combine(Folder, dbName + ".db")))
+            var file = Db(dbName);
+            Exec(file, File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "db", schema + ".sql")));
+            return file;
+        }
+
+        public static void Exec(string file, string sql, params (string, object)[] ps)
+        {
+            using (var con = new SQLiteConnection("Data Source=" + file))
+            using (var cmd = con.CreateCommand())
             {
                 con.Open();
-                using (var cmd = con.CreateCommand())
-                {
-                    cmd.CommandText = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "db", "StoreDB.sql"));
-                    cmd.ExecuteNonQuery();
-                }
+                cmd.CommandText = sql;
+                foreach (var (n, v) in ps) cmd.Parameters.AddWithValue(n, v);
+                cmd.ExecuteNonQuery();
             }
+        }
+
+        /// <summary>A web manager database in the test folder, the setting pointed at it; returns its path.</summary>
+        public static string WebManager()
+        {
+            var file = Create("manager", "StoreDBW_Manager");
+            Settings["WebManagerDb"] = "Data Source=" + file;
+            return file;
         }
 
         public static void LoginAs(string user, string pass)
@@ -63,6 +89,37 @@ namespace StoreSys.Tests
         }
 
         public static T Resolve<T>() => StartNinject.Resolve<T>();
+
+        public static T F<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
+        public static T Find<T>(Control root, string name) where T : Control => (T)root.Controls.Find(name, true).Single();
+        public static void Click(object owner, int button) { var p = F<WindowsUIButtonPanel>(owner, "btnPanel"); p.PerformClick(p.Buttons[button]); }
+        public static T Open<T>(T f) where T : Form { f.Show(); Application.DoEvents(); return f; }
+        public static void Close(Form f) { f.Close(); f.Dispose(); }
+
+        public static void Wait(Func<bool> done, int seconds = 5)
+        {
+            for (var until = DateTime.Now.AddSeconds(seconds); !done() && DateTime.Now < until;) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+        }
+    }
+
+    /// <summary>ArchiveYears.xml beside the exe with the years 1405 (StoreDB) and 1406 (StoreDB1406), the selected one the
+    /// default, loaded by Tools; disposing puts the old file back.</summary>
+    public sealed class YearsFile : IDisposable
+    {
+        static readonly string xml = Path.Combine(Application.StartupPath, "ArchiveYears.xml");
+        readonly string kept = File.Exists(xml) ? File.ReadAllText(xml) : null;
+
+        public YearsFile(string selected)
+        {
+            string Item(string year, string db) => $"<YearItem Active=\"True\" Defult=\"{db == selected}\"><YearName>سال مالی {year}</YearName><Year>{year}</Year><OfDate>{year}/01/01</OfDate><ToDate>{year}/12/29</ToDate><DBName>{db}</DBName></YearItem>";
+            File.WriteAllText(xml, "<Years>" + Item("1405", "StoreDB") + Item("1406", "StoreDB1406") + "</Years>");
+            Tools.Fill_YearArchive();
+        }
+
+        public void Dispose()
+        {
+            if (kept == null) File.Delete(xml); else File.WriteAllText(xml, kept);
+        }
     }
 
     /// <summary>

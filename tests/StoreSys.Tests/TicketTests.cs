@@ -15,6 +15,7 @@ using StoreSys.Models;
 using StoreSys.Models.CustomModels;
 using StoreSys.UserControls;
 using Xunit;
+using static StoreSys.Tests.TestDb;
 
 namespace StoreSys.Tests
 {
@@ -27,8 +28,6 @@ namespace StoreSys.Tests
         {
             foreach (var f in Application.OpenForms.Cast<Form>().ToList()) { f.Close(); f.Dispose(); }
         }
-
-        static T F<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
 
         static string Alarms() => string.Join("\n", Application.OpenForms.Cast<Form>().Where(f => "alarm".Equals(f.Tag)).Select(f => f.Controls[0].Text));
 
@@ -82,8 +81,7 @@ namespace StoreSys.Tests
             Assert.Equal(2, F<GridView>(frm, "ViewData").DataRowCount);
             Assert.False(F<LookUpEdit>(frm, "lookCustomers").Enabled);
 
-            var panel = F<WindowsUIButtonPanel>(frm, "btnPanel");
-            panel.PerformClick(panel.Buttons[1]);
+            Click(frm, 1);
             Assert.True(F<LookUpEdit>(frm, "lookCustomers").Enabled);
             Header(frm, c);
             Line(frm, rice, 1);
@@ -307,7 +305,6 @@ namespace StoreSys.Tests
         [Fact]
         public void The_send_sms_button_of_an_issue_sends_the_slip_to_the_customer_through_the_gateway()
         {
-            Environment.SetEnvironmentVariable("STORESYS_SMS_DIR", TestDb.Folder);
             Utility.UserInfo.UserSetting.RunSms = true;
             Utility.CompanyInfo.SmsUser = Utility.CompanyInfo.SmsPassword = "key";
             Utility.CompanyInfo.SmsNumber = "3000";
@@ -317,13 +314,11 @@ namespace StoreSys.Tests
             var frm = Open(10);
             Header(frm, c, "H-5");
             Line(frm, rice, 2);
-            var p = F<WindowsUIButtonPanel>(frm, "btnPanel");
-            p.PerformClick(p.Buttons[0]);
-            var sent = Directory.GetFiles(Path.Combine(TestDb.Folder, "out")).Select(File.ReadAllText).Single();
+            Click(frm, 0);
+            var sent = Directory.GetFiles(Path.Combine(TestDb.Folder, "sms", "out")).Select(File.ReadAllText).Single();
             Assert.Contains("09120000000", sent);
             Assert.Contains("صدور برگ", sent);
             Assert.Equal(1, Rows<SmsData>());
-            Environment.SetEnvironmentVariable("STORESYS_SMS_DIR", null);
         }
     }
 }

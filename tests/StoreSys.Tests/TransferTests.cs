@@ -1,5 +1,4 @@
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Docking2010;
@@ -13,6 +12,7 @@ using StoreSys.Models;
 using StoreSys.Models.CustomModels;
 using StoreSys.UserControls;
 using Xunit;
+using static StoreSys.Tests.TestDb;
 using static StoreSys.Tests.DataLayerTests;
 
 namespace StoreSys.Tests
@@ -32,8 +32,6 @@ namespace StoreSys.Tests
             sugar = NewProduct(a, "1002", "شکر");
             Ticket(a, 9, "", (rice, 10), (sugar, 5));
         }
-
-        static T F<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
 
         static string Alarms()
         {
@@ -146,9 +144,7 @@ namespace StoreSys.Tests
             Assert.Contains("T-2", text);
             Close(edit);
             var rep = TestDb.Resolve<StoreTransfer_I>();
-            for (int i = 1; i <= 9; i++)
-                Assert.False(rep.Add(new TransferView { Date = Date.ToFarsi(System.DateTime.Now), Of_IdExDe = a.Id, Of_Store = a.AccnoV, To_IdExDe = b.Id, To_Store = b.AccnoV, Number = "X-" + i },
-                    new TransferViewDtl { IdPrdC = rice.IdPrd, CodeN = rice.CodeN, Amount = 1, Id_PrdMaster = rice.IdPrdMaster }, null).Error);
+            for (int i = 1; i <= 9; i++) Transfer(a, b, rice, 1, "X-" + i);
 
             var frm = new frmTransfers();
             frm.Show();

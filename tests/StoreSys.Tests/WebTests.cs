@@ -1,7 +1,4 @@
 using System;
-using System.Configuration;
-using System.Reflection;
-using System.Data.SQLite;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -11,53 +8,29 @@ using StoreSys.DAL.Models.Client;
 using StoreSys.DAL.Repository;
 using StoreSys.DAL.ViewModel;
 using StoreSys.Forms_Based;
-using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using StoreSys.DataService.Services;
 using StoreSys.Models.CustomModels;
 using StoreSys.UserControls;
 using Xunit;
+using static StoreSys.Tests.TestDb;
 
 namespace StoreSys.Tests
 {
     /// <summary>Issue 11: the web panel upload and the support tickets, on temporary manager and company SQLite files.</summary>
-    public class WebTests : IDisposable
+    public class WebTests
     {
-        static readonly ApplicationSettingsBase Settings = (ApplicationSettingsBase)typeof(Utility).Assembly.GetType("StoreSys.Properties.Settings").GetProperty("Default", BindingFlags.Public | BindingFlags.Static).GetValue(null);
-        readonly object oldManager = Settings["WebManagerDb"];
-        readonly string companyDb;
+        readonly string manager, companyDb;
 
         public WebTests()
         {
             TestDb.Fresh();
-            Exec(Path.Combine(TestDb.Folder, "StoreDB.db"), "INSERT INTO City VALUES (1,'تهران',1,'2024-01-01 00:00:00'); INSERT INTO State VALUES (7,'ری',1,1,'2024-01-01 00:00:00');");
-            var manager = Create("manager.db", "StoreDBW_Manager.sql");
-            companyDb = Create("company.db", "StoreDBWeb.sql");
-            Settings["WebManagerDb"] = "Data Source=" + manager;
+            Exec(Db(), "INSERT INTO City VALUES (1,'تهران',1,'2024-01-01 00:00:00'); INSERT INTO State VALUES (7,'ری',1,1,'2024-01-01 00:00:00');");
+            manager = WebManager();
+            companyDb = Create("company", "StoreDBWeb");
             Utility.CompanyInfo.ActiveWebSite = true;
             Utility.CompanyInfo.CompanyId = Utility.Coding("C-100");
-        }
-
-        public void Dispose() => Settings["WebManagerDb"] = oldManager;
-
-        static string Create(string name, string schema)
-        {
-            var file = Path.Combine(TestDb.Folder, name);
-            Exec(file, File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "db", schema)));
-            return file;
-        }
-
-        static void Exec(string file, string sql, params (string, object)[] ps)
-        {
-            using (var con = new SQLiteConnection("Data Source=" + file))
-            using (var cmd = con.CreateCommand())
-            {
-                con.Open();
-                cmd.CommandText = sql;
-                foreach (var (n, v) in ps) cmd.Parameters.AddWithValue(n, v);
-                cmd.ExecuteNonQuery();
-            }
         }
 
         void Register()
@@ -77,16 +50,12 @@ namespace StoreSys.Tests
             return c;
         }
 
-        static Control Find(Control root, string name) => root.Controls.Find(name, true).Single();
-        static T Field<T>(object frm, string name) => (T)frm.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm);
-        static void Click(Form frm, int button) { var p = Field<WindowsUIButtonPanel>(frm, "btnPanel"); p.PerformClick(p.Buttons[button]); }
-
         static void Upload(Dialogs d)
         {
             var frm = new UploadServer_splash();
             frm.Show();
-            var close = Find(frm, "btnclose");
-            for (var until = DateTime.Now.AddSeconds(30); !close.Enabled && DateTime.Now < until;) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+            var close = Find<Control>(frm, "btnclose");
+            Wait(() => close.Enabled, 30);
             Assert.True(close.Enabled, d.All);
             Assert.Equal("اتمام بارگذاری اطلاعات", close.Text);
             frm.Close(); frm.Dispose();
@@ -148,10 +117,10 @@ namespace StoreSys.Tests
             edit.Show();
             Click(edit, 0);
             using (var db = new StoreDBWebContext()) Assert.Empty(db.RequestTickets);
-            Field<TextEdit>(edit, "txtTitle").Text = "چاپ نمی شود";
-            Field<TextEdit>(edit, "txtMobile").Text = "09120000000";
-            Field<MemoEdit>(edit, "txtMessage").Text = "قبض چاپ نمی شود";
-            var attach = Field<ButtonEdit>(edit, "txtAttach");
+            F<TextEdit>(edit, "txtTitle").Text = "چاپ نمی شود";
+            F<TextEdit>(edit, "txtMobile").Text = "09120000000";
+            F<MemoEdit>(edit, "txtMessage").Text = "قبض چاپ نمی شود";
+            var attach = F<ButtonEdit>(edit, "txtAttach");
             attach.Text = file;
             attach.PerformClick(attach.Properties.Buttons[1]);
             Click(edit, 0);
@@ -171,22 +140,22 @@ namespace StoreSys.Tests
 
             var list = new frmRequestTickets();
             list.Show();
-            var view = Field<GridView>(list, "ViewData");
+            var view = F<GridView>(list, "ViewData");
             Assert.Equal(1, view.DataRowCount);
             Assert.Equal(id, ((global::DAL.ViewModel.RequestTicketVM)view.GetRow(0)).TicketId);
 
             var poll = new RequestTicketRepository();
             Assert.Equal(0, poll.GetNewTicketRequest(company).Result.Model);
-            Exec(Settings["WebManagerDb"].ToString().Substring("Data Source=".Length),
+            Exec(manager,
                 "INSERT INTO RequestTicketDtl (TicketId, Message, Answer, UserTicket, SmsSend, CreateDate, Trash) VALUES (@t, 'بررسی شد', 1, 0, 0, @d, 0); UPDATE RequestTicket SET StatusTicket = 2 WHERE TicketId = @t;",
                 ("@t", id), ("@d", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")));
             var polled = poll.GetNewTicketRequest(company).Result;
             Assert.True(polled.Success, polled.EngGetExplain);
             Assert.Equal(1, polled.Model);
 
-            view.ClickCellButton(0, Field<DevExpress.XtraGrid.Columns.GridColumn>(list, "cluTools"), 0);
+            view.ClickCellButton(0, F<DevExpress.XtraGrid.Columns.GridColumn>(list, "cluTools"), 0);
             var opened = Application.OpenForms.OfType<frmRequestTicketEdit>().Single();
-            Assert.Equal(2, Field<GridView>(opened, "ViewDtl").DataRowCount);
+            Assert.Equal(2, F<GridView>(opened, "ViewDtl").DataRowCount);
             Assert.Equal(0, poll.GetNewTicketRequest(company).Result.Model);
             opened.Close(); opened.Dispose();
             list.Close(); list.Dispose();

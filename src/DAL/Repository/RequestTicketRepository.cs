@@ -40,7 +40,7 @@ namespace StoreSys.DAL.Repository
         {
             var d = new RequestTicketDtl { Message = message, UserTicket = true, UserCreator = user, CreateDate = now };
             foreach (var f in files ?? new List<AttachFileVM>())
-                d.AfTicketRs.Add(new AfTicketR { FileName = f.FileName ?? Path.GetFileName(f.Path), FileData = f.FileData ?? File.ReadAllBytes(f.Path), CreateDate = now });
+                d.AfTicketRs.Add(new AfTicketR { FileName = f.FileName, FileData = File.ReadAllBytes(f.Path), CreateDate = now });
             return d;
         }
 

@@ -4,6 +4,5 @@ namespace DAL.ViewModel
     {
         public string Path { get; set; }
         public string FileName { get; set; }
-        public byte[] FileData { get; set; }
     }
 }
