@@ -102,7 +102,6 @@ namespace StoreSys.Forms_Based
             this.clutools, this.cluCode, this.cluName, this.cluUnit, this.cluCountInUnit, this.cluPrice, this.cluLocation, this.cluAmount, this.cluMaster, this.cluCustomer });
             this.ViewData.GridControl = this.GrdDataView;
             this.ViewData.Name = "ViewData";
-            this.ViewData.OptionsBehavior.Editable = false;
             // 
             // clutools
             // 
@@ -189,6 +188,7 @@ namespace StoreSys.Forms_Based
             col.FieldName = field;
             col.VisibleIndex = index;
             col.Width = width;
+            col.OptionsColumn.AllowEdit = false;
         }
 
         #endregion

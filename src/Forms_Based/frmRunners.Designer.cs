@@ -93,7 +93,6 @@ namespace StoreSys.Forms_Based
             this.ViewData.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.clutools, this.cluName, this.cluCarCode, this.cluTel, this.cluNationalID, this.cluExplain });
             this.ViewData.GridControl = this.GrdDataView;
             this.ViewData.Name = "ViewData";
-            this.ViewData.OptionsBehavior.Editable = false;
             // 
             // clutools
             // 
@@ -116,6 +115,7 @@ namespace StoreSys.Forms_Based
             this.cluName.Caption = "نام راننده";
             this.cluName.FieldName = "Name";
             this.cluName.Name = "cluName";
+            this.cluName.OptionsColumn.AllowEdit = false;
             this.cluName.VisibleIndex = 1;
             this.cluName.Width = 150;
             // 
@@ -124,6 +124,7 @@ namespace StoreSys.Forms_Based
             this.cluCarCode.Caption = "پلاک";
             this.cluCarCode.FieldName = "CarCode";
             this.cluCarCode.Name = "cluCarCode";
+            this.cluCarCode.OptionsColumn.AllowEdit = false;
             this.cluCarCode.VisibleIndex = 2;
             this.cluCarCode.Width = 120;
             // 
@@ -132,6 +133,7 @@ namespace StoreSys.Forms_Based
             this.cluTel.Caption = "تلفن";
             this.cluTel.FieldName = "Tel";
             this.cluTel.Name = "cluTel";
+            this.cluTel.OptionsColumn.AllowEdit = false;
             this.cluTel.VisibleIndex = 3;
             this.cluTel.Width = 100;
             // 
@@ -140,6 +142,7 @@ namespace StoreSys.Forms_Based
             this.cluNationalID.Caption = "کد ملی";
             this.cluNationalID.FieldName = "NationalID";
             this.cluNationalID.Name = "cluNationalID";
+            this.cluNationalID.OptionsColumn.AllowEdit = false;
             this.cluNationalID.VisibleIndex = 4;
             this.cluNationalID.Width = 100;
             // 
@@ -148,6 +151,7 @@ namespace StoreSys.Forms_Based
             this.cluExplain.Caption = "توضیحات";
             this.cluExplain.FieldName = "Explain";
             this.cluExplain.Name = "cluExplain";
+            this.cluExplain.OptionsColumn.AllowEdit = false;
             this.cluExplain.VisibleIndex = 5;
             this.cluExplain.Width = 150;
             // 

@@ -88,7 +88,6 @@ namespace StoreSys.Forms_Based
             this.ViewData.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.clutools, this.cluName });
             this.ViewData.GridControl = this.GrdDataView;
             this.ViewData.Name = "ViewData";
-            this.ViewData.OptionsBehavior.Editable = false;
             // 
             // clutools
             // 
@@ -111,6 +110,7 @@ namespace StoreSys.Forms_Based
             this.cluName.Caption = "نام واحد";
             this.cluName.FieldName = "UnitName";
             this.cluName.Name = "cluName";
+            this.cluName.OptionsColumn.AllowEdit = false;
             this.cluName.VisibleIndex = 1;
             this.cluName.Width = 250;
             // 

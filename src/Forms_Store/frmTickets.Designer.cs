@@ -677,7 +677,7 @@ namespace StoreSys.Forms_Store
             this.cluStatus.ColumnEdit = this.repButtonStatus;
             this.cluStatus.MinWidth = 17;
             this.cluStatus.Name = "cluStatus";
-            this.cluStatus.OptionsColumn.AllowEdit = false;
+            this.cluStatus.OptionsColumn.ReadOnly = true;
             this.cluStatus.OptionsColumn.FixedWidth = true;
             this.cluStatus.OptionsFilter.AllowAutoFilter = false;
             this.cluStatus.OptionsFilter.AllowFilter = false;

@@ -1361,7 +1361,7 @@ namespace StoreSys.Forms_Store
             this.cluStatus.ColumnEdit = this.repButtonStatus;
             this.cluStatus.MinWidth = 17;
             this.cluStatus.Name = "cluStatus";
-            this.cluStatus.OptionsColumn.AllowEdit = false;
+            this.cluStatus.OptionsColumn.ReadOnly = true;
             this.cluStatus.OptionsColumn.FixedWidth = true;
             this.cluStatus.Visible = true;
             this.cluStatus.VisibleIndex = 12;

@@ -151,7 +151,7 @@ namespace DevExpress.XtraGrid
             _v.FocusedRowHandle = e.RowIndex;
             var c = _cols[e.ColumnIndex];
             _v.OnRowClick(e.RowIndex, c);
-            if (c.ColumnEdit is RepositoryItemButtonEdit be && c.OptionsColumn.AllowEdit && _v.Editable)
+            if (c.ColumnEdit is RepositoryItemButtonEdit be && _v.CanEdit(c))
             {
                 var item = _v.RaiseCustomRowCellEdit(e.RowIndex, c) as RepositoryItemButtonEdit ?? be;
                 if (item.Buttons.Count <= 1) { _v.ClickCellButton(e.RowIndex, c, 0, item); return; }

@@ -84,7 +84,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public event CellValueChangedEventHandler CellValueChanged;
         public event RowCellCustomDrawEventHandler CustomDrawCell;
         public event EventHandler RowCountChanged;
-        internal bool Editable => OptionsBehavior.Editable && !OptionsBehavior.ReadOnly;
+        // Whether a click opens the cell's in-place editor: an editable view and column (ReadOnly still opens it, read-only, and its buttons click).
+        internal bool CanEdit(GridColumn c) => OptionsBehavior.Editable && c.OptionsColumn.AllowEdit;
 
         public override void BeginInit() => _init = true;
         public override void EndInit() { _init = false; RefreshData(); }
@@ -188,10 +189,11 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal virtual RepositoryItem RaiseCustomRowCellEdit(int h, GridColumn c) => c.ColumnEdit;
         internal virtual void OnRowClick(int h, GridColumn c) { }
-        // Raises what a click on button buttonIndex of the column's in-cell ButtonEdit raises: the editor-opening event, then the item's ButtonClick.
+        // Raises what a click on button buttonIndex of the column's in-cell ButtonEdit raises where the cell's editor opens (CanEdit): the editor-opening event, then the item's ButtonClick.
         public void ClickCellButton(int rowHandle, GridColumn column, int buttonIndex) => ClickCellButton(rowHandle, column, buttonIndex, null);
         internal void ClickCellButton(int rowHandle, GridColumn column, int buttonIndex, RepositoryItemButtonEdit item)
         {
+            if (!CanEdit(column)) return;
             FocusedRowHandle = rowHandle; FocusedColumn = column;
             item = item ?? RaiseCustomRowCellEdit(rowHandle, column) as RepositoryItemButtonEdit;
             if (item != null && buttonIndex >= 0 && buttonIndex < item.Buttons.Count) item.RaiseButtonClick(this, item.Buttons[buttonIndex]);
