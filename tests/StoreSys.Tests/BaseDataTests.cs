@@ -45,11 +45,14 @@ namespace StoreSys.Tests
         [Fact]
         public void Customers_are_added_edited_searched_and_deleted_from_the_list()
         {
-            var list = new frmCustomers(false) { FormName = "frmCustomers" };
+            // In a tabbed MDI parent, as frmMain opens it: the list shows what the edit form saved once it is the active child again.
+            var main = new Form { IsMdiContainer = true };
+            new DevExpress.XtraTabbedMdi.XtraTabbedMdiManager { MdiParent = main };
+            main.Show();
+            var list = new frmCustomers(false) { FormName = "frmCustomers", MdiParent = main };
             list.Show();
             AddCustomer(list, "علی رضایی", "09121111111");
             AddCustomer(list, "حسن کریمی", "09122222222");
-            Click(list, 0);
             var rows = Rows<ExdeView>(list);
             Assert.Equal(new[] { "حسن کریمی", "علی رضایی" }, rows.Select(r => r.Name));
             Assert.Equal(new[] { "100002", "100001" }, rows.Select(r => r.AccnoV));

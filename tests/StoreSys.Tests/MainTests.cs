@@ -251,8 +251,11 @@ namespace StoreSys.Tests
             Key(main, Keys.Control | Keys.Q);
             Assert.True(SmsHelper.stopMe);
 
-            // A double click on the clock tile switches the ticket poll off.
-            F<TileBarItem>(main, "tilebar_date").PerformItemDoubleClick();
+            // A double click on the clock tile (its button's mouse messages, as the mouse sends them) switches the ticket poll off.
+            var date = F<TileBarItem>(main, "tilebar_date");
+            var tile = F<TileBar>(main, "tileBar2").Controls[0].Controls.Cast<Control>().Single(c => c.Tag == date);
+            foreach (var msg in new[] { 0x201, 0x202, 0x203, 0x202 })
+                typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tile, new object[] { Message.Create(tile.Handle, msg, (IntPtr)1, IntPtr.Zero) });
             Assert.True(F<BackgroundWorker>(main, "worker_Ticket").CancellationPending);
         }
     }

@@ -173,7 +173,7 @@ namespace DevExpress.XtraEditors
             panel.Controls.Clear();
             foreach (var g in Groups) foreach (var item in g.Items)
             {
-                var b = new Button { Tag = item, Margin = new Padding(4), TextImageRelation = TextImageRelation.ImageAboveText };
+                var b = new TileButton { Tag = item, Margin = new Padding(4), TextImageRelation = TextImageRelation.ImageAboveText };
                 b.Click += (s, e) => ((TileItem)((Button)s).Tag).PerformItemClick();
                 b.DoubleClick += (s, e) => ((TileItem)((Button)s).Tag).PerformItemDoubleClick();
                 b.MouseEnter += (s, e) => tip.SetToolTip((Button)s, ((TileItem)((Button)s).Tag).SuperTip?.ToString() ?? "");
@@ -202,6 +202,8 @@ namespace DevExpress.XtraEditors
             Rebuild();
         }
         protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); foreach (Control c in panel.Controls) if (c.Tag is TileItem i) c.Size = GetItemButtonSize(i); }
+        // WinForms raises no DoubleClick for a Button unless its style asks for it; a tile raises ItemDoubleClick.
+        class TileButton : Button { public TileButton() { SetStyle(ControlStyles.StandardClick | ControlStyles.StandardDoubleClick, true); } }
     }
 }
 

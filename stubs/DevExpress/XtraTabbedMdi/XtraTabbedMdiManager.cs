@@ -1,12 +1,15 @@
 // Stand-in for DevExpress WinForms (not served here): tabbed MDI manager; MDI children open maximized, with a strip of tabs (and a close button) above them.
+using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace DevExpress.XtraTabbedMdi
 {
     public class XtraTabbedMdiManager : System.ComponentModel.Component, System.ComponentModel.ISupportInitialize
     {
-        Form _parent;
+        Form _parent, _activated;
+        static readonly MethodInfo onActivated = typeof(Form).GetMethod("OnActivated", BindingFlags.NonPublic | BindingFlags.Instance);
         readonly ToolStrip _tabs = new ToolStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden, Visible = false };
         public XtraTabbedMdiManager() { }
         public XtraTabbedMdiManager(System.ComponentModel.IContainer container) { container?.Add(this); }
@@ -20,7 +23,7 @@ namespace DevExpress.XtraTabbedMdi
                 value.Controls.Add(_tabs);
                 value.ControlAdded += (s, e) => Hook(e.Control as MdiClient);
                 Hook(value.Controls.OfType<MdiClient>().FirstOrDefault());
-                value.MdiChildActivate += (s, e) => Tabs();
+                value.MdiChildActivate += (s, e) => { Activated(); Tabs(); };
             }
         }
         void Hook(MdiClient client)
@@ -32,8 +35,15 @@ namespace DevExpress.XtraTabbedMdi
                 f.WindowState = FormWindowState.Maximized;
                 f.TextChanged += (x, y) => Tabs();
                 f.VisibleChanged += (x, y) => Tabs();
+                f.Activated += (x, y) => _activated = f;
             };
             client.ControlRemoved += (s, e) => Tabs();
+        }
+        // Windows raises Activated on the MDI child that becomes active (another child closed, its tab chosen); Mono doesn't for maximized children.
+        void Activated()
+        {
+            var a = _parent.ActiveMdiChild;
+            if (a != null && a != _activated) onActivated.Invoke(a, new object[] { EventArgs.Empty });
         }
         void Tabs()
         {
