@@ -6,7 +6,10 @@ namespace StoreSys.Forms_Store
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (components != null)) components.Dispose();
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
             base.Dispose(disposing);
         }
 
@@ -130,17 +133,72 @@ namespace StoreSys.Forms_Store
             this.grdHed.Name = "grdHed";
             this.grdHed.OptionsBehavior.Editable = false;
             this.grdHed.OptionsView.ShowFooter = true;
-            this.cluKind.Caption = "نوع"; this.cluKind.FieldName = "Explain"; this.cluKind.Visible = true;
-            this.cluDate.Caption = "تاریخ"; this.cluDate.FieldName = "Date"; this.cluDate.Visible = true;
-            this.cluName.Caption = "شماره اسناد"; this.cluName.FieldName = "Name"; this.cluName.Visible = true;
-            this.cluAmount.Caption = "تعداد کل"; this.cluAmount.FieldName = "Total_Amount"; this.cluAmount.Visible = true;
-            this.cluPass.Caption = "پسکرایه/خرج بنگاه"; this.cluPass.FieldName = "Bongah_Paskeraye"; this.cluPass.Visible = true;
-            this.cluBaskol.Caption = "باسکول"; this.cluBaskol.FieldName = "Baskol"; this.cluBaskol.Visible = true;
-            this.cluChange.Caption = "تعویض/دیرکرد"; this.cluChange.FieldName = "Dirkard_Taviz"; this.cluChange.Visible = true;
-            this.cluTakhliye.Caption = "تخلیه/بارگیری"; this.cluTakhliye.FieldName = "Bargiri_Takhliye"; this.cluTakhliye.Visible = true;
-            this.cluOther.Caption = "متفرقه"; this.cluOther.FieldName = "OtherCost"; this.cluOther.Visible = true;
-            this.cluTax.Caption = "مالیات و عوارض"; this.cluTax.FieldName = "Tax"; this.cluTax.Visible = true;
-            this.cluPrice.Caption = "جمع کل"; this.cluPrice.FieldName = "Total_Price"; this.cluPrice.Visible = true;
+            // 
+            // cluKind
+            // 
+            this.cluKind.Caption = "نوع";
+            this.cluKind.FieldName = "Explain";
+            this.cluKind.Visible = true;
+            // 
+            // cluDate
+            // 
+            this.cluDate.Caption = "تاریخ";
+            this.cluDate.FieldName = "Date";
+            this.cluDate.Visible = true;
+            // 
+            // cluName
+            // 
+            this.cluName.Caption = "شماره اسناد";
+            this.cluName.FieldName = "Name";
+            this.cluName.Visible = true;
+            // 
+            // cluAmount
+            // 
+            this.cluAmount.Caption = "تعداد کل";
+            this.cluAmount.FieldName = "Total_Amount";
+            this.cluAmount.Visible = true;
+            // 
+            // cluPass
+            // 
+            this.cluPass.Caption = "پسکرایه/خرج بنگاه";
+            this.cluPass.FieldName = "Bongah_Paskeraye";
+            this.cluPass.Visible = true;
+            // 
+            // cluBaskol
+            // 
+            this.cluBaskol.Caption = "باسکول";
+            this.cluBaskol.FieldName = "Baskol";
+            this.cluBaskol.Visible = true;
+            // 
+            // cluChange
+            // 
+            this.cluChange.Caption = "تعویض/دیرکرد";
+            this.cluChange.FieldName = "Dirkard_Taviz";
+            this.cluChange.Visible = true;
+            // 
+            // cluTakhliye
+            // 
+            this.cluTakhliye.Caption = "تخلیه/بارگیری";
+            this.cluTakhliye.FieldName = "Bargiri_Takhliye";
+            this.cluTakhliye.Visible = true;
+            // 
+            // cluOther
+            // 
+            this.cluOther.Caption = "متفرقه";
+            this.cluOther.FieldName = "OtherCost";
+            this.cluOther.Visible = true;
+            // 
+            // cluTax
+            // 
+            this.cluTax.Caption = "مالیات و عوارض";
+            this.cluTax.FieldName = "Tax";
+            this.cluTax.Visible = true;
+            // 
+            // cluPrice
+            // 
+            this.cluPrice.Caption = "جمع کل";
+            this.cluPrice.FieldName = "Total_Price";
+            this.cluPrice.Visible = true;
             // 
             // frmRep_Income
             // 

@@ -6,7 +6,10 @@ namespace StoreSys.Forms_Store
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (components != null)) components.Dispose();
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
             base.Dispose(disposing);
         }
 
@@ -167,19 +170,84 @@ namespace StoreSys.Forms_Store
             this.grdHed.Name = "grdHed";
             this.grdHed.OptionsBehavior.Editable = false;
             this.grdHed.OptionsView.ShowFooter = true;
-            this.cluNumber.Caption = "شماره"; this.cluNumber.FieldName = "Number_Ticket"; this.cluNumber.Visible = true;
-            this.cluDate.Caption = "تاریخ"; this.cluDate.FieldName = "Date"; this.cluDate.Visible = true;
-            this.cluName.Caption = "نام مشتری"; this.cluName.FieldName = "Name"; this.cluName.Visible = true;
-            this.cluHavaleh.Caption = "حواله/بارنامه"; this.cluHavaleh.FieldName = "Havale_Barname"; this.cluHavaleh.Visible = true;
-            this.cluAmount.Caption = "تعداد کل"; this.cluAmount.FieldName = "Total_Amount"; this.cluAmount.Visible = true;
-            this.cluWage.Caption = "وزن کل"; this.cluWage.FieldName = "Total_Wage"; this.cluWage.Visible = true;
-            this.cluPass.Caption = "پسکرایه"; this.cluPass.FieldName = "Bongah_Paskeraye"; this.cluPass.Visible = true;
-            this.cluBaskol.Caption = "باسکول"; this.cluBaskol.FieldName = "Baskol"; this.cluBaskol.Visible = true;
-            this.cluChange.Caption = "تعویض"; this.cluChange.FieldName = "Dirkard_Taviz"; this.cluChange.Visible = true;
-            this.cluTakhliye.Caption = "تخلیه"; this.cluTakhliye.FieldName = "Bargiri_Takhliye"; this.cluTakhliye.Visible = true;
-            this.cluOther.Caption = "متفرقه"; this.cluOther.FieldName = "OtherCost"; this.cluOther.Visible = true;
-            this.cluTax.Caption = "مالیات و عوارض"; this.cluTax.FieldName = "Tax"; this.cluTax.Visible = true;
-            this.cluPrice.Caption = "جمع کل"; this.cluPrice.FieldName = "Total_Price"; this.cluPrice.Visible = true;
+            // 
+            // cluNumber
+            // 
+            this.cluNumber.Caption = "شماره";
+            this.cluNumber.FieldName = "Number_Ticket";
+            this.cluNumber.Visible = true;
+            // 
+            // cluDate
+            // 
+            this.cluDate.Caption = "تاریخ";
+            this.cluDate.FieldName = "Date";
+            this.cluDate.Visible = true;
+            // 
+            // cluName
+            // 
+            this.cluName.Caption = "نام مشتری";
+            this.cluName.FieldName = "Name";
+            this.cluName.Visible = true;
+            // 
+            // cluHavaleh
+            // 
+            this.cluHavaleh.Caption = "حواله/بارنامه";
+            this.cluHavaleh.FieldName = "Havale_Barname";
+            this.cluHavaleh.Visible = true;
+            // 
+            // cluAmount
+            // 
+            this.cluAmount.Caption = "تعداد کل";
+            this.cluAmount.FieldName = "Total_Amount";
+            this.cluAmount.Visible = true;
+            // 
+            // cluWage
+            // 
+            this.cluWage.Caption = "وزن کل";
+            this.cluWage.FieldName = "Total_Wage";
+            this.cluWage.Visible = true;
+            // 
+            // cluPass
+            // 
+            this.cluPass.Caption = "پسکرایه";
+            this.cluPass.FieldName = "Bongah_Paskeraye";
+            this.cluPass.Visible = true;
+            // 
+            // cluBaskol
+            // 
+            this.cluBaskol.Caption = "باسکول";
+            this.cluBaskol.FieldName = "Baskol";
+            this.cluBaskol.Visible = true;
+            // 
+            // cluChange
+            // 
+            this.cluChange.Caption = "تعویض";
+            this.cluChange.FieldName = "Dirkard_Taviz";
+            this.cluChange.Visible = true;
+            // 
+            // cluTakhliye
+            // 
+            this.cluTakhliye.Caption = "تخلیه";
+            this.cluTakhliye.FieldName = "Bargiri_Takhliye";
+            this.cluTakhliye.Visible = true;
+            // 
+            // cluOther
+            // 
+            this.cluOther.Caption = "متفرقه";
+            this.cluOther.FieldName = "OtherCost";
+            this.cluOther.Visible = true;
+            // 
+            // cluTax
+            // 
+            this.cluTax.Caption = "مالیات و عوارض";
+            this.cluTax.FieldName = "Tax";
+            this.cluTax.Visible = true;
+            // 
+            // cluPrice
+            // 
+            this.cluPrice.Caption = "جمع کل";
+            this.cluPrice.FieldName = "Total_Price";
+            this.cluPrice.Visible = true;
             // 
             // frmRep_StoreImport
             // 

@@ -6,12 +6,16 @@ namespace StoreSys.Forms_Store
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (components != null)) components.Dispose();
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
             base.Dispose(disposing);
         }
 
         private void InitializeComponent()
         {
+            DevExpress.XtraGrid.GridLevelNode gridLevelNode1 = new DevExpress.XtraGrid.GridLevelNode();
             this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
             this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
             this.txtSOfDate = new DevExpress.XtraEditors.TextEdit();
@@ -37,7 +41,6 @@ namespace StoreSys.Forms_Store
             this.cluPrdAmount = new DevExpress.XtraGrid.Columns.GridColumn();
             this.cluPrdWage = new DevExpress.XtraGrid.Columns.GridColumn();
             this.cluPrdExplain = new DevExpress.XtraGrid.Columns.GridColumn();
-            DevExpress.XtraGrid.GridLevelNode gridLevelNode1 = new DevExpress.XtraGrid.GridLevelNode();
             ((System.ComponentModel.ISupportInitialize)(this.GrdDataView)).BeginInit();
             this.panelControl1.SuspendLayout();
             this.SuspendLayout();
@@ -163,17 +166,72 @@ namespace StoreSys.Forms_Store
             this.grdDtl.GridControl = this.GrdDataView;
             this.grdDtl.Name = "grdDtl";
             this.grdDtl.OptionsBehavior.Editable = false;
-            this.cluPrdName.Caption = "نام کالا"; this.cluPrdName.FieldName = "PrdName"; this.cluPrdName.Visible = true;
-            this.cluPrdAmount.Caption = "تعداد"; this.cluPrdAmount.FieldName = "Amount"; this.cluPrdAmount.Visible = true;
-            this.cluPrdWage.Caption = "وزن"; this.cluPrdWage.FieldName = "Wage"; this.cluPrdWage.Visible = true;
-            this.cluPrdExplain.Caption = "توضیحات"; this.cluPrdExplain.FieldName = "Explain"; this.cluPrdExplain.Visible = true;
-            this.cluNumber.Caption = "شماره"; this.cluNumber.FieldName = "Number_Ticket"; this.cluNumber.Visible = true;
-            this.cluDate.Caption = "تاریخ"; this.cluDate.FieldName = "Date"; this.cluDate.Visible = true;
-            this.cluName.Caption = "نام مشتری"; this.cluName.FieldName = "NameCustomer"; this.cluName.Visible = true;
-            this.cluHavaleh.Caption = "حواله/بارنامه"; this.cluHavaleh.FieldName = "Havale_Barname"; this.cluHavaleh.Visible = true;
-            this.cluAmount.Caption = "تعداد کل"; this.cluAmount.FieldName = "Total_Amount"; this.cluAmount.Visible = true;
-            this.cluWage.Caption = "وزن کل"; this.cluWage.FieldName = "Total_Wage"; this.cluWage.Visible = true;
-            this.cluPrice.Caption = "جمع کل"; this.cluPrice.FieldName = "Total_Price"; this.cluPrice.Visible = true;
+            // 
+            // cluPrdName
+            // 
+            this.cluPrdName.Caption = "نام کالا";
+            this.cluPrdName.FieldName = "PrdName";
+            this.cluPrdName.Visible = true;
+            // 
+            // cluPrdAmount
+            // 
+            this.cluPrdAmount.Caption = "تعداد";
+            this.cluPrdAmount.FieldName = "Amount";
+            this.cluPrdAmount.Visible = true;
+            // 
+            // cluPrdWage
+            // 
+            this.cluPrdWage.Caption = "وزن";
+            this.cluPrdWage.FieldName = "Wage";
+            this.cluPrdWage.Visible = true;
+            // 
+            // cluPrdExplain
+            // 
+            this.cluPrdExplain.Caption = "توضیحات";
+            this.cluPrdExplain.FieldName = "Explain";
+            this.cluPrdExplain.Visible = true;
+            // 
+            // cluNumber
+            // 
+            this.cluNumber.Caption = "شماره";
+            this.cluNumber.FieldName = "Number_Ticket";
+            this.cluNumber.Visible = true;
+            // 
+            // cluDate
+            // 
+            this.cluDate.Caption = "تاریخ";
+            this.cluDate.FieldName = "Date";
+            this.cluDate.Visible = true;
+            // 
+            // cluName
+            // 
+            this.cluName.Caption = "نام مشتری";
+            this.cluName.FieldName = "NameCustomer";
+            this.cluName.Visible = true;
+            // 
+            // cluHavaleh
+            // 
+            this.cluHavaleh.Caption = "حواله/بارنامه";
+            this.cluHavaleh.FieldName = "Havale_Barname";
+            this.cluHavaleh.Visible = true;
+            // 
+            // cluAmount
+            // 
+            this.cluAmount.Caption = "تعداد کل";
+            this.cluAmount.FieldName = "Total_Amount";
+            this.cluAmount.Visible = true;
+            // 
+            // cluWage
+            // 
+            this.cluWage.Caption = "وزن کل";
+            this.cluWage.FieldName = "Total_Wage";
+            this.cluWage.Visible = true;
+            // 
+            // cluPrice
+            // 
+            this.cluPrice.Caption = "جمع کل";
+            this.cluPrice.FieldName = "Total_Price";
+            this.cluPrice.Visible = true;
             // 
             // frmRep_StoreImportCustomer
             // 
