@@ -103,11 +103,18 @@ namespace StoreSys.Tests
             Assert.Equal(new[] { second.Number_Ticket }, receipts[0].Select(r => r.Number_Ticket));
             Assert.Equal(new[] { first.Number_Ticket }, receipts[1].Select(r => r.Number_Ticket));
             Assert.Empty(receipts[2]);
-            var moved = Pages<TransferView>(Flyout(uc, "tabItemTransfer"));
+            var moved = Flyout(uc, "tabItemTransfer");
+            var transfersPages = Pages<TransferView>(moved);
             Assert.False(view.fpPanel.Visible);
-            Assert.Empty(moved[0]);
-            Assert.Equal("T-2", moved[1].Single().Number);
-            Assert.Equal("T-1", moved[2].Single().Number);
+            Assert.Empty(transfersPages[0]);
+            Assert.Equal("T-2", transfersPages[1].Single().Number);
+            Assert.Equal("T-1", transfersPages[2].Single().Number);
+
+            // A mouse press outside the flyout closes it, as DevExpress's beak form does.
+            var press = Message.Create(F<Control>(uc, "tileControl1").Handle, 0x201, (IntPtr)1, IntPtr.Zero);
+            Application.FilterMessage(ref press);
+            Application.DoEvents();
+            Assert.False(moved.fpPanel.Visible);
         }
 
         [Fact]

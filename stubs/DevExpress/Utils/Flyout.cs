@@ -30,7 +30,7 @@ namespace DevExpress.Utils
     {
         public PopupToolWindowAnimation AnimationType { get; set; }
         public BeakPanelBeakLocation BeakLocation { get; set; }
-        public bool CloseOnOuterClick { get; set; }
+        public bool CloseOnOuterClick { get; set; } = true;
         public Color BackColor { get; set; }
     }
 
@@ -49,7 +49,7 @@ namespace DevExpress.Utils
         public bool ShowButtonPanel { get; set; }
     }
 
-    public class FlyoutPanel : UserControl, System.ComponentModel.ISupportInitialize
+    public class FlyoutPanel : UserControl, System.ComponentModel.ISupportInitialize, IMessageFilter
     {
         FlowLayoutPanel buttonPanel;
         Form parentForm;
@@ -101,12 +101,21 @@ namespace DevExpress.Utils
             Location = Point.Empty;
             beak.Controls.Add(this);
             if (home != null) home.ParentChanged += HomeGone;
+            if (OptionsBeakPanel.CloseOnOuterClick) Application.AddMessageFilter(this);
             BuildButtons();
             Visible = true;
             beak.Show();
             Shown?.Invoke(this, EventArgs.Empty);
         }
         void HomeGone(object s, EventArgs e) { if (home?.Parent == null) HideBeakForm(); }
+        // CloseOnOuterClick: a mouse press outside the beak form (and the popups it owns) hides it.
+        bool IMessageFilter.PreFilterMessage(ref Message m)
+        {
+            if (beak != null && (m.Msg == 0x201 || m.Msg == 0x204 || m.Msg == 0xA1 || m.Msg == 0xA4)
+                && FromHandle(m.HWnd)?.TopLevelControl is Form f && f != beak && f.Owner != beak)
+                BeginInvoke((Action)HideBeakForm);
+            return false;
+        }
         public void ShowPopup()
         {
             var host = Parent;
@@ -126,6 +135,7 @@ namespace DevExpress.Utils
         {
             if (beak == null) { HidePopup(); return; }
             var b = beak; beak = null;
+            Application.RemoveMessageFilter(this);
             Visible = false;
             if (home != null) { home.ParentChanged -= HomeGone; if (!home.IsDisposed) { home.Controls.Add(this); Location = homeAt; } }
             b.Controls.Remove(this);

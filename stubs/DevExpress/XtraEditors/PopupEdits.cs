@@ -40,6 +40,8 @@ namespace DevExpress.XtraEditors
         {
             if (ReadOnly || !IsHandleCreated) return;
             popupItems = GetPopupItems(filter).ToList();
+            var f = FindForm();
+            if (popup != null && popup.Owner != f) { popup.Dispose(); popup = null; } // its host form (a flyout's) was closed, or the editor moved
             if (popup == null)
             {
                 popup = new PopupListForm();
@@ -54,7 +56,7 @@ namespace DevExpress.XtraEditors
             int rows = Math.Max(1, Math.Min(8, popupItems.Count));
             var w = Properties.PopupWidth > 0 && Properties.PopupWidthMode != PopupWidthMode.UseEditorWidth ? Math.Max(Width, Properties.PopupWidth) : Width;
             popup.Bounds = new Rectangle(PointToScreen(new Point(RightToLeft == RightToLeft.Yes ? Width - w : 0, Height)), new Size(w, rows * popup.List.ItemHeight + 6));
-            if (!popup.Visible) { var f = FindForm(); if (f != null && popup.Owner != f) popup.Owner = f; popup.Show(); Properties.RaisePopup(this); }
+            if (!popup.Visible) { popup.Owner = f; popup.Show(); Properties.RaisePopup(this); }
             if (box.Visible && !box.Focused) box.Focus();
         }
         public void ClosePopup() { if (IsPopupOpen) { popup.Hide(); Properties.RaiseClosed(this); } }
