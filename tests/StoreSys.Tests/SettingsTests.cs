@@ -85,6 +85,21 @@ namespace StoreSys.Tests
         }
 
         [Fact]
+        public void Company_renames_are_counted_and_past_five_the_support_date_is_set()
+        {
+            var frm = Open(new frmInfoCompany());
+            for (int i = 1; i <= 6; i++)
+            {
+                F<TextEdit>(frm, "txtNameco").Text = "شرکت " + i;
+                using (var d = new Dialogs()) { Click(frm, "btnPanel"); Assert.Empty(d.Codes); }
+                var info = TestDb.Resolve<InfoCompany_I>().GetCompanyInfo();
+                Assert.Equal(i, info.Counter);
+                Assert.Equal(i > 5, !string.IsNullOrEmpty(info.ESC));
+            }
+            Close(frm);
+        }
+
+        [Fact]
         public void A_user_added_with_LVL1_logs_in_and_is_kept_out_of_the_screens_LVL1_may_not_open()
         {
             var frm = Open(new frmSettingApp());

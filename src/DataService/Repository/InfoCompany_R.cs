@@ -381,6 +381,8 @@ namespace StoreSys.DataService.Repository
             infoco.ActiveWebSite = model.ActiveWebSite;
             infoco.CompanyId = Utility.Coding(model.CompanyId);
             infoco.Logo = model.Logo;
+            infoco.Counter = model.Counter;
+            infoco.ESC = model.ESC;
             return infoco;
         }
 
