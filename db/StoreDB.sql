@@ -652,4 +652,18 @@ INSERT INTO "Kind_Document" ("Id","Kind","Des","DesEng") VALUES
 (10,10,'خروجی انبار','Issue'),
 (14,14,'حواله انتقال بین انبار','Transfer');
 INSERT INTO "Unit" ("UnitName") VALUES ('کیلوگرم'),('عدد');
+INSERT INTO "City" ("Id","CityName","User_Id","DateModified") VALUES
+(1,'تهران',1,datetime('now','localtime')),
+(2,'اصفهان',1,datetime('now','localtime')),
+(3,'شیراز',1,datetime('now','localtime'));
+INSERT INTO "State" ("Id","StateName","Id_City","User_Id","DateModified") VALUES
+(1,'شمیران',1,1,datetime('now','localtime')),
+(2,'ری',1,1,datetime('now','localtime')),
+(3,'ونک',1,1,datetime('now','localtime')),
+(4,'جلفا',2,1,datetime('now','localtime')),
+(5,'سپاهان شهر',2,1,datetime('now','localtime')),
+(6,'خمینی شهر',2,1,datetime('now','localtime')),
+(7,'صدرا',3,1,datetime('now','localtime')),
+(8,'زرهی',3,1,datetime('now','localtime')),
+(9,'معالی آباد',3,1,datetime('now','localtime'));
 COMMIT;

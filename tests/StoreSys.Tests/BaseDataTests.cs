@@ -79,6 +79,26 @@ namespace StoreSys.Tests
         }
 
         [Fact]
+        public void A_customer_gets_a_city_and_a_district_of_it_from_the_shipped_lists()
+        {
+            var list = new frmCustomers(false);
+            list.Show();
+            Click(list, 1);
+            var edit = Opened<frmCustomerEdit>();
+            Set(edit, "txtName", "علی رضایی");
+            var city = ((List<City>)F<LookUpEdit>(edit, "lookCity").Properties.DataSource).Single(c => c.CityName == "اصفهان");
+            Set(edit, "lookCity", city.Id);
+            var states = (List<State>)F<LookUpEdit>(edit, "lookState").Properties.DataSource;
+            Assert.Equal(new[] { "جلفا", "خمینی شهر", "سپاهان شهر" }, states.Select(s => s.StateName));
+            Set(edit, "lookState", states[0].Id);
+            Click(edit, 0);
+            var saved = TestDb.Resolve<ExDes_I>().GetAll(false).Single();
+            Assert.Equal(city.Id, saved.Id_City);
+            Assert.Equal(states[0].Id, saved.Id_State);
+            list.Close();
+        }
+
+        [Fact]
         public void An_empty_or_repeated_customer_name_is_refused_and_a_customer_with_documents_is_kept()
         {
             var list = new frmCustomers(false);

@@ -49,8 +49,6 @@ namespace StoreSys.Tests
         [Fact]
         public void Company_info_is_saved_and_reloaded_and_an_empty_name_is_refused()
         {
-            Exec(Db(), "INSERT INTO City (Id,CityName,User_Id,DateModified) VALUES (5,'تهران',1,'2024-01-01');" +
-                       "INSERT INTO State (Id,StateName,Id_City,User_Id,DateModified) VALUES (7,'شمیران',5,1,'2024-01-01'),(8,'اصفهان',6,1,'2024-01-01');");
             var logo = Path.Combine(TestDb.Folder, "in.png");
             using (var bmp = new Bitmap(8, 8)) bmp.Save(logo);
             var frm = Open(new frmInfoCompany());
@@ -60,9 +58,9 @@ namespace StoreSys.Tests
             F<TextEdit>(frm, "txtSms_Sale").Text = "3000123";
             F<TextEdit>(frm, "txtCompanyId").Text = "C-77";
             F<CheckEdit>(frm, "chkActiveWebSite").Checked = true;
-            F<LookUpEdit>(frm, "lookCity").EditValue = 5;
-            Assert.Equal(new[] { "شمیران" }, ((System.Collections.IEnumerable)F<LookUpEdit>(frm, "lookState").Properties.DataSource).Cast<Models.State>().Select(s => s.StateName));
-            F<LookUpEdit>(frm, "lookState").EditValue = 7;
+            F<LookUpEdit>(frm, "lookCity").EditValue = 1;
+            Assert.Equal(new[] { "ری", "شمیران", "ونک" }, ((System.Collections.IEnumerable)F<LookUpEdit>(frm, "lookState").Properties.DataSource).Cast<Models.State>().Select(s => s.StateName));
+            F<LookUpEdit>(frm, "lookState").EditValue = 1;
             F<ButtonEdit>(frm, "btnLogo").Text = logo;
             using (var d = new Dialogs()) { Click(frm, "btnPanel"); Assert.Empty(d.Codes); }
 

@@ -26,7 +26,6 @@ namespace StoreSys.Tests
         public WebTests()
         {
             TestDb.Fresh();
-            Exec(Db(), "INSERT INTO City VALUES (1,'تهران',1,'2024-01-01 00:00:00'); INSERT INTO State VALUES (7,'ری',1,1,'2024-01-01 00:00:00');");
             manager = WebManager();
             companyDb = Create("company", "StoreDBWeb");
             Utility.CompanyInfo.ActiveWebSite = true;
@@ -45,7 +44,7 @@ namespace StoreSys.Tests
         static ExdeView WebCustomer(string name, string user, bool active)
         {
             var c = DataLayerTests.NewCustomer(name);
-            c.ActiveWeb = active; c.UserName = user; c.Pass = "p-" + user; c.FirstTime = true; c.Id_City = 1; c.Id_State = 7;
+            c.ActiveWeb = active; c.UserName = user; c.Pass = "p-" + user; c.FirstTime = true; c.Id_City = 1; c.Id_State = 2;
             TestDb.Resolve<ExDes_I>().Update(c, c.Mob);
             return c;
         }
@@ -80,8 +79,8 @@ namespace StoreSys.Tests
                 Assert.Equal(web.Id, ex.Id);
                 Assert.Equal("changed", ex.Pass);
                 Assert.Equal("admin", client.ClientUserIds.Single().UserName);
-                Assert.Equal("تهران", client.ClientCities.Single().CityName);
-                Assert.Equal(1, client.ClientStates.Single(s => s.Id == 7).IdCity);
+                Assert.Equal("تهران", client.ClientCities.Single(c => c.Id == 1).CityName);
+                Assert.Equal(1, client.ClientStates.Single(s => s.Id == 2).IdCity);
             }
             using (var db = new StoreDBWebContext())
                 Assert.True(db.CompanyInformations.Single().LastUpdateDate > DateTime.Now.AddMinutes(-1));
