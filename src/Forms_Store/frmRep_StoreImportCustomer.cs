@@ -61,12 +61,12 @@ namespace StoreSys.Forms_Store
             Print();
         }
 
-        XtraRep_StoreImport Print()
+        XtraTicketsList Print()
         {
-            XtraRep_StoreImport.KindRecived = kind == 9;
-            var report = new XtraRep_StoreImport();
-            report.DataSource = new ReportModel<List<TicketView>, Infoco> { Model = getData, Infocoes = Utility.CompanyInfo };
-            report.DataMember = "Model";
+            XtraTicketsList.KindRecived = kind == 9;
+            var report = new XtraTicketsList();
+            report.DataSource = new ReportModelTickets { TicketView = getData, Infocoes = Utility.CompanyInfo };
+            report.DataMember = "TicketView";
             report.Parameters["P_date"].Value = Date.ToFarsi(DateTime.Now, Date.DateConvertType.Full);
             report.Parameters["P_RepName"].Value = Text;
             report.Parameters["P_Search"].Value = string.Format("از تاریخ {0} تا تاریخ {1}", txtSOfDate.Text, txtSToDate.Text)

@@ -149,7 +149,10 @@ namespace StoreSys.Tests
             Click(frm, 0);
             var doc = F<List<TicketView>>(frm, "getData").Single();
             Assert.Equal(2, doc.Store_TicketDtls.Single().Amount);
-            Assert.Contains("انبار ب", Printed(frm));
+            // The print holds what the screen shows: the document with its customer, then its lines.
+            var printed = Printed(frm);
+            Assert.Contains(doc.AccnoV + " | انبار ب |", printed);
+            Assert.Contains("1001 | برنج | 2", printed);
             Close(frm);
         }
 
