@@ -237,7 +237,7 @@ namespace StoreSys.UserControls
                     DbS_Client.SaveChanges();
                     DbS_Client.ClientUserIds.RemoveRange(DbS_Client.ClientUserIds);
                     DbS_Client.SaveChanges();
-                    bwUpload.ReportProgress((itemD + 1) * getcountFiles / 100, 1);
+                    bwUpload.ReportProgress((itemD + 1) * 100 / getcountFiles, 1);
                     dbContextClient.Commit();
                 }
                 catch (Exception ex)
@@ -277,7 +277,7 @@ namespace StoreSys.UserControls
                     }).ToList();
                     DbS_Client.ClientUserIds.AddRange(addUserId_Client);
                     DbS_Client.SaveChanges();
-                    bwUpload.ReportProgress((itemD + 1) * getcountFiles / 100, 1);
+                    bwUpload.ReportProgress((itemD + 1) * 100 / getcountFiles, 1);
                     itemD++;
                     Thread.Sleep(1000);
                     selectItemFiles = itemD;
@@ -292,7 +292,7 @@ namespace StoreSys.UserControls
 
                     DbS_Client.ClientCities.AddRange(getCity);
                     DbS_Client.SaveChanges();
-                    bwUpload.ReportProgress((itemD + 1) * getcountFiles / 100, 1);
+                    bwUpload.ReportProgress((itemD + 1) * 100 / getcountFiles, 1);
                     itemD++;
                     Thread.Sleep(1000);
                     selectItemFiles = itemD;
@@ -310,7 +310,7 @@ namespace StoreSys.UserControls
                     DbS_Client.ClientStates.AddRange(getState);
                     DbS_Client.SaveChanges();
 
-                    bwUpload.ReportProgress((itemD + 1) * getcountFiles / 100, 1);
+                    bwUpload.ReportProgress((itemD + 1) * 100 / getcountFiles, 1);
                     itemD++;
                     Thread.Sleep(1000);
                     selectItemFiles = itemD;
@@ -356,7 +356,7 @@ namespace StoreSys.UserControls
                     DbS_Client.ClientExdes.AddRange(getExde);
                     DbS_Client.SaveChanges();
 
-                    bwUpload.ReportProgress((itemD + 1) * getcountFiles / 100, 1);
+                    bwUpload.ReportProgress((itemD + 1) * 100 / getcountFiles, 1);
                     dbContextClient.Commit();
                 }
                 catch (Exception ex)
@@ -390,7 +390,7 @@ namespace StoreSys.UserControls
                     db.Entry(getCompanyData).State = Microsoft.EntityFrameworkCore.EntityState.Modified;
                     db.SaveChanges();
                     dbContext.Commit();
-                    bwUpload.ReportProgress((itemD + 1) * getcountFiles / 100, 1);
+                    bwUpload.ReportProgress((itemD + 1) * 100 / getcountFiles, 1);
                 }
                 catch (Exception ex)
                 {

@@ -49,7 +49,8 @@ namespace StoreSys.Tests
             return c;
         }
 
-        static void Upload(Dialogs d)
+        /// <summary>Runs the upload to its end and returns each step's progress as the bar shows it.</summary>
+        static string[] Upload(Dialogs d)
         {
             var frm = new UploadServer_splash();
             frm.Show();
@@ -57,7 +58,9 @@ namespace StoreSys.Tests
             Wait(() => close.Enabled, 30);
             Assert.True(close.Enabled, d.All);
             Assert.Equal("اتمام بارگذاری اطلاعات", close.Text);
+            var steps = Find<StepProgressBar>(frm, "stepProgressBar1").Items.Select(i => i.ContentBlock2.Description).ToArray();
             frm.Close(); frm.Dispose();
+            return steps;
         }
 
         [Fact]
@@ -71,7 +74,12 @@ namespace StoreSys.Tests
                 client.ClientExdes.Add(new ClientExde { Id = web.Id, AccnoV = web.AccnoV, Mob = web.Mob, UserName = "web1", Pass = "changed", ActiveWeb = true, FirstTime = false, DateModified = DateTime.Now });
                 client.SaveChanges();
             }
-            using (var d = new Dialogs()) { Upload(d); Assert.Empty(d.Shown); }
+            using (var d = new Dialogs())
+            {
+                // Each step reports its share of the six (the first one's report may land on the second step).
+                Assert.Equal(new[] { "33%", "50%", "66%", "83%", "100%" }, Upload(d).Skip(1));
+                Assert.Empty(d.Shown);
+            }
 
             using (var client = new StoreDBContext("Data Source=" + companyDb))
             {
