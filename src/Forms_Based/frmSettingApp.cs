@@ -253,7 +253,7 @@ namespace StoreSys.Forms_Based
             //theme
             looktheme.Properties.Items.AddRange(Utility.LoadTheme());
             lblUserSetting.Text = _modelUser.UserName;
-            lookFont.Text = string.IsNullOrEmpty(_modelSetting.FontName) ? Font.FontFamily.ToString() : _modelSetting.FontName;
+            lookFont.Text = string.IsNullOrEmpty(_modelSetting.FontName) ? Font.FontFamily.Name : _modelSetting.FontName;
             looktheme.Text = _modelSetting.ThemeName;
             txtFontSize.EditValue = _modelSetting.FontSize;
             chkGiveBackup.Checked = _modelSetting.GetBackup;

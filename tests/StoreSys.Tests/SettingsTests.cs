@@ -167,6 +167,17 @@ namespace StoreSys.Tests
         }
 
         [Fact]
+        public void A_user_without_a_font_is_shown_and_saved_with_the_name_of_the_forms_font_family()
+        {
+            Exec(Db(), "UPDATE User_Setting SET FontName = '' WHERE UserC = 1");
+            var frm = Open(new frmSettingApp());
+            Assert.Equal(frm.Font.FontFamily.Name, F<FontEdit>(frm, "lookFont").Text);
+            Click(frm, "btnSettingSave");
+            Assert.Equal(frm.Font.FontFamily.Name, TestDb.Resolve<UserSetting_I>().GetByUserC(1).FontName);
+            Close(frm);
+        }
+
+        [Fact]
         public void The_tax_percent_applies_at_once_to_the_current_user_only_and_is_read_back_at_login()
         {
             var frm = Open(new frmSettingApp());
