@@ -21,7 +21,7 @@ namespace StoreSys.Tests
     {
         public SettingsTests() => TestDb.Fresh();
 
-        static void Click(object frm, string panel) { var p = F<WindowsUIButtonPanel>(frm, panel); p.PerformClick(p.Buttons[0]); }
+        static void Click(object frm, string panel, int button = 0) { var p = F<WindowsUIButtonPanel>(frm, panel); p.PerformClick(p.Buttons[button]); }
 
         static int Row(frmSettingApp frm, string user)
         {
@@ -175,6 +175,36 @@ namespace StoreSys.Tests
             Click(frm, "btnSettingSave");
             Assert.Equal(frm.Font.FontFamily.Name, TestDb.Resolve<UserSetting_I>().GetByUserC(1).FontName);
             Close(frm);
+        }
+
+        [Fact]
+        public void Connection_settings_saved_in_the_settings_form_are_in_force_after_a_restart()
+        {
+            var names = new[] { "ServerName", "DBName", "UserName", "Pass", "PassSa", "PCName", "PathDB", "Skin" };
+            var kept = names.Select(n => TestDb.Settings[n]).ToList();
+            try
+            {
+                var frm = Open(new StoreSys.frmsetting());
+                F<ComboBoxEdit>(frm, "cmbData").Text = "StoreDB1406";
+                F<MemoEdit>(frm, "txtdbPath").Text = TestDb.Folder;
+                using (var d = new Dialogs()) { Click(frm, "btnPanel", 1); Assert.Contains(2024L, d.Codes); }
+                Close(frm);
+
+                // A restart reads the saved user settings and loads them as LoaderApp does; the form shows them.
+                // (In the test runner the settings file sits beside the runner, not StoreSys.exe.config: the restart
+                // of the program itself is checked by hand.)
+                TestDb.Settings.Reload();
+                Utility.LoadDefultSetting();
+                frm = Open(new StoreSys.frmsetting());
+                Assert.Equal("StoreDB1406", F<ComboBoxEdit>(frm, "cmbData").Text);
+                Assert.Equal(TestDb.Folder, F<MemoEdit>(frm, "txtdbPath").Text);
+                Close(frm);
+            }
+            finally
+            {
+                for (int i = 0; i < names.Length; i++) TestDb.Settings[names[i]] = kept[i];
+                TestDb.Settings.Save();
+            }
         }
 
         [Fact]
