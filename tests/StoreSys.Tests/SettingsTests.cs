@@ -21,7 +21,7 @@ namespace StoreSys.Tests
     {
         public SettingsTests() => TestDb.Fresh();
 
-        static void Click(object frm, string panel) { var p = F<WindowsUIButtonPanel>(frm, panel); p.PerformClick(p.Buttons[0]); }
+        static void Click(object frm, string panel, int button = 0) { var p = F<WindowsUIButtonPanel>(frm, panel); p.PerformClick(p.Buttons[button]); }
 
         static int Row(frmSettingApp frm, string user)
         {
@@ -49,8 +49,6 @@ namespace StoreSys.Tests
         [Fact]
         public void Company_info_is_saved_and_reloaded_and_an_empty_name_is_refused()
         {
-            Exec(Db(), "INSERT INTO City (Id,CityName,User_Id,DateModified) VALUES (5,'تهران',1,'2024-01-01');" +
-                       "INSERT INTO State (Id,StateName,Id_City,User_Id,DateModified) VALUES (7,'شمیران',5,1,'2024-01-01'),(8,'اصفهان',6,1,'2024-01-01');");
             var logo = Path.Combine(TestDb.Folder, "in.png");
             using (var bmp = new Bitmap(8, 8)) bmp.Save(logo);
             var frm = Open(new frmInfoCompany());
@@ -60,9 +58,9 @@ namespace StoreSys.Tests
             F<TextEdit>(frm, "txtSms_Sale").Text = "3000123";
             F<TextEdit>(frm, "txtCompanyId").Text = "C-77";
             F<CheckEdit>(frm, "chkActiveWebSite").Checked = true;
-            F<LookUpEdit>(frm, "lookCity").EditValue = 5;
-            Assert.Equal(new[] { "شمیران" }, ((System.Collections.IEnumerable)F<LookUpEdit>(frm, "lookState").Properties.DataSource).Cast<Models.State>().Select(s => s.StateName));
-            F<LookUpEdit>(frm, "lookState").EditValue = 7;
+            F<LookUpEdit>(frm, "lookCity").EditValue = 1;
+            Assert.Equal(new[] { "ری", "شمیران", "ونک" }, ((System.Collections.IEnumerable)F<LookUpEdit>(frm, "lookState").Properties.DataSource).Cast<Models.State>().Select(s => s.StateName));
+            F<LookUpEdit>(frm, "lookState").EditValue = 1;
             F<ButtonEdit>(frm, "btnLogo").Text = logo;
             using (var d = new Dialogs()) { Click(frm, "btnPanel"); Assert.Empty(d.Codes); }
 
@@ -81,6 +79,21 @@ namespace StoreSys.Tests
             using (var d = new Dialogs()) { Click(frm, "btnPanel"); Assert.Contains(2001L, d.Codes); }
             Assert.Same(info, Utility.CompanyInfo);
             Assert.Equal("انبار آزمون", TestDb.Resolve<InfoCompany_I>().GetCompanyInfo().Nameco);
+            Close(frm);
+        }
+
+        [Fact]
+        public void Company_renames_are_counted_and_past_five_the_support_date_is_set()
+        {
+            var frm = Open(new frmInfoCompany());
+            for (int i = 1; i <= 6; i++)
+            {
+                F<TextEdit>(frm, "txtNameco").Text = "شرکت " + i;
+                using (var d = new Dialogs()) { Click(frm, "btnPanel"); Assert.Empty(d.Codes); }
+                var info = TestDb.Resolve<InfoCompany_I>().GetCompanyInfo();
+                Assert.Equal(i, info.Counter);
+                Assert.Equal(i > 5, !string.IsNullOrEmpty(info.ESC));
+            }
             Close(frm);
         }
 
@@ -151,6 +164,47 @@ namespace StoreSys.Tests
             Assert.Equal(new[] { "admin" }, rep.GetAll().Select(u => u.UserName));
             Assert.Contains(Application.OpenForms.Cast<Form>(), f => "alarm".Equals(f.Tag) && f.Controls[0].Text.Contains("کاربر جاری"));
             Close(frm);
+        }
+
+        [Fact]
+        public void A_user_without_a_font_is_shown_and_saved_with_the_name_of_the_forms_font_family()
+        {
+            Exec(Db(), "UPDATE User_Setting SET FontName = '' WHERE UserC = 1");
+            var frm = Open(new frmSettingApp());
+            Assert.Equal(frm.Font.FontFamily.Name, F<FontEdit>(frm, "lookFont").Text);
+            Click(frm, "btnSettingSave");
+            Assert.Equal(frm.Font.FontFamily.Name, TestDb.Resolve<UserSetting_I>().GetByUserC(1).FontName);
+            Close(frm);
+        }
+
+        [Fact]
+        public void Connection_settings_saved_in_the_settings_form_are_in_force_after_a_restart()
+        {
+            var names = new[] { "ServerName", "DBName", "UserName", "Pass", "PassSa", "PCName", "PathDB", "Skin" };
+            var kept = names.Select(n => TestDb.Settings[n]).ToList();
+            try
+            {
+                var frm = Open(new StoreSys.frmsetting());
+                F<ComboBoxEdit>(frm, "cmbData").Text = "StoreDB1406";
+                F<MemoEdit>(frm, "txtdbPath").Text = TestDb.Folder;
+                using (var d = new Dialogs()) { Click(frm, "btnPanel", 1); Assert.Contains(2024L, d.Codes); }
+                Close(frm);
+
+                // A restart reads the saved user settings and loads them as LoaderApp does; the form shows them.
+                // (In the test runner the settings file sits beside the runner, not StoreSys.exe.config: the restart
+                // of the program itself is checked by hand.)
+                TestDb.Settings.Reload();
+                Utility.LoadDefultSetting();
+                frm = Open(new StoreSys.frmsetting());
+                Assert.Equal("StoreDB1406", F<ComboBoxEdit>(frm, "cmbData").Text);
+                Assert.Equal(TestDb.Folder, F<MemoEdit>(frm, "txtdbPath").Text);
+                Close(frm);
+            }
+            finally
+            {
+                for (int i = 0; i < names.Length; i++) TestDb.Settings[names[i]] = kept[i];
+                TestDb.Settings.Save();
+            }
         }
 
         [Fact]

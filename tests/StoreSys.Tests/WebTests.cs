@@ -26,7 +26,6 @@ namespace StoreSys.Tests
         public WebTests()
         {
             TestDb.Fresh();
-            Exec(Db(), "INSERT INTO City VALUES (1,'تهران',1,'2024-01-01 00:00:00'); INSERT INTO State VALUES (7,'ری',1,1,'2024-01-01 00:00:00');");
             manager = WebManager();
             companyDb = Create("company", "StoreDBWeb");
             Utility.CompanyInfo.ActiveWebSite = true;
@@ -45,12 +44,13 @@ namespace StoreSys.Tests
         static ExdeView WebCustomer(string name, string user, bool active)
         {
             var c = DataLayerTests.NewCustomer(name);
-            c.ActiveWeb = active; c.UserName = user; c.Pass = "p-" + user; c.FirstTime = true; c.Id_City = 1; c.Id_State = 7;
+            c.ActiveWeb = active; c.UserName = user; c.Pass = "p-" + user; c.FirstTime = true; c.Id_City = 1; c.Id_State = 2;
             TestDb.Resolve<ExDes_I>().Update(c, c.Mob);
             return c;
         }
 
-        static void Upload(Dialogs d)
+        /// <summary>Runs the upload to its end and returns each step's progress as the bar shows it.</summary>
+        static string[] Upload(Dialogs d)
         {
             var frm = new UploadServer_splash();
             frm.Show();
@@ -58,7 +58,9 @@ namespace StoreSys.Tests
             Wait(() => close.Enabled, 30);
             Assert.True(close.Enabled, d.All);
             Assert.Equal("اتمام بارگذاری اطلاعات", close.Text);
+            var steps = Find<StepProgressBar>(frm, "stepProgressBar1").Items.Select(i => i.ContentBlock2.Description).ToArray();
             frm.Close(); frm.Dispose();
+            return steps;
         }
 
         [Fact]
@@ -72,7 +74,12 @@ namespace StoreSys.Tests
                 client.ClientExdes.Add(new ClientExde { Id = web.Id, AccnoV = web.AccnoV, Mob = web.Mob, UserName = "web1", Pass = "changed", ActiveWeb = true, FirstTime = false, DateModified = DateTime.Now });
                 client.SaveChanges();
             }
-            using (var d = new Dialogs()) { Upload(d); Assert.Empty(d.Shown); }
+            using (var d = new Dialogs())
+            {
+                // Each step reports its share of the six (the first one's report may land on the second step).
+                Assert.Equal(new[] { "33%", "50%", "66%", "83%", "100%" }, Upload(d).Skip(1));
+                Assert.Empty(d.Shown);
+            }
 
             using (var client = new StoreDBContext("Data Source=" + companyDb))
             {
@@ -80,8 +87,8 @@ namespace StoreSys.Tests
                 Assert.Equal(web.Id, ex.Id);
                 Assert.Equal("changed", ex.Pass);
                 Assert.Equal("admin", client.ClientUserIds.Single().UserName);
-                Assert.Equal("تهران", client.ClientCities.Single().CityName);
-                Assert.Equal(1, client.ClientStates.Single(s => s.Id == 7).IdCity);
+                Assert.Equal("تهران", client.ClientCities.Single(c => c.Id == 1).CityName);
+                Assert.Equal(1, client.ClientStates.Single(s => s.Id == 2).IdCity);
             }
             using (var db = new StoreDBWebContext())
                 Assert.True(db.CompanyInformations.Single().LastUpdateDate > DateTime.Now.AddMinutes(-1));
