@@ -47,6 +47,7 @@ namespace DevExpress.XtraBars.Docking2010
         public WindowsUIButtonPanel()
         {
             Buttons.Changed += Rebuild;
+            _flow.SizeChanged += (s, e) => Fit();
             Controls.Add(_flow);
             Size = new Size(300, 60);
         }
@@ -80,7 +81,7 @@ namespace DevExpress.XtraBars.Docking2010
                 var btn = new Button
                 {
                     Text = b.UseCaption || img == null ? (string.IsNullOrEmpty(b.Caption) ? tip?.Split('\n')[0] : b.Caption) : "", Image = b.UseImage ? img : null, Enabled = b.Enabled,
-                    TextImageRelation = TextImageRelation.ImageAboveText, AutoSize = true, MinimumSize = new Size(b.Width > 0 ? b.Width : 48, 40),
+                    TextImageRelation = TextImageRelation.ImageAboveText, Tag = b,
                     FlatStyle = FlatStyle.Flat, Margin = new Padding(Math.Max(2, ButtonInterval / 2))
                 };
                 btn.FlatAppearance.BorderSize = b.Style == ButtonStyle.CheckButton && b.Checked ? 2 : 0;
@@ -88,7 +89,20 @@ namespace DevExpress.XtraBars.Docking2010
                 btn.Click += (s, e) => PerformClick(ib);
                 _flow.Controls.Add(btn);
             }
+            Fit();
             _flow.ResumeLayout();
+        }
+        // Every button gets room in the panel, as DevExpress lays them all out: one wider than its share of the width is narrowed to it.
+        void Fit()
+        {
+            var bs = _flow.Controls.OfType<Button>().ToList();
+            if (bs.Count == 0) return;
+            int share = (_flow.ClientSize.Width - _flow.Controls.Cast<Control>().Sum(c => c.Margin.Horizontal + (c is Button ? 0 : c.Width))) / bs.Count;
+            foreach (var btn in bs)
+            {
+                var p = btn.GetPreferredSize(Size.Empty); int w = ((BaseButtonImpl)btn.Tag).Width;
+                btn.Size = new Size(Math.Max(1, Math.Min(Math.Max(p.Width, w > 0 ? w : 48), share)), Math.Max(p.Height, 40));
+            }
         }
     }
 

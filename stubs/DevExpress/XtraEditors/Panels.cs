@@ -59,10 +59,13 @@ namespace DevExpress.XtraEditors
         }
     }
 
+    // Sizes itself to its text unless AutoSizeMode says otherwise, as DevExpress's label does by default.
     public class LabelControl : Label
     {
+        LabelAutoSizeMode autoSizeMode;
+        public LabelControl() { AutoSize = true; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public LabelAutoSizeMode AutoSizeMode { get; set; }
+        public LabelAutoSizeMode AutoSizeMode { get => autoSizeMode; set { autoSizeMode = value; AutoSize = value == LabelAutoSizeMode.Default || value == LabelAutoSizeMode.Horizontal; } }
         public LineLocation LineLocation { get; set; }
         public bool LineVisible { get; set; }
         public BorderStyles BorderStyle { get; set; }
