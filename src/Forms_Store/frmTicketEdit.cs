@@ -303,9 +303,9 @@ namespace StoreSys.Forms_Store
                         lblAmount.Text = _modelDtl.Mojodi.ToString();
 
                         _modelDtl.OldIdPrdC = oldPrdId;
+                        editeModeRec = true;
                         bindSDtl.Add(_modelDtl);
                         lookProducts.EditValue = oldPrdId;
-                        editeModeRec = true;
                         Utility.Set_Focuse(Controls, Utility.FindFocusedControl(this), 13);
                     }
                     else

@@ -403,16 +403,17 @@ namespace StoreSys.Forms_Store
                         OldPrdC = _modelDtl.IdPrdC;
                         bindSDtl.EndEdit();
                         bindSDtl.Clear();
-                        // The stock offered for editing includes the quantity already on this
-                        // line, since saving the edit releases it first. Example: 40 on hand plus
-                        // 10 on the line gives 50 available.
-                        _modelDtl.Mojodi = _modelDtl.Mojodi + OldAmount;
-                        lblAmountView.Text = _modelDtl.Mojodi.ToString();
                         _modelDtl.editMode = true;
                         // OldPrdC tells the stock checks and the repository which product the line
                         // held before the edit.
                         _modelDtl.OldPrdC = OldPrdC;
                         bindSDtl.Add(_modelDtl);
+                        // The stock offered for editing includes the quantity already on this
+                        // line, since saving the edit releases it first. Example: 40 on hand (the
+                        // product lookup sets it as the line is bound) plus 10 on the line gives
+                        // 50 available.
+                        _modelDtl.Mojodi = _modelDtl.Mojodi + OldAmount;
+                        lblAmountView.Text = _modelDtl.Mojodi.ToString();
                         editeModeRec = true;
                         Utility.Set_Focuse(this.Controls, null, 6);
 

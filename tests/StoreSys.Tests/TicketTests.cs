@@ -180,6 +180,33 @@ namespace StoreSys.Tests
         }
 
         [Fact]
+        public void An_edited_line_is_checked_against_the_stock_without_its_old_amount()
+        {
+            var c = DataLayerTests.NewCustomer("مشتری ط");
+            var rice = DataLayerTests.NewProduct(c, "1001", "برنج");
+            var receipt = DataLayerTests.Ticket(c, 9, "", (rice, 120));
+            var issue = DataLayerTests.Ticket(c, 10, "H-7", (rice, 45));
+            Utility.UserInfo.UserSetting.Check_Amount_B = true;
+            string EditLine(TicketView t, string name, double amount)
+            {
+                var frm = new frmTicketEdit(TestDb.Resolve<StoreTicket_I>().GetByIdView(t.Id_TiketHed)) { FormName = name };
+                frm.Show();
+                F<GridView>(frm, "ViewData").ClickCellButton(0, F<GridColumn>(frm, "clutools"), 0);
+                var a = F<SpinEdit>(frm, "txtAmount");
+                a.EditValue = (decimal)amount;
+                a.DoValidate();
+                F<BarButtonItem>(frm, "barRecSave").PerformClick();
+                return F<DXErrorProvider>(frm, "dxErrorDtl").GetError(a);
+            }
+
+            Assert.Equal("", EditLine(issue, "TicketEdit_S", 100));
+            Assert.Equal(20, DataLayerTests.Stock(rice));
+            DataLayerTests.Ticket(c, 10, "H-8", (rice, 10));
+            Assert.Contains("موجودی کافی وجود ندارد", EditLine(receipt, "TicketEdit_R", 10));
+            Assert.Equal(10, DataLayerTests.Stock(rice));
+        }
+
+        [Fact]
         public void The_list_searches_by_date_and_number_a_locked_ticket_is_not_edited_and_a_deleted_one_is_kept_in_the_trash()
         {
             var c = DataLayerTests.NewCustomer("مشتری ه");

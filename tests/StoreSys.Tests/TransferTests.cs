@@ -4,6 +4,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using StoreSys.DataService.Services;
@@ -126,6 +127,23 @@ namespace StoreSys.Tests
             Assert.Equal("شکر", F<TransferView>(frm, "_model").Transfer_StoreDtls.Single().PrdName);
             Assert.Equal(10, Stock(rice));
             Assert.Equal(0, OfB(rice).Amount);
+            Close(frm);
+        }
+
+        [Fact]
+        public void An_edited_line_is_checked_against_the_stock_with_its_old_amount_back()
+        {
+            Ticket(a, 9, "", (rice, 65));
+            var frm = NewTransfer("T-1", (rice, 15));
+            F<GridView>(frm, "ViewData").ClickCellButton(0, F<GridColumn>(frm, "clutools"), 0);
+            var amount = F<SpinEdit>(frm, "txtAmount");
+            amount.EditValue = 70;
+            amount.DoValidate();
+            Assert.Equal("", F<DXErrorProvider>(frm, "dxErrorDtl").GetError(amount));
+            Click(F<WindowsUIButtonPanel>(frm, "ButtonPanelRec"), 1);
+            Assert.Contains("عملیات ثبت با موفقیت انجام شد", Alarms());
+            Assert.Equal(5, Stock(rice));
+            Assert.Equal(70, OfB(rice).Amount);
             Close(frm);
         }
 
