@@ -228,7 +228,8 @@ CREATE TABLE "StoreTicketHed" (
   "Auto" INTEGER NOT NULL,
   "Lock" INTEGER NOT NULL,
   "Archive" INTEGER NOT NULL,
-  "RunnerID" INTEGER NOT NULL REFERENCES "Runers"("Id"),
+  -- 0 for a driver typed in and for every transfer slip, which no Runers row matches: no relation (here and in _E, _R)
+  "RunnerID" INTEGER NOT NULL,
   "OtherRunner" INTEGER NOT NULL,
   "RunnerName" TEXT COLLATE NOCASE,
   "CarCode1" TEXT COLLATE NOCASE,
@@ -267,7 +268,7 @@ CREATE TABLE "StoreTicketHed_E" (
   "Auto" INTEGER NOT NULL,
   "Lock" INTEGER NOT NULL,
   "Archive" INTEGER NOT NULL,
-  "RunnerID" INTEGER NOT NULL REFERENCES "Runers"("Id"),
+  "RunnerID" INTEGER NOT NULL,
   "OtherRunner" INTEGER NOT NULL,
   "RunnerName" TEXT COLLATE NOCASE,
   "CarCode1" TEXT COLLATE NOCASE,
@@ -307,7 +308,7 @@ CREATE TABLE "StoreTicketHed_R" (
   "Auto" INTEGER NOT NULL,
   "Lock" INTEGER NOT NULL,
   "Archive" INTEGER NOT NULL,
-  "RunnerID" INTEGER NOT NULL REFERENCES "Runers"("Id"),
+  "RunnerID" INTEGER NOT NULL,
   "OtherRunner" INTEGER NOT NULL,
   "RunnerName" TEXT COLLATE NOCASE,
   "CarCode1" TEXT COLLATE NOCASE,
@@ -336,7 +337,8 @@ CREATE TABLE "StoreTicketHed_R" (
 CREATE TABLE "TelegramData" (
   "Id" INTEGER PRIMARY KEY AUTOINCREMENT NOT NULL,
   "ParentID" INTEGER,
-  "IDExde" INTEGER NOT NULL REFERENCES "EXDes"("Id"),
+  -- 0 for a sender not bound to a customer: no relation
+  "IDExde" INTEGER NOT NULL,
   "TelegramID" INTEGER NOT NULL,
   "FirstName" TEXT COLLATE NOCASE,
   "LastName" TEXT COLLATE NOCASE,

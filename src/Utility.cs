@@ -57,7 +57,7 @@ namespace StoreSys
 
         public static string CreateConnectionString(string metadata, string server, string db, string user, string pass)
         {
-            var sqlite = new DbConnectionStringBuilder { ["data source"] = DbFile(db), ["failifmissing"] = "True", ["busytimeout"] = "10000" };
+            var sqlite = new DbConnectionStringBuilder { ["data source"] = DbFile(db), ["failifmissing"] = "True", ["busytimeout"] = "10000", ["foreign keys"] = "True" };
             return new EntityConnectionStringBuilder
             {
                 Metadata = metadata,

@@ -109,6 +109,23 @@ namespace StoreSys.Tests
         }
 
         [Fact]
+        public void A_customer_that_still_has_products_is_not_deleted()
+        {
+            var customer = NewCustomer("مشتری کالا");
+            var rice = NewProduct(customer, "1001", "برنج");
+            var list = new frmCustomers(false);
+            list.Show();
+            using (var d = new Dialogs(DialogResult.Yes))
+            {
+                Tool(list, 0, 1);
+                Assert.Contains(2001L, d.Codes);
+            }
+            Assert.Single(TestDb.Resolve<ExDes_I>().GetAll(false));
+            Assert.Equal("برنج", TestDb.Resolve<Master_I>().GetById(customer.Id, rice.IdPrd).Descript);
+            list.Close();
+        }
+
+        [Fact]
         public void Recipients_are_kept_apart_from_customers()
         {
             var list = new frmCustomers(true);
