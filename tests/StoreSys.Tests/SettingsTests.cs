@@ -154,6 +154,23 @@ namespace StoreSys.Tests
         }
 
         [Fact]
+        public void An_empty_user_name_is_refused_on_add_and_on_edit()
+        {
+            var frm = Open(new frmSettingApp());
+            using (var d = new Dialogs())
+            {
+                Card(frm, "admin", 0);
+                F<TextEdit>(frm, "txtUserName").Text = "";
+                Click(frm, "UserSaveBtn");
+                AddUser(frm, " ", "1");
+                Assert.Equal(new long[] { 2001, 2001 }, d.Codes);
+                Assert.Equal(2, d.Shown.Count(m => m.Contains("نام کاربری را وارد کنید")));
+            }
+            Assert.Equal(new[] { "admin" }, TestDb.Resolve<User_I>().GetAll().Select(u => u.UserName));
+            Close(frm);
+        }
+
+        [Fact]
         public void The_tax_percent_applies_at_once_to_the_current_user_only_and_is_read_back_at_login()
         {
             var frm = Open(new frmSettingApp());

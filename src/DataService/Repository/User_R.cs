@@ -89,6 +89,7 @@ namespace StoreSys.DataService.Repository
         {
             return Save(model, db =>
             {
+                if (string.IsNullOrEmpty(model.UserName)) return "نام کاربری را وارد کنید";
                 if (db.User_Id.Any(f => f.UserName == model.UserName)) return "نام کاربری تکراری است";
                 var user = new User_Id { UserName = model.UserName, Pass = model.Pass, Status = model.Status };
                 db.User_Id.Add(user);
@@ -102,6 +103,7 @@ namespace StoreSys.DataService.Repository
         {
             return Save(model, db =>
             {
+                if (string.IsNullOrEmpty(model.UserName)) return "نام کاربری را وارد کنید";
                 if (db.User_Id.Any(f => f.UserName == model.UserName && f.UserC != model.UserC)) return "نام کاربری تکراری است";
                 var user = db.User_Id.First(f => f.UserC == model.UserC);
                 user.UserName = model.UserName;
