@@ -167,6 +167,7 @@ namespace StoreSys.Forms_Based
             this.RightToLeftLayout = true;
             this.Text = "مدیریت فایل پشتیبان";
             this.Load += new System.EventHandler(this.frmBackup_Load);
+            this.Shown += new System.EventHandler(this.frmBackup_Shown);
             ((System.ComponentModel.ISupportInitialize)(this.pnlTop)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridBackup)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.viewBackup)).EndInit();

@@ -26,6 +26,12 @@ namespace StoreSys.Forms_Based
             rep = StartNinject.Resolve<InfoCompany_I>();
         }
 
+        private void frmBackup_Shown(object sender, EventArgs e)
+        {
+            if (!CheckingAccessLvl.CheckForms(this))
+                Hide();
+        }
+
         private void frmBackup_Load(object sender, EventArgs e)
         {
             colDate.FieldName = "DateF";

@@ -149,6 +149,7 @@ namespace StoreSys.Forms_Based
             this.RightToLeftLayout = true;
             this.Text = "ایجاد سال مالی";
             this.Load += new System.EventHandler(this.frmNewYear_Load);
+            this.Shown += new System.EventHandler(this.frmNewYear_Shown);
             this.ResumeLayout(false);
         }
 

@@ -24,6 +24,12 @@ namespace StoreSys.Forms_Based
             rep = StartNinject.Resolve<InfoCompany_I>();
         }
 
+        private void frmNewYear_Shown(object sender, EventArgs e)
+        {
+            if (!CheckingAccessLvl.CheckForms(this))
+                Hide();
+        }
+
         private void frmNewYear_Load(object sender, EventArgs e)
         {
             int year = int.TryParse(Tools.YearSelected?.Year, out var y) ? y + 1 : new PersianCalendar().GetYear(DateTime.Now) + 1;

@@ -66,6 +66,20 @@ namespace StoreSys.Tests
             frm.Close(); frm.Dispose();
         }
 
+        [Fact]
+        public void A_user_whose_level_leaves_them_out_does_not_get_backups_or_a_new_year()
+        {
+            DataLayerTests.NewUser("ali", "1234");
+            TestDb.LoginAs("ali", "1234");
+            using (new Dialogs())
+                foreach (var f in new Form[] { new frmBackup(), new frmNewYear() })
+                {
+                    Open(f);
+                    Assert.False(f.Visible, f.Name);
+                    Close(f);
+                }
+        }
+
         /// <summary>A product with negative stock, then frmNewYear open with its backup file chosen.</summary>
         static frmNewYear OpenNewYear()
         {
