@@ -178,6 +178,23 @@ namespace StoreSys.Tests
         }
 
         [Fact]
+        public void An_empty_user_name_is_refused_on_add_and_on_edit()
+        {
+            var frm = Open(new frmSettingApp());
+            using (var d = new Dialogs())
+            {
+                Card(frm, "admin", 0);
+                F<TextEdit>(frm, "txtUserName").Text = "";
+                Click(frm, "UserSaveBtn");
+                AddUser(frm, " ", "1");
+                Assert.Equal(new long[] { 2001, 2001 }, d.Codes);
+                Assert.Equal(2, d.Shown.Count(m => m.Contains("نام کاربری را وارد کنید")));
+            }
+            Assert.Equal(new[] { "admin" }, TestDb.Resolve<User_I>().GetAll().Select(u => u.UserName));
+            Close(frm);
+        }
+
+        [Fact]
         public void Connection_settings_saved_in_the_settings_form_are_in_force_after_a_restart()
         {
             var names = new[] { "ServerName", "DBName", "UserName", "Pass", "PassSa", "PCName", "PathDB", "Skin" };
