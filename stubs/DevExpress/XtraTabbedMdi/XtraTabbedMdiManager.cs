@@ -37,9 +37,10 @@ namespace DevExpress.XtraTabbedMdi
                 f.VisibleChanged += (x, y) => Tabs();
                 f.Activated += (x, y) => _activated = f;
             };
-            client.ControlRemoved += (s, e) => Tabs();
+            client.ControlRemoved += (s, e) => { Activated(); Tabs(); };
         }
-        // Windows raises Activated on the MDI child that becomes active (another child closed, its tab chosen); Mono doesn't for maximized children.
+        // Windows raises Activated on the MDI child that becomes active (another child closed, its tab chosen); Mono doesn't for maximized
+        // children, and raises no MdiChildActivate when a child closes from its own button.
         void Activated()
         {
             var a = _parent.ActiveMdiChild;
