@@ -21,7 +21,6 @@ namespace StoreSys.Tests
     {
         public SettingsTests() => TestDb.Fresh();
 
-        static void Click(object frm, string panel, int button = 0) { var p = F<WindowsUIButtonPanel>(frm, panel); p.PerformClick(p.Buttons[button]); }
 
         static int Row(frmSettingApp frm, string user)
         {

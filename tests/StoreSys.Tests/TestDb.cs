@@ -92,7 +92,8 @@ namespace StoreSys.Tests
 
         public static T F<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
         public static T Find<T>(Control root, string name) where T : Control => (T)root.Controls.Find(name, true).Single();
-        public static void Click(object owner, int button) { var p = F<WindowsUIButtonPanel>(owner, "btnPanel"); p.PerformClick(p.Buttons[button]); }
+        public static void Click(object owner, int button) => Click(owner, "btnPanel", button);
+        public static void Click(object owner, string panel, int button = 0) { var p = F<WindowsUIButtonPanel>(owner, panel); p.PerformClick(p.Buttons[button]); }
         public static T Open<T>(T f) where T : Form { f.Show(); Application.DoEvents(); return f; }
         public static void Close(Form f) { f.Close(); f.Dispose(); }
 
