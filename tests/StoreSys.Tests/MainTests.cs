@@ -182,13 +182,20 @@ namespace StoreSys.Tests
             Assert.Equal(new[] { "navCustomers", "navProducts", "navUnit", "navRunners", "navTranfree", "NavImportStore", "navExportStore", "navAllImport", "navAllExport",
                 "navTransfer", "navTransfers", "navAmount_Rep", "navIEProducts", "navBackup" }, enabled);
             Assert.False(F<TileBarItem>(main, "tilebar_dashboard").Enabled);
-            Assert.Equal("frmCustomers", Opens(main, F<NavBarItem>(main, "navCustomers").PerformClick, "customers"));
+            F<NavBarItem>(main, "navCustomers").PerformClick();
+            Application.DoEvents();
+            var list = main.MdiChildren.Single();
+            Assert.Equal("frmCustomers", list.Name);
 
-            // The radial menu still offers the settings; the form refuses the level and stays hidden.
+            // The radial menu still offers the settings; the form refuses the level and hides. Its tab goes with it, and the
+            // list behind it stays maximized under its own tab and caption.
             var radial = F<RadialMenu>(main, "radialMenu1");
             radial.ItemLinks.ElementAt(1).PerformClick();
             Application.DoEvents();
-            Assert.DoesNotContain(main.MdiChildren, f => f.Visible);
+            Assert.Equal(new[] { list }, main.MdiChildren.Where(f => f.Visible));
+            Assert.Equal(FormWindowState.Maximized, list.WindowState);
+            Assert.EndsWith("[" + list.Text + "]", main.Text);
+            Assert.Equal(new[] { list.Text, "×" }, main.Controls.OfType<ToolStrip>().Single().Items.Cast<ToolStripItem>().Select(i => i.Text));
         }
 
         [Fact]

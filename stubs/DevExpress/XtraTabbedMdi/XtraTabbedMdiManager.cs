@@ -10,6 +10,8 @@ namespace DevExpress.XtraTabbedMdi
     {
         Form _parent, _activated;
         static readonly MethodInfo onActivated = typeof(Form).GetMethod("OnActivated", BindingFlags.NonPublic | BindingFlags.Instance);
+        // Mono's: sets the parent's caption from its active maximized child.
+        static readonly MethodInfo setParentText = typeof(MdiClient).GetMethod("SetParentText", BindingFlags.NonPublic | BindingFlags.Instance);
         readonly ToolStrip _tabs = new ToolStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden, Visible = false };
         public XtraTabbedMdiManager() { }
         public XtraTabbedMdiManager(System.ComponentModel.IContainer container) { container?.Add(this); }
@@ -34,10 +36,22 @@ namespace DevExpress.XtraTabbedMdi
                 var f = (Form)e.Control;
                 f.WindowState = FormWindowState.Maximized;
                 f.TextChanged += (x, y) => Tabs();
-                f.VisibleChanged += (x, y) => Tabs();
+                f.VisibleChanged += (x, y) => { if (f.Visible) f.WindowState = FormWindowState.Maximized; Tabs(); };
                 f.Activated += (x, y) => _activated = f;
             };
             client.ControlRemoved += (s, e) => { Activated(); Tabs(); };
+            // Mono raises neither VisibleChanged nor MdiChildActivate when a child hides itself; it leaves the hidden child
+            // maximized (its window buttons stay in the parent) and on top (the client then shows scroll bars), the child that
+            // becomes active restored and the caption naming the hidden one. The client only lays out again.
+            client.Layout += (s, e) =>
+            {
+                if (e.AffectedProperty != "Visible") return;
+                foreach (var f in _parent.MdiChildren.Where(f => !f.Visible)) { f.WindowState = FormWindowState.Normal; f.SendToBack(); }
+                var a = _parent.ActiveMdiChild;
+                if (a != null) a.WindowState = FormWindowState.Maximized;
+                setParentText?.Invoke(client, new object[] { false });
+                Activated(); Tabs();
+            };
         }
         // Windows raises Activated on the MDI child that becomes active (another child closed, its tab chosen); Mono doesn't for maximized
         // children, and raises no MdiChildActivate when a child closes from its own button.
