@@ -85,6 +85,15 @@ namespace StoreSys.Tests
             }
         }
 
+        /// <summary>Sends a tile's button the mouse messages of one press (down, up), or of a double click.</summary>
+        static void Press(frmMain m, string tile, bool twice = false)
+        {
+            var item = F<TileBarItem>(m, tile);
+            var button = F<TileBar>(m, "tileBar2").Controls[0].Controls.Cast<Control>().Single(c => c.Tag == item);
+            foreach (var msg in twice ? new[] { 0x201, 0x202, 0x203, 0x202 } : new[] { 0x201, 0x202 })
+                typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(button, new object[] { Message.Create(button.Handle, msg, (IntPtr)1, IntPtr.Zero) });
+        }
+
         static string Tip(frmMain m) => F<TileBarItem>(m, "tilebar_user").SuperTip.ToString();
 
         [Fact]
@@ -114,7 +123,13 @@ namespace StoreSys.Tests
             var names = links.Select(l => { Assert.True(l.Enabled, l.Item.Name); return Opens(main, l.PerformClick, l.Item.Name); }).ToList();
             Assert.Equal(new[] { "frmCustomers", "frmProducts", "frmUnits", "frmRunners", "frmCustomers" }, names.Take(5));
 
-            Assert.Equal("frmDashboard", Opens(main, F<TileBarItem>(main, "tilebar_dashboard").PerformItemClick, "dashboard"));
+            // One press on a tile is one click: one dashboard, and the info tile folds the bottom panel and a second press unfolds it.
+            Assert.Equal("frmDashboard", Opens(main, () => Press(main, "tilebar_dashboard"), "dashboard"));
+            var bottom = F<Control>(main, "panelControl1");
+            Press(main, "tilebar_Info");
+            Assert.Equal(20, bottom.Height);
+            Press(main, "tilebar_Info");
+            Assert.Equal(68, bottom.Height);
 
             using (var d = new Dialogs())
             {
@@ -259,10 +274,7 @@ namespace StoreSys.Tests
             Assert.True(SmsHelper.stopMe);
 
             // A double click on the clock tile (its button's mouse messages, as the mouse sends them) switches the ticket poll off.
-            var date = F<TileBarItem>(main, "tilebar_date");
-            var tile = F<TileBar>(main, "tileBar2").Controls[0].Controls.Cast<Control>().Single(c => c.Tag == date);
-            foreach (var msg in new[] { 0x201, 0x202, 0x203, 0x202 })
-                typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tile, new object[] { Message.Create(tile.Handle, msg, (IntPtr)1, IntPtr.Zero) });
+            Press(main, "tilebar_date", twice: true);
             Assert.True(F<BackgroundWorker>(main, "worker_Ticket").CancellationPending);
         }
     }

@@ -202,8 +202,15 @@ namespace DevExpress.XtraEditors
             Rebuild();
         }
         protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); foreach (Control c in panel.Controls) if (c.Tag is TileItem i) c.Size = GetItemButtonSize(i); }
-        // WinForms raises no DoubleClick for a Button unless its style asks for it; a tile raises ItemDoubleClick.
-        class TileButton : Button { public TileButton() { SetStyle(ControlStyles.StandardClick | ControlStyles.StandardDoubleClick, true); } }
+        // WinForms raises no DoubleClick for a Button unless its style asks for it; a tile raises ItemDoubleClick. With that style
+        // the release of a press already raises Click, so the Button's own Click on release is not raised again.
+        class TileButton : Button
+        {
+            bool releasing;
+            public TileButton() { SetStyle(ControlStyles.StandardClick | ControlStyles.StandardDoubleClick, true); }
+            protected override void OnMouseUp(MouseEventArgs e) { releasing = true; try { base.OnMouseUp(e); } finally { releasing = false; } }
+            protected override void OnClick(EventArgs e) { if (!releasing) base.OnClick(e); }
+        }
     }
 }
 
