@@ -9,6 +9,16 @@ namespace StoreSys.Properties
 
         public static Settings Default => defaultInstance;
 
+        /// <summary>
+        /// Mono writes a setting that still holds its default as an empty value, so every value is set
+        /// to itself first and is written as it reads.
+        /// </summary>
+        public override void Save()
+        {
+            foreach (SettingsProperty property in Properties) this[property.Name] = this[property.Name];
+            base.Save();
+        }
+
         [UserScopedSetting, DefaultSettingValue(".")]
         public string ServerName { get => (string)this[nameof(ServerName)]; set => this[nameof(ServerName)] = value; }
 

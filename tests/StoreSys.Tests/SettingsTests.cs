@@ -1,6 +1,9 @@
+using System;
+using System.Configuration;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraEditors;
@@ -220,6 +223,37 @@ namespace StoreSys.Tests
             {
                 for (int i = 0; i < names.Length; i++) TestDb.Settings[names[i]] = kept[i];
                 TestDb.Settings.Save();
+            }
+        }
+
+        [Fact]
+        public void Saving_the_user_settings_keeps_every_other_setting_after_a_restart()
+        {
+            // A restart is a new settings object that reads the saved file; the first one starts with no file, as a first run does.
+            var type = TestDb.Settings.GetType();
+            var instance = type.GetField("defaultInstance", BindingFlags.NonPublic | BindingFlags.Static);
+            ApplicationSettingsBase Restart() => (ApplicationSettingsBase)Activator.CreateInstance(type, true);
+            TestDb.Settings.Save();
+            var file = new[] { Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolder.ApplicationData }
+                .SelectMany(f => Directory.GetFiles(Environment.GetFolderPath(f), "user.config", SearchOption.AllDirectories))
+                .OrderBy(File.GetLastWriteTimeUtc).Last();
+            File.Move(file, file + ".kept");
+            try
+            {
+                instance.SetValue(null, Restart());
+                var frm = Open(new frmSettingApp());
+                Click(frm, "btnSettingSave");
+                Close(frm);
+                var after = Restart();
+                Assert.Equal("DevExpress Style", after["Skin"]);
+                Assert.Equal("Data Source=StoreDBW_Manager.db", after["WebManagerDb"]);
+                Assert.Equal("StoreDB", after["DBName"]);
+            }
+            finally
+            {
+                instance.SetValue(null, TestDb.Settings);
+                File.Delete(file);
+                File.Move(file + ".kept", file);
             }
         }
 
