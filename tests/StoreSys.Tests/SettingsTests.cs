@@ -258,6 +258,20 @@ namespace StoreSys.Tests
         }
 
         [Fact]
+        public void A_font_chosen_in_the_settings_is_the_font_of_the_windows_opened_after_it()
+        {
+            var frm = Open(new frmSettingApp());
+            F<SpinEdit>(frm, "txtFontSize").EditValue = 12m;
+            var chosen = new Font(F<FontEdit>(frm, "lookFont").Text, 12);
+            Close(frm);
+            var units = Open(new frmUnits());
+            Assert.Equal(chosen, units.Font);
+            Assert.Equal(chosen, F<TextEdit>(units, "txtName").Font);
+            Assert.Equal(chosen, ((DataGridView)F<DevExpress.XtraGrid.GridControl>(units, "GrdDataView").Controls[0]).DefaultCellStyle.Font);
+            Close(units);
+        }
+
+        [Fact]
         public void The_tax_percent_applies_at_once_to_the_current_user_only_and_is_read_back_at_login()
         {
             var frm = Open(new frmSettingApp());

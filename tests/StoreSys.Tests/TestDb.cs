@@ -44,6 +44,7 @@ namespace StoreSys.Tests
             Environment.SetEnvironmentVariable("STORESYS_SMS_DIR", Path.Combine(Folder, "sms"));
             Utility.strPathDataBaseFile = Folder;
             Utility.SetConnection(".", dbName, "", "");
+            DevExpress.XtraEditors.WindowsFormsSettings.DefaultFont = Control.DefaultFont;
             Utility.Notifi = new ToastNotificationsManager();
             Utility.Notifi.Notifications.Add(new ToastNotification());
             LoginAs("admin", "admin");

@@ -17,6 +17,7 @@ namespace DevExpress.XtraEditors
 
     public class XtraUserControl : UserControl
     {
+        public XtraUserControl() { WindowsFormsSettings.Apply(this); }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
@@ -112,6 +113,8 @@ namespace DevExpress.XtraEditors
     public static class WindowsFormsSettings
     {
         public static Font DefaultFont { get; set; } = Control.DefaultFont;
+        // Forms and controls made after DefaultFont is set take it as their font; one that a designer sets afterwards still wins.
+        internal static void Apply(Control c) { if (!DefaultFont.Equals(Control.DefaultFont)) c.Font = DefaultFont; }
         public static Font DefaultMenuFont { get; set; }
         public static bool AllowDpiScale { get; set; }
         public static bool AllowRibbonFormGlass { get; set; }

@@ -15,7 +15,7 @@ namespace DevExpress.XtraEditors
     class PopupListForm : Form
     {
         public readonly ListBox List = new ListBox { Dock = DockStyle.Fill, IntegralHeight = false, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle };
-        public PopupListForm() { FormBorderStyle = FormBorderStyle.None; ShowInTaskbar = false; StartPosition = FormStartPosition.Manual; Controls.Add(List); }
+        public PopupListForm() { FormBorderStyle = FormBorderStyle.None; ShowInTaskbar = false; StartPosition = FormStartPosition.Manual; Controls.Add(List); WindowsFormsSettings.Apply(this); }
         protected override bool ShowWithoutActivation => true;
     }
 

@@ -15,6 +15,7 @@ namespace DevExpress.XtraEditors
 
     public class XtraForm : System.Windows.Forms.Form
     {
+        public XtraForm() { WindowsFormsSettings.Apply(this); }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public bool AllowMdiBar { get; set; }

@@ -101,6 +101,9 @@ namespace DevExpress.XtraGrid
             VirtualMode = true; ReadOnly = true; AllowUserToAddRows = false; AllowUserToDeleteRows = false;
             SelectionMode = DataGridViewSelectionMode.FullRowSelect; MultiSelect = false; RowHeadersVisible = false;
             AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+            // Mono's cell styles keep the font the grid had when it was made.
+            XtraEditors.WindowsFormsSettings.Apply(this);
+            DefaultCellStyle.Font = ColumnHeadersDefaultCellStyle.Font = Font;
         }
         public ColumnView View { get => _v; set { _v = value; Reload(); } }
         public void Reload()
