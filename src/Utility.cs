@@ -170,7 +170,8 @@ namespace StoreSys
             frm.Location = new Point(area.Right - frm.Width - 8, area.Bottom - frm.Height - 8);
             frm.Controls.Add(new Label { Text = text, Dock = DockStyle.Fill, Image = image, ImageAlign = ContentAlignment.MiddleRight, Padding = new Padding(4, 4, 24, 4) });
             var timer = new Timer { Interval = duration > 0 ? duration : 3000 };
-            timer.Tick += (s, e) => { timer.Dispose(); frm.Close(); };
+            // Disposed, not closed: Mono ignores Close on a form that an open modal window has disabled.
+            timer.Tick += (s, e) => { timer.Dispose(); frm.Dispose(); };
             frm.Show();
             timer.Start();
         }

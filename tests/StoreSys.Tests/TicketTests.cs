@@ -319,6 +319,15 @@ namespace StoreSys.Tests
             Assert.Contains("شکر", text);
             Assert.Contains("12", text);
 
+            // With no city the print warns; the toast closes after its 2 s even while the print window is open.
+            Assert.Contains("اطلاعات کامل جهت چاپ", Alarms());
+            var timer = new Timer { Interval = 2500 };
+            timer.Tick += (s, e) => { timer.Stop(); Application.OpenForms.Cast<Form>().Single(f => f.Modal).DialogResult = DialogResult.Cancel; };
+            timer.Start();
+            print.UI_btnPrint.PerformClick(print.UI_btnPrint.Buttons[0]);
+            timer.Dispose();
+            Assert.Equal("", Alarms());
+
             var list = new frmTickets(9) { FormName = "frmTicketsR" };
             list.Show();
             F<BarButtonItem>(list, "barReport").PerformClick();
