@@ -191,6 +191,7 @@ namespace StoreSys.Tests
         {
             DataLayerTests.NewUser("ali", "1234");
             var main = Login("ali", "1234");
+            var (caption, client) = (main.Text, main.ClientSize);
             Assert.Equal("ali\nکاربر عادی\nCTRL+T سرویس تلگرام غیر فعال\n سرویس پیام رسان غیر فعال\n سرویس پشتیبان گیری غیر فعال", Tip(main));
             var nav = F<NavBarControl>(main, "navBarControl1");
             var enabled = nav.Groups.Where(g => g.Visible).SelectMany(g => g.ItemLinks).Where(l => l.Enabled && l.Item.Visible).Select(l => l.Item.Name);
@@ -211,6 +212,16 @@ namespace StoreSys.Tests
             Assert.Equal(FormWindowState.Maximized, list.WindowState);
             Assert.EndsWith("[" + list.Text + "]", main.Text);
             Assert.Equal(new[] { list.Text, "×" }, main.Controls.OfType<ToolStrip>().Single().Items.Cast<ToolStripItem>().Select(i => i.Text));
+
+            // With no visible child left, after the list closes or on a refusal with nothing else open, the main window is as at
+            // log-in: its caption, and no window buttons of a maximized child above its client area.
+            list.Close();
+            Application.DoEvents();
+            Assert.Equal((caption, client), (main.Text, main.ClientSize));
+            radial.ItemLinks.ElementAt(1).PerformClick();
+            Application.DoEvents();
+            Assert.Equal((caption, client), (main.Text, main.ClientSize));
+            Assert.False(main.Controls.OfType<ToolStrip>().Single().Visible);
         }
 
         [Fact]
@@ -219,6 +230,7 @@ namespace StoreSys.Tests
             DataLayerTests.NewCustomer("مشتری ۱۴۰۵");
             TestDb.Create("StoreDB1406");
             var main = Login();
+            var (caption, client) = (main.Text, main.ClientSize);
             var flyout = F<FlyoutPanel>(main, "fP_Year");
             var drp = F<LookUpEdit>(main, "drpYear");
             void Switch(string db)
@@ -234,7 +246,9 @@ namespace StoreSys.Tests
             F<TileBarItem>(main, "TileBarYear").PerformItemClick();
             Assert.Equal("StoreDB", drp.EditValue);
             Switch("StoreDB1406");
+            Application.DoEvents();
             Assert.Empty(main.MdiChildren);
+            Assert.Equal((caption, client), (main.Text, main.ClientSize));
             Assert.Equal("سال مالی 1406", F<TileBarItem>(main, "TileBarYear").Text);
             Assert.Equal("StoreDB1406", Tools.YearSelected.DBName);
             Assert.Empty(TestDb.Resolve<ExDes_I>().GetAll(false));
