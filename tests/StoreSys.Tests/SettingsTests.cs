@@ -14,6 +14,7 @@ using StoreSys.DataService;
 using StoreSys.DataService.Services;
 using StoreSys.Forms_Based;
 using StoreSys.Models.CustomModels;
+using StoreSys.UserControls;
 using Xunit;
 using static StoreSys.Tests.TestDb;
 
@@ -103,6 +104,7 @@ namespace StoreSys.Tests
         public void A_user_added_with_LVL1_logs_in_and_is_kept_out_of_the_screens_LVL1_may_not_open()
         {
             var frm = Open(new frmSettingApp());
+            var font = WindowsFormsSettings.DefaultFont;
             AddUser(frm, "ali", "1234", "1");
             Close(frm);
             Assert.True(TestDb.Resolve<User_I>().Login("ali", "wrong").Error);
@@ -116,6 +118,8 @@ namespace StoreSys.Tests
                 Assert.False(f.Visible, f.Name);
                 Close(f);
             }
+            // ali has no stored font (size 0): neither ali's card nor ali's own settings form, though it loads, sets one.
+            Assert.Equal(font, WindowsFormsSettings.DefaultFont);
             Assert.True(CheckingAccessLvl.CheckForms(new Form { Name = "frmCustomers" }));
             Assert.False(CheckingAccessLvl.CheckForms(new Form { Name = "frmRep_Income" }));
 
@@ -267,8 +271,17 @@ namespace StoreSys.Tests
             var units = Open(new frmUnits());
             Assert.Equal(chosen, units.Font);
             Assert.Equal(chosen, F<TextEdit>(units, "txtName").Font);
-            Assert.Equal(chosen, ((DataGridView)F<DevExpress.XtraGrid.GridControl>(units, "GrdDataView").Controls[0]).DefaultCellStyle.Font);
+            var grid = (DataGridView)F<DevExpress.XtraGrid.GridControl>(units, "GrdDataView").Controls[0];
+            Assert.Equal(chosen, grid.DefaultCellStyle.Font);
             Close(units);
+            // Rows, buttons and editor glyphs are as high as their font needs (Mono draws no text in less).
+            Assert.True(grid.RowTemplate.Height >= chosen.Height + 9, "row " + grid.RowTemplate.Height);
+            var box = new frmMessageBox(0, frmMessageBox.enumHed.هشدار, frmMessageBox.enumBt.YesAndNo);
+            Assert.All(box.Controls.OfType<FlowLayoutPanel>().Single().Controls.Cast<Control>(), b => Assert.True(b.Height >= chosen.Height + 10, "button " + b.Height));
+            var info = Open(new frmInfoCompany());
+            var drop = F<LookUpEdit>(info, "lookCity").Controls.Cast<Control>().SelectMany(c => c.Controls.OfType<Button>()).Single();
+            Assert.True(drop.Height >= drop.Font.Height + 9, "glyph " + drop.Height);
+            Close(info);
         }
 
         [Fact]

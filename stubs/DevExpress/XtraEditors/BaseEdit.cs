@@ -211,8 +211,10 @@ namespace DevExpress.XtraEditors
                 if (!eb.Visible) continue;
                 var text = Glyph(eb);
                 var b = new Button { Text = text, Image = eb.ImageOptions?.Image, Enabled = eb.Enabled, Dock = DockStyle.Left, TabStop = false, FlatStyle = FlatStyle.Flat, Margin = Padding.Empty, Padding = Padding.Empty, Tag = eb };
+                // A glyph is drawn at the default size, as DevExpress's are images: in the editor's height Mono draws no text of a larger font.
+                if (string.IsNullOrEmpty(eb.Caption)) b.Font = Control.DefaultFont;
                 b.FlatAppearance.BorderSize = 0;
-                b.Width = eb.Width > 0 ? eb.Width : Math.Max(20, TextRenderer.MeasureText(text, Font).Width + 8 + (b.Image?.Width ?? 0));
+                b.Width = eb.Width > 0 ? eb.Width : Math.Max(20, TextRenderer.MeasureText(text, b.Font).Width + 8 + (b.Image?.Width ?? 0));
                 b.Click += (s, e) => OnEditorButtonClick((EditorButton)((Button)s).Tag);
                 buttonPanel.Controls.Add(b);
                 w += b.Width;
@@ -238,16 +240,16 @@ namespace DevExpress.XtraEditors
             decimal d;
             if (v is string s) { if (!decimal.TryParse(s, NumberStyles.Any, CultureInfo.CurrentCulture, out d)) return EditValue; }
             else try { d = Convert.ToDecimal(v, CultureInfo.InvariantCulture); } catch (Exception) { return EditValue; }
-            var p = Properties;
-            if (p.MaxValue > p.MinValue) d = Math.Max(p.MinValue, Math.Min(p.MaxValue, d));
-            if (!p.IsFloatValue) d = decimal.Truncate(d);
+            if (!Properties.IsFloatValue) d = decimal.Truncate(d);
             return d;
         }
+        // The range limits what the user spins or types; a value set in code is kept as it is.
+        decimal InRange(decimal d) { var p = Properties; return p.MaxValue > p.MinValue ? Math.Max(p.MinValue, Math.Min(p.MaxValue, d)) : d; }
 
         [Bindable(true)]
         public decimal Value { get => EditValue == null ? 0m : Convert.ToDecimal(EditValue); set => EditValue = value; }
 
-        protected override object ParseText(string t) => t.Trim().Length == 0 ? null : (decimal.TryParse(t, NumberStyles.Any, CultureInfo.CurrentCulture, out var d) ? (object)d : EditValue);
+        protected override object ParseText(string t) => t.Trim().Length == 0 ? null : (decimal.TryParse(t, NumberStyles.Any, CultureInfo.CurrentCulture, out var d) ? (object)InRange(d) : EditValue);
 
         protected override void OnEditValueChanged() { base.OnEditValueChanged(); ValueChanged?.Invoke(this, EventArgs.Empty); }
 
@@ -255,7 +257,7 @@ namespace DevExpress.XtraEditors
         {
             if (!ReadOnly && (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down))
             {
-                Value += (e.KeyCode == Keys.Up ? 1 : -1) * Properties.Increment;
+                Value = InRange(Value + (e.KeyCode == Keys.Up ? 1 : -1) * Properties.Increment);
                 e.Handled = true;
                 return;
             }

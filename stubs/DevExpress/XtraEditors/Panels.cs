@@ -99,6 +99,10 @@ namespace DevExpress.XtraEditors
         public string ToolTip { get; set; }
         public bool AllowFocus { get; set; } = true;
         public bool ShowFocusRectangle { get; set; }
+        // As high as its font needs at least: Mono draws no text on a button too low for its font.
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified) =>
+            base.SetBoundsCore(x, y, width, Math.Max(height, Font.Height + 10), specified);
+        protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); SetBoundsCore(Left, Top, Width, Height, BoundsSpecified.Height); }
     }
 
     public class CheckButton : SimpleButton

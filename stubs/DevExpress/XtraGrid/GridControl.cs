@@ -101,9 +101,11 @@ namespace DevExpress.XtraGrid
             VirtualMode = true; ReadOnly = true; AllowUserToAddRows = false; AllowUserToDeleteRows = false;
             SelectionMode = DataGridViewSelectionMode.FullRowSelect; MultiSelect = false; RowHeadersVisible = false;
             AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
-            // Mono's cell styles keep the font the grid had when it was made.
+            // Mono's cell styles keep the font the grid had when it was made, and its rows the height of the default font:
+            // Mono draws no text in a row too low for the font. Rows are as high as .NET makes them.
             XtraEditors.WindowsFormsSettings.Apply(this);
             DefaultCellStyle.Font = ColumnHeadersDefaultCellStyle.Font = Font;
+            RowTemplate.Height = Font.Height + 9;
         }
         public ColumnView View { get => _v; set { _v = value; Reload(); } }
         public void Reload()
