@@ -226,7 +226,7 @@ namespace StoreSys.Dashboard
             searchModel.FireSearch = ((
                 txtSOfDate.Text != this.getD.OfDate || txtSToDate.Text != this.getD.ToDate) || searchModel.CustomerID > 0);
 
-            getData = rep.ViewAmountsBySearch(getData.Page, getData.PerPage, searchModel);
+            getData = rep.ViewAmountsBySearch(getData.Page, getData.PerPage, searchModel) ?? getData;
             UpdateDG();
         }
         private void JustPagingChange()
@@ -252,7 +252,7 @@ namespace StoreSys.Dashboard
                 searchModel.FireSearch = (
                 (txtSOfDate.Text != getD.OfDate || txtSToDate.Text != getD.ToDate) || searchModel.CustomerID > 0);
 
-                getData = rep.ViewAmountsBySearch(getData.Page, getData.PerPage, searchModel);
+                getData = rep.ViewAmountsBySearch(getData.Page, getData.PerPage, searchModel) ?? getData;
             }
             else
             {

@@ -241,7 +241,7 @@ namespace StoreSys.Forms_Store
                 // or a customer is chosen. Product-name or code filters alone leave it false.
                 searchModel.FireSearch = txtSOfDate.Text != getD.OfDate || txtSToDate.Text != getD.ToDate || searchModel.CustomerID > 0;
 
-                getData = rep.ViewAmountsBySearch(getData.Page, getData.PerPage, searchModel);
+                getData = rep.ViewAmountsBySearch(getData.Page, getData.PerPage, searchModel) ?? getData;
                 UpdateDG();
                 sp.CloseWaitForm();
             }
@@ -281,7 +281,7 @@ namespace StoreSys.Forms_Store
                 if (searchFire)
                 {
                     searchModel.FireSearch = txtSOfDate.Text != getD.OfDate || txtSToDate.Text != getD.ToDate || searchModel.CustomerID > 0;
-                    getData = rep.ViewAmountsBySearch(getData.Page, getData.PerPage, searchModel);
+                    getData = rep.ViewAmountsBySearch(getData.Page, getData.PerPage, searchModel) ?? getData;
                 }
                 else
                 {

@@ -138,6 +138,19 @@ namespace StoreSys.Tests
             Assert.Equal(Rows(report), Rows(dash));
             Assert.Equal(new[] { $"1001 0 10 3 7 {a.Id}:7", $"1002 0 4 0 4 {a.Id}:4", $"1003 0 6 0 6 {b.Id}:6" }, Rows(dash));
             Assert.False(F<Control>(dash, "GaCountView").Visible);
+
+            // A wrong from-date shows the date message and keeps the list; the next search with a good date works.
+            foreach (var owner in new object[] { report, dash })
+            {
+                var from = F<TextEdit>(owner, "txtSOfDate");
+                var good = from.Text;
+                from.Text = "1405/13/40";
+                using (var d = new Dialogs()) { Click(owner, 1); Assert.Single(d.Codes); }
+                Assert.Equal(3, Rows(owner).Count());
+                from.Text = good;
+                Click(owner, 1);
+                Assert.Equal(3, Rows(owner).Count());
+            }
         }
     }
 }
