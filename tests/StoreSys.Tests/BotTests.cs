@@ -103,6 +103,19 @@ namespace StoreSys.Tests
             Assert.Contains("نام محصول پیچ", reply);
             Assert.Contains("موجودی در انبار 5", reply);
             Assert.Contains("موجودی در انبار 5", Utility.Notifi.Notifications[0].Body2);
+
+            // The notice closes after its 7 s also while a modal window is open.
+            bool Notices() => Application.OpenForms.Cast<Form>().Any(f => f.GetType().Name == "ToastForm");
+            Wait(Notices);
+            Assert.True(Notices());
+            using (var modal = new Form())
+            {
+                var timer = new Timer { Interval = 7500 };
+                timer.Tick += (s, e) => { timer.Dispose(); modal.Close(); };
+                timer.Start();
+                modal.ShowDialog();
+            }
+            Assert.False(Notices());
             Assert.Contains("کد محصول در در انبار  پیدا نشد", Say(h, Ali + Text("/M:999")));
             Assert.True(TelegramHelper.TokenValid);
             var log = TestDb.Resolve<Telegram_I>().GetAll();

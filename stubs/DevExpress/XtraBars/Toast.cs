@@ -93,8 +93,9 @@ namespace DevExpress.XtraBars.ToastNotifications
             EventHandler click = (s, e) => { activated = true; Activated?.Invoke(this, new ToastNotificationEventArgs(id)); f.Close(); };
             f.Click += click; foreach (Control c in f.Controls) c.Click += click;
             var timer = new System.Windows.Forms.Timer { Interval = ms };
-            timer.Tick += (s, e) => { timer.Stop(); if (!f.IsDisposed) { TimedOut?.Invoke(this, new ToastNotificationEventArgs(id)); f.Close(); } };
-            f.FormClosed += (s, e) => { timer.Dispose(); _open.Remove(f); if (!activated) Dismissed?.Invoke(this, new ToastNotificationEventArgs(id)); };
+            // Disposed, not closed, when its time is up: Mono ignores Close on a form that an open modal window has disabled.
+            timer.Tick += (s, e) => { timer.Stop(); if (!f.IsDisposed) { TimedOut?.Invoke(this, new ToastNotificationEventArgs(id)); f.Dispose(); } };
+            f.Disposed += (s, e) => { timer.Dispose(); _open.Remove(f); if (!activated) Dismissed?.Invoke(this, new ToastNotificationEventArgs(id)); };
             var wa = Screen.PrimaryScreen.WorkingArea;
             f.Location = new Point(wa.Right - f.Width - 8, wa.Bottom - (f.Height + 8) * (_open.Count + 1));
             _open.Add(f);
