@@ -103,7 +103,6 @@ namespace StoreSys.Forms_Based
             // 
             this.lookCity.Location = new Point(560, 346);
             this.lookCity.Name = "lookCity";
-            this.lookCity.Properties.Buttons.Add(new EditorButton(ButtonPredefines.Combo));
             this.lookCity.Properties.DisplayMember = "CityName";
             this.lookCity.Properties.NullText = "";
             this.lookCity.Properties.ValueMember = "Id";
@@ -115,7 +114,6 @@ namespace StoreSys.Forms_Based
             // 
             this.lookState.Location = new Point(560, 378);
             this.lookState.Name = "lookState";
-            this.lookState.Properties.Buttons.Add(new EditorButton(ButtonPredefines.Combo));
             this.lookState.Properties.DisplayMember = "StateName";
             this.lookState.Properties.NullText = "";
             this.lookState.Properties.ValueMember = "Id";

@@ -459,7 +459,6 @@ namespace StoreSys.Forms_Based
             // 
             this.looktheme.Location = new Point(20, 28);
             this.looktheme.Name = "looktheme";
-            this.looktheme.Properties.Buttons.Add(new EditorButton(ButtonPredefines.Combo));
             this.looktheme.Size = new Size(310, 24);
             this.looktheme.SelectedIndexChanged += new System.EventHandler(this.looktheme_SelectedIndexChanged);
             // 
@@ -474,7 +473,6 @@ namespace StoreSys.Forms_Based
             // 
             this.lookFont.Location = new Point(20, 58);
             this.lookFont.Name = "lookFont";
-            this.lookFont.Properties.Buttons.Add(new EditorButton(ButtonPredefines.Combo));
             this.lookFont.Size = new Size(310, 24);
             this.lookFont.SelectedIndexChanged += new System.EventHandler(this.lookFont_SelectedIndexChanged);
             // 
@@ -519,7 +517,6 @@ namespace StoreSys.Forms_Based
             // 
             this.cmbLang.Location = new Point(20, 148);
             this.cmbLang.Name = "cmbLang";
-            this.cmbLang.Properties.Buttons.Add(new EditorButton(ButtonPredefines.Combo));
             this.cmbLang.Properties.Items.AddRange(new object[] { "فارسی", "انگلیسی" });
             this.cmbLang.Properties.TextEditStyle = TextEditStyles.DisableTextEditor;
             this.cmbLang.Size = new Size(310, 24);
@@ -535,7 +532,6 @@ namespace StoreSys.Forms_Based
             // 
             this.cmbPrinters.Location = new Point(20, 178);
             this.cmbPrinters.Name = "cmbPrinters";
-            this.cmbPrinters.Properties.Buttons.Add(new EditorButton(ButtonPredefines.Combo));
             this.cmbPrinters.Size = new Size(310, 24);
             // 
             // chkGiveBackup

@@ -89,7 +89,10 @@ namespace StoreSys.Tests
             Click(list, 1);
             var edit = Opened<frmCustomerEdit>();
             Set(edit, "txtName", "علی رضایی");
-            var city = ((List<City>)F<LookUpEdit>(edit, "lookCity").Properties.DataSource).Single(c => c.CityName == "اصفهان");
+            var look = F<LookUpEdit>(edit, "lookCity");
+            look.Controls.OfType<Panel>().Single().Controls.OfType<Button>().Single(b => b.Text == "▼").PerformClick();
+            Assert.True(look.IsPopupOpen);
+            var city = ((List<City>)look.Properties.DataSource).Single(c => c.CityName == "اصفهان");
             Set(edit, "lookCity", city.Id);
             var states = (List<State>)F<LookUpEdit>(edit, "lookState").Properties.DataSource;
             Assert.Equal(new[] { "جلفا", "خمینی شهر", "سپاهان شهر" }, states.Select(s => s.StateName));

@@ -64,7 +64,6 @@ namespace StoreSys.Tests
             return Application.OpenForms.OfType<frmMain>().Single();
         }
 
-        static void Key(Form f, Keys k) => typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { new KeyEventArgs(k) });
 
         static bool Busy(frmMain m, string worker) => F<BackgroundWorker>(m, worker).IsBusy;
 

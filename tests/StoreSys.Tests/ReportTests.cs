@@ -68,6 +68,15 @@ namespace StoreSys.Tests
             F<LookUpEdit>(frm, "lookCustomer").EditValue = a.Id;
             Click(frm, 1);
             Assert.Equal(5, Row().Amount);
+
+            // The page size typed in «تعداد نمایش» is applied by its confirm glyph's shortcut Alt+T.
+            for (int i = 0; i < 10; i++) NewProduct(a, "20" + i, "کالا " + i);
+            Click(frm, 0);
+            var perPage = F<SpinEdit>(frm, "TxtPerPage");
+            Focus(perPage);
+            perPage.MaskBox.Text = "10";
+            Key(perPage.MaskBox, Keys.Alt | Keys.T);
+            Assert.Equal(10, F<PagingList<MasterView>>(frm, "getData").ListData.Count);
             Close(frm);
         }
 

@@ -96,6 +96,10 @@ namespace StoreSys.Tests
         public static void Click(object owner, int button) => Click(owner, "btnPanel", button);
         public static void Click(object owner, string panel, int button = 0) { var p = F<WindowsUIButtonPanel>(owner, panel); p.PerformClick(p.Buttons[button]); }
         public static T Open<T>(T f) where T : Form { f.Show(); Application.DoEvents(); return f; }
+        /// <summary>A key pressed in c: its KeyDown as the window system raises it.</summary>
+        public static void Key(Control c, Keys k) => typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { new KeyEventArgs(k) });
+        /// <summary>Focuses an editor of a shown form, as a click in it does.</summary>
+        public static void Focus(Control c) { c.FindForm().Activate(); c.Focus(); Application.DoEvents(); Assert.True(c.ContainsFocus); }
         public static void Close(Form f) { f.Close(); f.Dispose(); }
 
         public static void Wait(Func<bool> done, int seconds = 5)

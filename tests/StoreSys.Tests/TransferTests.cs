@@ -94,6 +94,27 @@ namespace StoreSys.Tests
         }
 
         [Fact]
+        public void A_value_spun_in_a_focused_editor_shows_plain_and_is_the_one_saved()
+        {
+            var frm = new frmTransferEdit(new TransferView());
+            frm.Show();
+            Assert.Single(F<LookUpEdit>(frm, "lookOfCustomers").Properties.Buttons);
+            var taviz = F<SpinEdit>(frm, "txtdirkard_Taviz");
+            Focus(taviz);
+            taviz.MaskBox.Text = "6999";
+            Key(taviz.MaskBox, Keys.Up);
+            Assert.Equal("7000", taviz.Text);
+            F<LookUpEdit>(frm, "lookOfCustomers").EditValue = a.Id;
+            F<LookUpEdit>(frm, "lookToCustomers").EditValue = b.Id;
+            F<TextEdit>(frm, "txthavale_barname").Text = "T-1";
+            using (var d = new Dialogs()) { Line(frm, rice, 1); Assert.True(d.Shown.Count == 0, d.All); }
+            Focus(F<TextEdit>(frm, "txthavale_barname"));
+            Assert.Equal(" 7,000", taviz.Text);
+            Close(frm);
+            using (var db = new StoreDbModel()) Assert.Equal(7000, db.Transfer_StoreHed.Single().Taviz);
+        }
+
+        [Fact]
         public void Editing_and_deleting_lines_move_both_stores_and_a_delete_that_empties_B_is_refused()
         {
             var frm = NewTransfer("T-1", (rice, 4), (sugar, 2));

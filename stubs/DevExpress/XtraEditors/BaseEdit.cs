@@ -3,6 +3,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
@@ -96,6 +97,8 @@ namespace DevExpress.XtraEditors
             box.KeyUp += (s, e) => OnKeyUp(e);
             box.KeyPress += (s, e) => OnKeyPress(e);
             box.Leave += (s, e) => OnBoxLeave();
+            box.GotFocus += (s, e) => OnBoxFocusChanged();
+            box.LostFocus += (s, e) => OnBoxFocusChanged();
             box.Click += (s, e) => OnClick(e);
             box.DoubleClick += (s, e) => OnDoubleClick(e);
             box.MouseUp += (s, e) => OnMouseUp(e);
@@ -126,6 +129,7 @@ namespace DevExpress.XtraEditors
         }
         protected virtual void OnBoxKeyDown(KeyEventArgs e) => OnKeyDown(e);
         protected virtual void OnBoxLeave() { if (!syncing) UpdateView(); }
+        protected virtual void OnBoxFocusChanged() { if (!syncing) UpdateView(); }
 
         protected virtual object ParseText(string t)
         {
@@ -133,9 +137,11 @@ namespace DevExpress.XtraEditors
             return t;
         }
 
+        // With focus the plain edit text is shown; the display format only without it.
         public override string GetDisplayText(object v)
         {
-            if (IsNumericMask && v is IFormattable f && v.GetType() != typeof(string) && !string.IsNullOrEmpty(Properties.Mask.EditMask) && !box.Focused)
+            if (box.Focused) return Convert.ToString(v, CultureInfo.CurrentCulture);
+            if (IsNumericMask && v is IFormattable f && v.GetType() != typeof(string) && !string.IsNullOrEmpty(Properties.Mask.EditMask))
                 try { return f.ToString(Properties.Mask.EditMask, CultureInfo.CurrentCulture); } catch (FormatException) { }
             return base.GetDisplayText(v);
         }
@@ -179,6 +185,15 @@ namespace DevExpress.XtraEditors
         public event ButtonPressedEventHandler ButtonPressed { add => Properties.ButtonPressed += value; remove => Properties.ButtonPressed -= value; }
 
         public void PerformClick(EditorButton button) => OnEditorButtonClick(button);
+
+        // A key that is the shortcut of a visible, enabled button clicks it.
+        protected override void OnBoxKeyDown(KeyEventArgs e)
+        {
+            var b = Properties.Buttons.FirstOrDefault(x => x.Visible && x.Enabled && x.Shortcut != null && x.Shortcut.Key != Keys.None && x.Shortcut.Key == e.KeyData);
+            if (b == null) { base.OnBoxKeyDown(e); return; }
+            OnEditorButtonClick(b);
+            e.Handled = e.SuppressKeyPress = true;
+        }
         protected virtual void OnEditorButtonClick(EditorButton button) { if (button.Enabled) Properties.RaiseButtonClick(this, button); }
 
         static string Glyph(EditorButton b)
@@ -210,8 +225,8 @@ namespace DevExpress.XtraEditors
                 var eb = Properties.Buttons[i];
                 if (!eb.Visible) continue;
                 var text = Glyph(eb);
-                var b = new Button { Text = text, Image = eb.ImageOptions?.Image, Enabled = eb.Enabled, Dock = DockStyle.Left, TabStop = false, FlatStyle = FlatStyle.Flat, Margin = Padding.Empty, Padding = Padding.Empty, Tag = eb };
-                // A glyph is drawn at the default size, as DevExpress's are images: in the editor's height Mono draws no text of a larger font.
+                var b = new EditorButtonControl { Text = text, Image = eb.ImageOptions?.Image, Enabled = eb.Enabled, Dock = DockStyle.Left, TabStop = false, FlatStyle = FlatStyle.Flat, Margin = Padding.Empty, Padding = Padding.Empty, Tag = eb };
+                // A glyph is drawn at the default size, as DevExpress's are images.
                 if (string.IsNullOrEmpty(eb.Caption)) b.Font = Control.DefaultFont;
                 b.FlatAppearance.BorderSize = 0;
                 b.Width = eb.Width > 0 ? eb.Width : Math.Max(20, TextRenderer.MeasureText(text, b.Font).Width + 8 + (b.Image?.Width ?? 0));
@@ -224,6 +239,17 @@ namespace DevExpress.XtraEditors
         }
 
         protected internal override void OnPropertiesChanged() { base.OnPropertiesChanged(); RebuildButtons(); }
+
+        // Mono draws no text in a button lower than its font needs, so an editor button paints its glyph or caption itself.
+        sealed class EditorButtonControl : Button
+        {
+            protected override void OnPaint(PaintEventArgs e)
+            {
+                e.Graphics.Clear(BackColor);
+                if (Image != null) e.Graphics.DrawImage(Image, (Width - Image.Width) / 2, (Height - Image.Height) / 2);
+                TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine);
+            }
+        }
     }
 
     public class SpinEdit : ButtonEdit

@@ -57,7 +57,9 @@ namespace DevExpress.XtraEditors.Controls
         protected override void InsertItem(int index, EditorButton item) { item.Collection = this; base.InsertItem(index, item); OnCollectionChanged(); }
         protected override void RemoveItem(int index) { this[index].Collection = null; base.RemoveItem(index); OnCollectionChanged(); }
         protected override void ClearItems() { foreach (var b in this) b.Collection = null; base.ClearItems(); OnCollectionChanged(); }
-        public void AddRange(EditorButton[] items) { foreach (var b in items) Add(b); }
+        // A popup editor's ▼ until a designer's AddRange gives the editor its buttons.
+        internal EditorButton Default;
+        public void AddRange(EditorButton[] items) { if (Default != null) Remove(Default); Default = null; foreach (var b in items) Add(b); }
     }
 
     public class ButtonPressedEventArgs : EventArgs

@@ -95,6 +95,8 @@ namespace DevExpress.XtraEditors
             base.OnBoxKeyDown(e);
         }
 
+        protected override void OnBoxFocusChanged() { if (!userTyping) base.OnBoxFocusChanged(); }
+
         protected override void OnBoxLeave()
         {
             if (popup != null && popup.ContainsFocus) return;
@@ -219,7 +221,7 @@ namespace DevExpress.XtraEditors
 
     public class ColorPickEdit : PopupBaseEdit
     {
-        public ColorPickEdit() { Properties.Buttons.Add(new EditorButton(ButtonPredefines.Ellipsis)); base.EditValue = Color.Empty; }
+        public ColorPickEdit() { base.EditValue = Color.Empty; }
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemColorPickEdit();
         public new RepositoryItemColorPickEdit Properties => (RepositoryItemColorPickEdit)base.Properties;
         public Color Color { get => EditValue is Color c ? c : Color.Empty; set => EditValue = value; }

@@ -97,6 +97,7 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemPopupBase : RepositoryItemButtonEdit
     {
+        public RepositoryItemPopupBase() { Buttons.Add(Buttons.Default = new EditorButton(ButtonPredefines.Combo)); }
         public int PopupWidth { get; set; }
         public PopupWidthMode PopupWidthMode { get; set; }
         public DefaultBoolean AcceptEditorTextAsNewValue { get; set; }
