@@ -64,7 +64,6 @@ namespace StoreSys.Tests
             return Application.OpenForms.OfType<frmMain>().Single();
         }
 
-
         static bool Busy(frmMain m, string worker) => F<BackgroundWorker>(m, worker).IsBusy;
 
         /// <summary>Runs a menu action and returns the one MDI child it opened (closed again), or fails.</summary>

@@ -189,7 +189,7 @@ namespace DevExpress.XtraEditors
         // A key that is the shortcut of a visible, enabled button clicks it.
         protected override void OnBoxKeyDown(KeyEventArgs e)
         {
-            var b = Properties.Buttons.FirstOrDefault(x => x.Visible && x.Enabled && x.Shortcut != null && x.Shortcut.Key != Keys.None && x.Shortcut.Key == e.KeyData);
+            var b = Properties.Buttons.FirstOrDefault(x => x.Visible && x.Enabled && x.Shortcut?.Key == e.KeyData);
             if (b == null) { base.OnBoxKeyDown(e); return; }
             OnEditorButtonClick(b);
             e.Handled = e.SuppressKeyPress = true;
