@@ -71,6 +71,18 @@ namespace StoreSys.Tests
             Click(list, 2);
             Assert.Equal(new[] { "حسن کریمی" }, Rows<ExdeView>(list).Select(r => r.Name));
             Set(list, "txtSName", "");
+            Click(list, 2);
+            // A text searched in the grid's box is offered again by its ▼.
+            var search = F<SearchControl>(list, "searchGrid");
+            search.Text = "کریمی";
+            Press(search.MaskBox, Keys.Enter);
+            search.Text = "";
+            Assert.Equal(2, Rows<ExdeView>(list).Count);
+            Buttons(search, "▼").Single().PerformClick();
+            Press(search.MaskBox, Keys.Down);
+            Press(search.MaskBox, Keys.Enter);
+            Assert.Equal(new[] { "حسن کریمی" }, Rows<ExdeView>(list).Select(r => r.Name));
+            search.Text = "";
             Set(list, "txtSAccnoV", "100001");
             Click(list, 2);
             Assert.Equal(new[] { "علی رضایی نیا" }, Rows<ExdeView>(list).Select(r => r.Name));
@@ -78,7 +90,11 @@ namespace StoreSys.Tests
             using (var d = new Dialogs(DialogResult.Yes))
                 Tool(list, 0, 1);
             Assert.Equal(new[] { "حسن کریمی" }, TestDb.Resolve<ExDes_I>().GetAll(false).Select(r => r.Name));
+            // Its last window closed, the parent has the focus, so its keys work again.
+            Focus(search.MaskBox);
             list.Close();
+            Application.DoEvents();
+            Assert.True(main.ContainsFocus);
         }
 
         [Fact]
@@ -327,7 +343,16 @@ namespace StoreSys.Tests
                 var dlg = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "frmPrintSetting");
                 if (dlg == null) return;
                 timer.Stop();
-                dlg.Controls.OfType<ComboBoxEdit>().First().EditValue = "A5";
+                // Escape and Enter in the open list close or choose in it, not the window.
+                var paper = dlg.Controls.OfType<ComboBoxEdit>().First();
+                Buttons(paper, "▼").Single().PerformClick();
+                Press(paper.MaskBox, Keys.Escape);
+                Assert.False(paper.IsPopupOpen);
+                Buttons(paper, "▼").Single().PerformClick();
+                Press(paper.MaskBox, Keys.Down);
+                Press(paper.MaskBox, Keys.Enter);
+                Assert.True(dlg.Visible);
+                Assert.Equal("A5", paper.EditValue);
                 dlg.Controls.OfType<CheckEdit>().Single().Checked = true;
                 dlg.DialogResult = DialogResult.OK;
             };

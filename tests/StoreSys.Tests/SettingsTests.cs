@@ -106,6 +106,8 @@ namespace StoreSys.Tests
             var frm = Open(new frmSettingApp());
             var font = WindowsFormsSettings.DefaultFont;
             AddUser(frm, "ali", "1234", "1");
+            // The users' search box lists no buttons: a search box's own are search and clear, no ▼ of recent searches.
+            Assert.Empty(Buttons(F<SearchControl>(frm, "searchGrid"), "▼"));
             Close(frm);
             Assert.True(TestDb.Resolve<User_I>().Login("ali", "wrong").Error);
             TestDb.LoginAs("ali", "1234");

@@ -98,9 +98,14 @@ namespace StoreSys.Tests
         public static T Open<T>(T f) where T : Form { f.Show(); Application.DoEvents(); return f; }
         /// <summary>A key pressed in c: its KeyDown as the window system raises it.</summary>
         public static void Key(Control c, Keys k) => typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { new KeyEventArgs(k) });
+        /// <summary>A key pressed in c as the window system delivers it: first to the dialog keys of c and its parents, then to its KeyDown.</summary>
+        public static void Press(Control c, Keys k) { var m = Message.Create(c.Handle, 0x100, (IntPtr)(int)k, IntPtr.Zero); if (!c.PreProcessMessage(ref m)) Key(c, k); }
         /// <summary>Focuses an editor of a shown form, as a click in it does.</summary>
         public static void Focus(Control c) { c.FindForm().Activate(); c.Focus(); Application.DoEvents(); Assert.True(c.ContainsFocus); }
         public static void Close(Form f) { f.Close(); f.Dispose(); }
+        /// <summary>The buttons of an editor that show a glyph, as a user sees them.</summary>
+        public static Button[] Buttons(Control edit, string glyph) => All(edit).OfType<Button>().Where(b => b.Text == glyph).ToArray();
+        static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
 
         public static void Wait(Func<bool> done, int seconds = 5)
         {

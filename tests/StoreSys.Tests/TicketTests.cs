@@ -104,7 +104,9 @@ namespace StoreSys.Tests
             Utility.UserInfo.UserSetting.Tax = 9;
             Utility.UserInfo.UserSetting.Toll = 1;
             F<SpinEdit>(frm, "txtbongah_paskeraye").EditValue = 1000m;
-            F<SpinEdit>(frm, "txtbaskol").EditValue = 50m;
+            var baskol = F<SpinEdit>(frm, "txtbaskol");
+            baskol.EditValue = 49m;
+            Buttons(baskol, "▲").Single().PerformClick();
             F<BarButtonItem>(frm, "barSave").PerformClick();
             var saved = List(10).ListData.Single();
             Assert.Equal(100, saved.Tax);

@@ -101,8 +101,10 @@ namespace StoreSys.Tests
             Assert.Single(F<LookUpEdit>(frm, "lookOfCustomers").Properties.Buttons);
             var taviz = F<SpinEdit>(frm, "txtdirkard_Taviz");
             Focus(taviz);
-            taviz.MaskBox.Text = "6999";
+            taviz.MaskBox.Text = "6998";
             Key(taviz.MaskBox, Keys.Up);
+            Assert.Single(Buttons(taviz, "▼"));
+            Buttons(taviz, "▲").Single().PerformClick();
             Assert.Equal("7000", taviz.Text);
             F<LookUpEdit>(frm, "lookOfCustomers").EditValue = a.Id;
             F<LookUpEdit>(frm, "lookToCustomers").EditValue = b.Id;

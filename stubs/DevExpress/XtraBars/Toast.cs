@@ -97,7 +97,10 @@ namespace DevExpress.XtraBars.ToastNotifications
             timer.Tick += (s, e) => { timer.Stop(); if (!f.IsDisposed) { TimedOut?.Invoke(this, new ToastNotificationEventArgs(id)); f.Dispose(); } };
             f.Disposed += (s, e) => { timer.Dispose(); _open.Remove(f); if (!activated) Dismissed?.Invoke(this, new ToastNotificationEventArgs(id)); };
             var wa = Screen.PrimaryScreen.WorkingArea;
-            f.Location = new Point(wa.Right - f.Width - 8, wa.Bottom - (f.Height + 8) * (_open.Count + 1));
+            // In the lowest place where no notice is shown.
+            int k = 1;
+            while (_open.Any(o => o.Top == wa.Bottom - (f.Height + 8) * k)) k++;
+            f.Location = new Point(wa.Right - f.Width - 8, wa.Bottom - (f.Height + 8) * k);
             _open.Add(f);
             f.Show(); timer.Start();
         }

@@ -223,19 +223,27 @@ namespace DevExpress.XtraEditors
             for (int i = Properties.Buttons.Count - 1; i >= 0; i--)
             {
                 var eb = Properties.Buttons[i];
-                if (!eb.Visible) continue;
-                var text = Glyph(eb);
-                var b = new EditorButtonControl { Text = text, Image = eb.ImageOptions?.Image, Enabled = eb.Enabled, Dock = DockStyle.Left, TabStop = false, FlatStyle = FlatStyle.Flat, Margin = Padding.Empty, Padding = Padding.Empty, Tag = eb };
-                // A glyph is drawn at the default size, as DevExpress's are images.
-                if (string.IsNullOrEmpty(eb.Caption)) b.Font = Control.DefaultFont;
-                b.FlatAppearance.BorderSize = 0;
-                b.Width = eb.Width > 0 ? eb.Width : Math.Max(20, TextRenderer.MeasureText(text, b.Font).Width + 8 + (b.Image?.Width ?? 0));
-                b.Click += (s, e) => OnEditorButtonClick((EditorButton)((Button)s).Tag);
+                if (!ShowButton(eb)) continue;
+                var b = CreateButton(eb);
+                b.Dock = DockStyle.Left;
                 buttonPanel.Controls.Add(b);
                 w += b.Width;
             }
             buttonPanel.Width = w;
             buttonPanel.ResumeLayout();
+        }
+        protected virtual bool ShowButton(EditorButton eb) => eb.Visible;
+        protected virtual Control CreateButton(EditorButton eb) => NewButton(eb, Glyph(eb), () => OnEditorButtonClick(eb));
+        // Drawn in the button colours, not in the editor's.
+        protected Button NewButton(EditorButton eb, string text, Action click)
+        {
+            var b = new EditorButtonControl { Text = text, Image = eb.ImageOptions?.Image, Enabled = eb.Enabled, TabStop = false, FlatStyle = FlatStyle.Flat, Margin = Padding.Empty, Padding = Padding.Empty, ForeColor = SystemColors.ControlText, BackColor = SystemColors.Control };
+            // A glyph is drawn at the default size, as DevExpress's are images.
+            if (string.IsNullOrEmpty(eb.Caption)) b.Font = Control.DefaultFont;
+            b.FlatAppearance.BorderSize = 0;
+            b.Width = eb.Width > 0 ? eb.Width : Math.Max(20, TextRenderer.MeasureText(text, b.Font).Width + 8 + (b.Image?.Width ?? 0));
+            b.Click += (s, e) => click();
+            return b;
         }
 
         protected internal override void OnPropertiesChanged() { base.OnPropertiesChanged(); RebuildButtons(); }
@@ -279,15 +287,31 @@ namespace DevExpress.XtraEditors
 
         protected override void OnEditValueChanged() { base.OnEditValueChanged(); ValueChanged?.Invoke(this, EventArgs.Empty); }
 
+        void Spin(int direction) { if (!ReadOnly) Value = InRange(Value + direction * Properties.Increment); }
+
         protected override void OnBoxKeyDown(KeyEventArgs e)
         {
             if (!ReadOnly && (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down))
             {
-                Value = InRange(Value + (e.KeyCode == Keys.Up ? 1 : -1) * Properties.Increment);
+                Spin(e.KeyCode == Keys.Up ? 1 : -1);
                 e.Handled = true;
                 return;
             }
             base.OnBoxKeyDown(e);
+        }
+
+        // Its Combo button (its own, or the one a designer lists) is the spin button: ▲ over ▼, spinning as the keys do.
+        protected override Control CreateButton(EditorButton eb)
+        {
+            if (eb.Kind != ButtonPredefines.Combo) return base.CreateButton(eb);
+            Action<int> spin = d => { Spin(d); if (box.CanFocus) box.Focus(); };
+            var up = NewButton(eb, "▲", () => spin(1));
+            var down = NewButton(eb, "▼", () => spin(-1));
+            var p = new Panel { Width = up.Width };
+            up.Dock = DockStyle.Top; down.Dock = DockStyle.Fill;
+            p.Controls.Add(down); p.Controls.Add(up);
+            p.Layout += (s, e) => up.Height = p.Height / 2;
+            return p;
         }
     }
 }

@@ -57,9 +57,10 @@ namespace DevExpress.XtraEditors.Controls
         protected override void InsertItem(int index, EditorButton item) { item.Collection = this; base.InsertItem(index, item); OnCollectionChanged(); }
         protected override void RemoveItem(int index) { this[index].Collection = null; base.RemoveItem(index); OnCollectionChanged(); }
         protected override void ClearItems() { foreach (var b in this) b.Collection = null; base.ClearItems(); OnCollectionChanged(); }
-        // A popup editor's ▼ until a designer's AddRange gives the editor its buttons.
-        internal EditorButton Default;
-        public void AddRange(EditorButton[] items) { if (Default != null) Remove(Default); Default = null; foreach (var b in items) Add(b); }
+        // An editor's own buttons (a popup's ▼, a spin box's spin button, a search box's search and clear) until a designer's AddRange gives the editor its buttons.
+        bool defaults;
+        internal void SetDefaults(params EditorButton[] items) { Clear(); foreach (var b in items) Add(b); defaults = true; }
+        public void AddRange(EditorButton[] items) { if (defaults) Clear(); defaults = false; foreach (var b in items) Add(b); }
     }
 
     public class ButtonPressedEventArgs : EventArgs

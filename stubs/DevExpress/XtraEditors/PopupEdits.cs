@@ -15,7 +15,19 @@ namespace DevExpress.XtraEditors
     class PopupListForm : Form
     {
         public readonly ListBox List = new ListBox { Dock = DockStyle.Fill, IntegralHeight = false, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle };
-        public PopupListForm() { FormBorderStyle = FormBorderStyle.None; ShowInTaskbar = false; StartPosition = FormStartPosition.Manual; Controls.Add(List); WindowsFormsSettings.Apply(this); }
+        public PopupListForm()
+        {
+            FormBorderStyle = FormBorderStyle.None; ShowInTaskbar = false; StartPosition = FormStartPosition.Manual; Controls.Add(List); WindowsFormsSettings.Apply(this);
+            // Mono's list draws right-to-left entries past its right edge, cutting their first letter, so the list draws its entries itself.
+            List.DrawMode = DrawMode.OwnerDrawFixed;
+            List.DrawItem += (s, e) =>
+            {
+                e.DrawBackground();
+                if (e.Index < 0) return;
+                var flags = TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | (List.RightToLeft == RightToLeft.Yes ? TextFormatFlags.Right | TextFormatFlags.RightToLeft : TextFormatFlags.Left);
+                TextRenderer.DrawText(e.Graphics, List.Items[e.Index].ToString(), e.Font, Rectangle.Inflate(e.Bounds, -2, 0), e.ForeColor, flags);
+            };
+        }
         protected override bool ShowWithoutActivation => true;
     }
 
@@ -93,6 +105,13 @@ namespace DevExpress.XtraEditors
             }
             else if (e.KeyCode == Keys.F4 || e.Alt && e.KeyCode == Keys.Down) { ShowPopup(); e.Handled = true; return; }
             base.OnBoxKeyDown(e);
+        }
+
+        // While the list is open, Escape and Enter are its keys, not those of the form's cancel and accept buttons.
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            if (IsPopupOpen && (keyData == Keys.Escape || keyData == Keys.Enter)) { OnBoxKeyDown(new KeyEventArgs(keyData)); return true; }
+            return base.ProcessDialogKey(keyData);
         }
 
         protected override void OnBoxFocusChanged() { if (!userTyping) base.OnBoxFocusChanged(); }
@@ -265,6 +284,18 @@ namespace DevExpress.XtraEditors
         }
         protected override void OnEditValueChanged() { base.OnEditValueChanged(); ApplyFilter(); }
         protected override IEnumerable<object> GetPopupItems(string filter) => Properties.Items;
+        protected override bool ShowButton(EditorButton eb) => base.ShowButton(eb) && (!(eb is MRUButton) || Properties.ShowMRUButton);
+
+        // The list holds the texts searched in this box, the last first: one is searched when the user leaves the box or presses Enter.
+        void Remember()
+        {
+            var t = Text.Trim();
+            if (t.Length == 0 || Equals(Properties.Items.FirstOrDefault(), t)) return;
+            Properties.Items.Remove(t);
+            Properties.Items.Insert(0, t);
+        }
+        protected override void OnBoxLeave() { Remember(); base.OnBoxLeave(); }
+        protected override void OnBoxKeyDown(KeyEventArgs e) { if (e.KeyCode == Keys.Enter && !IsPopupOpen) Remember(); base.OnBoxKeyDown(e); }
         protected override void OnEditorButtonClick(EditorButton button)
         {
             if (button is ClearButton) { EditValue = null; Text = ""; }

@@ -89,6 +89,7 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
     {
+        public RepositoryItemSpinEdit() { Buttons.SetDefaults(new EditorButton(ButtonPredefines.Combo)); }
         public decimal MinValue { get; set; }
         public decimal MaxValue { get; set; }
         public decimal Increment { get; set; } = 1;
@@ -97,7 +98,7 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemPopupBase : RepositoryItemButtonEdit
     {
-        public RepositoryItemPopupBase() { Buttons.Add(Buttons.Default = new EditorButton(ButtonPredefines.Combo)); }
+        public RepositoryItemPopupBase() { Buttons.SetDefaults(new EditorButton(ButtonPredefines.Combo)); }
         public int PopupWidth { get; set; }
         public PopupWidthMode PopupWidthMode { get; set; }
         public DefaultBoolean AcceptEditorTextAsNewValue { get; set; }
@@ -193,8 +194,10 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemSearchControl : RepositoryItemMRUEdit
     {
+        public RepositoryItemSearchControl() { Buttons.SetDefaults(new SearchButton(), new ClearButton()); }
         public object Client { get; set; }
-        public bool ShowMRUButton { get; set; } = true;
+        bool showMRU;
+        public bool ShowMRUButton { get => showMRU; set { showMRU = value; Changed(); } }
         public bool ShowSearchButton { get; set; } = true;
         public bool ShowClearButton { get; set; } = true;
         public int FindDelay { get; set; } = 1000;

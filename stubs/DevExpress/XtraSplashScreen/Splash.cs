@@ -21,6 +21,8 @@ namespace DevExpress.XtraSplashScreen
         readonly Control parent;
         readonly Type formType;
         Form form;
+        // The control that had the focus when the wait form was shown keeps it, as DevExpress's wait form takes none; under Mono a form shown or closed takes it.
+        Control focused;
 
         public SplashScreenManager() { }
         public SplashScreenManager(IContainer container) { container?.Add(this); }
@@ -44,15 +46,20 @@ namespace DevExpress.XtraSplashScreen
             if (SplashFormStartPosition == SplashFormStartPosition.Manual) { form.StartPosition = FormStartPosition.Manual; form.Location = SplashFormLocation; }
             else if (ob.Width > 0) { form.StartPosition = FormStartPosition.Manual; form.Location = new Point(ob.X + (ob.Width - form.Width) / 2, ob.Y + (ob.Height - form.Height) / 2); }
             else form.StartPosition = FormStartPosition.CenterScreen;
+            focused = FocusedIn(of);
             if (of != null && of.Visible) form.Show(of); else form.Show();
             form.Refresh();
+            Refocus();
         }
+        static Control FocusedIn(Control c) { if (c == null || c.Focused) return c; foreach (Control x in c.Controls) if (x.ContainsFocus) return FocusedIn(x); return null; }
+        void Refocus() { if (focused != null && !focused.IsDisposed && focused.CanFocus && !focused.Focused) focused.Focus(); }
 
         public void CloseWaitForm()
         {
             if (form == null) return;
             var f = form; form = null;
             if (!f.IsDisposed) { f.Close(); f.Dispose(); }
+            Refocus();
         }
 
         public void SetWaitFormCaption(string caption) { (form as DevExpress.XtraWaitForm.WaitForm)?.SetCaption(caption); form?.Refresh(); }

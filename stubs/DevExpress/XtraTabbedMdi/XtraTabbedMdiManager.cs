@@ -54,6 +54,8 @@ namespace DevExpress.XtraTabbedMdi
             foreach (var f in _parent.MdiChildren.Where(f => !f.Visible)) { f.WindowState = FormWindowState.Normal; f.SendToBack(); }
             var a = Active();
             if (a != null) a.WindowState = FormWindowState.Maximized;
+            // As Windows does when its last child closes, the parent takes the focus that went with it, so the parent's keys work again.
+            else if (!_parent.ContainsFocus) _parent.Focus();
             setParentText?.Invoke(client, new object[] { false });
             requestNCRecalc?.Invoke(null, new object[] { _parent.Handle });
             Activated(); Tabs();
