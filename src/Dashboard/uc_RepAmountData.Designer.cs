@@ -577,6 +577,7 @@ namespace StoreSys.Dashboard
             this.lookCustomer.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.lookCustomer.Size = new System.Drawing.Size(141, 20);
             this.lookCustomer.TabIndex = 2;
+            this.lookCustomer.EditValueChanged += new System.EventHandler(this.lookCustomer_EditValueChanged);
             this.lookCustomer.TextChanged += new System.EventHandler(this.txtSOfDate_TextChanged);
             this.lookCustomer.KeyDown += new System.Windows.Forms.KeyEventHandler(this.lookCustomer_KeyDown);
             this.lookCustomer.Leave += new System.EventHandler(this.txtSOfDate_Leave);

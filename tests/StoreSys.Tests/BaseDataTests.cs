@@ -74,6 +74,9 @@ namespace StoreSys.Tests
             Click(list, 2);
             // A text searched in the grid's box is offered again by its ▼.
             var search = F<SearchControl>(list, "searchGrid");
+            // It lies on the grid's group panel strip, above the column headers.
+            var headers = F<DevExpress.XtraGrid.GridControl>(list, "GrdDataView").Controls.OfType<DataGridView>().Single();
+            Assert.True(search.RectangleToScreen(search.ClientRectangle).Bottom <= headers.RectangleToScreen(headers.ClientRectangle).Top);
             search.Text = "کریمی";
             Press(search.MaskBox, Keys.Enter);
             search.Text = "";
@@ -82,7 +85,13 @@ namespace StoreSys.Tests
             Press(search.MaskBox, Keys.Down);
             Press(search.MaskBox, Keys.Enter);
             Assert.Equal(new[] { "حسن کریمی" }, Rows<ExdeView>(list).Select(r => r.Name));
-            search.Text = "";
+            // A click on its × takes the focus from the box, which remembers the text; the × stays and empties the box.
+            search.Text = "رضایی";
+            var clear = Buttons(search, "×").Single();
+            Focus(clear);
+            Assert.Equal(("رضایی", false), (search.Properties.Items[0], clear.IsDisposed));
+            clear.PerformClick();
+            Assert.Equal(("", 2), (search.Text, Rows<ExdeView>(list).Count));
             Set(list, "txtSAccnoV", "100001");
             Click(list, 2);
             Assert.Equal(new[] { "علی رضایی نیا" }, Rows<ExdeView>(list).Select(r => r.Name));

@@ -151,6 +151,11 @@ namespace StoreSys.Tests
                 Click(owner, 1);
                 Assert.Equal(3, Rows(owner).Count());
             }
+
+            // A picked customer's code is shown beside the lookup, the same in both.
+            foreach (var owner in new object[] { report, dash }) F<LookUpEdit>(owner, "lookCustomer").EditValue = a.Id;
+            Assert.NotEmpty(F<TextEdit>(report, "txtAccnoV").Text);
+            Assert.Equal(F<TextEdit>(report, "txtAccnoV").Text, F<TextEdit>(dash, "txtAccnoV").Text);
         }
     }
 }

@@ -55,6 +55,14 @@ namespace StoreSys.Tests
             }
             Check();
             Assert.Contains("برنج", Printed(frm));
+            var search = F<SearchControl>(frm, "searchGrid");
+            Focus(search.MaskBox);
+            // Typed letters stay in the grid's find box while the found row's detail tabs are rebuilt; its × shows all rows again.
+            var rows = F<GridView>(frm, "grdHed");
+            foreach (var ch in "برنجی") { search.MaskBox.SelectedText = ch.ToString(); Application.DoEvents(); }
+            Assert.Equal(("برنجی", true, 0), (search.Text, search.MaskBox.Focused, rows.DataRowCount));
+            Buttons(search, "×").Single().PerformClick();
+            Assert.Equal(("", 1), (search.Text, rows.DataRowCount));
 
             using (var db = new StoreDbModel())
             {

@@ -292,8 +292,12 @@ namespace StoreSys.Tests
             var frm = Open(new frmSettingApp());
             F<SpinEdit>(frm, "txtTax").EditValue = 9m;
             F<SpinEdit>(frm, "txtTol").EditValue = 1m;
+            F<CheckEdit>(frm, "chkAutoWebUpdate").Checked = true;
+            F<SpinEdit>(frm, "txtWebUpdateMin").EditValue = 15m;
             Click(frm, "btnSettingSave");
             Assert.Equal(9, Utility.UserInfo.UserSetting.Tax);
+            var saved = TestDb.Resolve<UserSetting_I>().GetByUserC(1);
+            Assert.Equal((true, 15), (saved.UpdateWebSiteAuto, saved.UpdateWebOn));
 
             // Another user's settings go to that user's row and leave the current user's alone.
             AddUser(frm, "sara", "1");

@@ -51,6 +51,7 @@ namespace StoreSys.Tests
         static void Line(frmTicketEdit frm, MasterCustomer prd, double amount)
         {
             F<LookUpEdit>(frm, "lookProducts").EditValue = prd.IdPrd;
+            Assert.Equal(prd.CodeN, F<TextEdit>(frm, "txtCodeN").Text);
             var a = F<SpinEdit>(frm, "txtAmount");
             a.EditValue = (decimal)amount;
             a.DoValidate();

@@ -144,8 +144,8 @@ namespace StoreSys.DataService.Repository
             modele.UseCountInBox = model.UseCountInBox;
             modele.FooterExport = model.FooterExport;
             modele.Footer = model.Footer;
-            // Only the fields listed above are copied. Any other User_Setting property keeps the
-            // value stored in the database, because only this loaded instance is saved.
+            modele.UpdateWebSiteAuto = model.UpdateWebSiteAuto;
+            modele.UpdateWebOn = model.UpdateWebOn;
             return modele;
         }
     }

@@ -50,8 +50,10 @@ namespace DevExpress.XtraEditors
             EditValueChanging?.Invoke(this, e);
             if (!properties.RaiseEditValueChanging(this, e)) { if (updateView) UpdateView(); return false; }
             OldEditValue = editValue; editValue = e.NewValue; IsModified = true;
-            if (updateView) UpdateView();
+            // The new text is shown first, but its TextChanged comes after EditValueChanged: a form's TextChanged reads what its EditValueChanged set.
+            if (updateView) { textDeferred = true; try { UpdateView(); } finally { textDeferred = false; } }
             OnEditValueChanged();
+            if (textPending) { textPending = false; OnTextChanged(EventArgs.Empty); }
             return true;
         }
 
@@ -62,7 +64,8 @@ namespace DevExpress.XtraEditors
                 if (b.DataSourceUpdateMode == DataSourceUpdateMode.OnPropertyChanged && (b.PropertyName == "EditValue" || b.PropertyName == "Text" || b.PropertyName == "Value"))
                     b.WriteValue();
         }
-        protected override void OnTextChanged(EventArgs e) { WriteBindings(); base.OnTextChanged(e); }
+        bool textDeferred, textPending;
+        protected override void OnTextChanged(EventArgs e) { if (textDeferred) { textPending = true; return; } WriteBindings(); base.OnTextChanged(e); }
 
         protected virtual void OnEditValueChanged()
         {

@@ -287,13 +287,16 @@ namespace DevExpress.XtraEditors
         protected override bool ShowButton(EditorButton eb) => base.ShowButton(eb) && (!(eb is MRUButton) || Properties.ShowMRUButton);
 
         // The list holds the texts searched in this box, the last first: one is searched when the user leaves the box or presses Enter.
+        // Remembering leaves the buttons alone: the box is left by a click on one of them.
+        bool remembering;
         void Remember()
         {
             var t = Text.Trim();
             if (t.Length == 0 || Equals(Properties.Items.FirstOrDefault(), t)) return;
-            Properties.Items.Remove(t);
-            Properties.Items.Insert(0, t);
+            remembering = true;
+            try { Properties.Items.Remove(t); Properties.Items.Insert(0, t); } finally { remembering = false; }
         }
+        protected internal override void OnPropertiesChanged() { if (!remembering) base.OnPropertiesChanged(); }
         protected override void OnBoxLeave() { Remember(); base.OnBoxLeave(); }
         protected override void OnBoxKeyDown(KeyEventArgs e) { if (e.KeyCode == Keys.Enter && !IsPopupOpen) Remember(); base.OnBoxKeyDown(e); }
         protected override void OnEditorButtonClick(EditorButton button)

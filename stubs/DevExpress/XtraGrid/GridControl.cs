@@ -20,11 +20,13 @@ namespace DevExpress.XtraGrid
         object _ds; BaseView _main; bool _init;
         internal readonly ViewGrid Grid;
         readonly TabControl _details = new TabControl { Dock = DockStyle.Bottom, Height = 150, Visible = false };
+        // The group panel strip above the column headers, empty: columns are not grouped by dragging here.
+        readonly Panel _groupPanel = new Panel { Dock = DockStyle.Top, Height = 36, Visible = false };
 
         public GridControl()
         {
             Grid = new ViewGrid { Dock = DockStyle.Fill };
-            Controls.Add(Grid); Controls.Add(_details);
+            Controls.Add(Grid); Controls.Add(_details); Controls.Add(_groupPanel);
             Size = new Size(400, 200);
         }
         public event EventHandler Load;
@@ -56,6 +58,7 @@ namespace DevExpress.XtraGrid
         internal void ViewChanged(ColumnView v)
         {
             if (v != _main || _init) return;
+            _groupPanel.Visible = v is GridView gv && gv.OptionsView.ShowGroupPanel;
             Grid.Reload();
             ShowDetails();
         }
@@ -63,6 +66,8 @@ namespace DevExpress.XtraGrid
         {
             var gv = _main as GridView;
             if (gv == null || !gv.HasMasterDetail) { _details.Visible = false; return; }
+            // Hidden while its pages are made: Mono's tab control takes the focus when a page is added to it while it is shown.
+            _details.Visible = false;
             _details.TabPages.Clear();
             int h = gv.FocusedRowHandle;
             if (h >= 0 && !gv.IsMasterRowEmpty(h))
