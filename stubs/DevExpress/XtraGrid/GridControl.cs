@@ -64,10 +64,10 @@ namespace DevExpress.XtraGrid
         }
         internal void ShowDetails()
         {
-            var gv = _main as GridView;
-            if (gv == null || !gv.HasMasterDetail) { _details.Visible = false; return; }
             // Hidden while its pages are made: Mono's tab control takes the focus when a page is added to it while it is shown.
             _details.Visible = false;
+            var gv = _main as GridView;
+            if (gv == null || !gv.HasMasterDetail) return;
             _details.TabPages.Clear();
             int h = gv.FocusedRowHandle;
             if (h >= 0 && !gv.IsMasterRowEmpty(h))
