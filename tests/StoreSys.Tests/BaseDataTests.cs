@@ -231,6 +231,10 @@ namespace StoreSys.Tests
             using (new Dialogs(DialogResult.Yes))
                 Tool(list, 0, 1);
             Assert.Empty(master.GetAllByCustomer(customer.Id));
+            // «موجودی» is the customer's stock of the product
+            Ticket(customer, 9, "", (NewProduct(customer, "1002", "شکر"), 5));
+            Click(list, 2);
+            Assert.Equal(5, Assert.Single(Rows<ProductsView>(list)).Amount);
             list.Close();
         }
 

@@ -969,7 +969,7 @@ namespace StoreSys.DataService.Repository
                 Unit = model.Unit,
                 UnitName = unit,
                 IdPrdMaster = model.IdPrdMaster,
-                Amount = model.Total_Amount,
+                Amount = model.Amount,
                 Name = model.EXDe != null ? model.EXDe.Name : "",
                 Min = model.Min,
                 CountInUnit = model.CountOnUnit
