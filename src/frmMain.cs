@@ -466,6 +466,13 @@ namespace StoreSys
                 repTicket = new RequestTicketRepository();
                 worker_Ticket.RunWorkerAsync();
                 tileBarWebUpdate.Enabled = true;
+                // The automatic site update does what the tile does every UpdateWebOn minutes,
+                // skipping a turn while an upload window is still open.
+                if (Utility.UserInfo.UserSetting.UpdateWebSiteAuto == true && Utility.UserInfo.UserSetting.UpdateWebOn > 0)
+                {
+                    var webTimer = new System.Windows.Forms.Timer(components) { Interval = Utility.UserInfo.UserSetting.UpdateWebOn.Value * 60000, Enabled = true };
+                    webTimer.Tick += (s, a) => { if (!Application.OpenForms.OfType<UploadServer_splash>().Any()) tileBarWebUpdate_ItemClick(s, null); };
+                }
                 tilebar_date.Checked = true;
             }
             else

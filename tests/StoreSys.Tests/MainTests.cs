@@ -265,12 +265,28 @@ namespace StoreSys.Tests
             TestDb.Resolve<InfoCompany_I>().UpdateBot(info);
             var s = Utility.UserInfo.UserSetting;
             s.RunTelegram = s.RunSms = s.GetBackup = true; s.MinBackup = 45; s.PathBackup = TestDb.Folder;
+            s.UpdateWebSiteAuto = true; s.UpdateWebOn = 2;
             TestDb.Resolve<UserSetting_I>().Update(s);
             WebSite();
             using (var db = new DAL.Models.StoreDBWebContext()) { db.CompanyInformations.Add(new DAL.Models.CompanyInformation { CompanyName = info.Nameco, CompanyCode = "" }); db.SaveChanges(); }
             var main = Login();
             Assert.True(Busy(main, "TimeWork") && Busy(main, "backgroundWorker1") && Busy(main, "WorkBotSms") && Busy(main, "backWorkBackup") && Busy(main, "worker_Ticket"));
             Assert.Equal("admin\nکاربر مدیر ارشد\nCTRL+T سرویس تلگرام فعال\n سرویس پیام رسان فعال\n سرویس پشتیبان گیری فعال هر 45 دقیقه", Tip(main));
+
+            // The automatic site update: every 2 minutes the tile's upload, none while one is open.
+            var web = F<IContainer>(main, "components").Components.OfType<System.Windows.Forms.Timer>().Single();
+            Assert.True(web.Enabled);
+            Assert.Equal(120000, web.Interval);
+            using (new Dialogs())
+            {
+                var tick = typeof(System.Windows.Forms.Timer).GetMethod("OnTick", BindingFlags.NonPublic | BindingFlags.Instance);
+                tick.Invoke(web, new object[] { EventArgs.Empty });
+                var upload = Application.OpenForms.OfType<UploadServer_splash>().Single();
+                tick.Invoke(web, new object[] { EventArgs.Empty });
+                Assert.Same(upload, Application.OpenForms.OfType<UploadServer_splash>().Single());
+                Wait(() => Find<Control>(upload, "btnclose").Enabled);
+                upload.Dispose();
+            }
 
             Key(main, Keys.Control | Keys.T);
             Assert.False(TelegramHelper.TokenValid);
