@@ -249,7 +249,9 @@ namespace StoreSys.Tests
             Assert.Contains("موجودی در انبار 5", reply);
             Assert.Contains("محصول مورد نظر یافت نشد", SmsStep(h, "09120000000", "/M:999"));
             Assert.Contains("هویت شما در سیستم تایید نشد", SmsStep(h, "09350000000", "/M:1001"));
-            // a poll with nothing new answers nothing again
+            // a poll with nothing new answers nothing again, also when the received rows were stored out of
+            // order (GetSms stores a batch in parallel): here the last message's row stands first
+            Exec(Db(), "UPDATE SmsData SET SmsID = 0 WHERE Send = 0 AND Intercept_Number = 3");
             h.GetSms();
             Assert.Equal(3, Files(sms, "out").Length);
             var rep = TestDb.Resolve<Sms_I>();

@@ -105,12 +105,12 @@ namespace StoreSys.DataService.Repository {
                 // Only records with Send false count here. When none exist the method returns 0
                 // without adding one, so the first expected number is 0.
                 if(ListQ.Any()) {
-                    // LastOrDefault picks the last delivered record in the order the database
-                    // returned them, since no OrderBy is applied. If none of the unsent records
-                    // has Delivery set, it yields null and reading Intercept_Number throws, which
-                    // lands in the catch and returns 0. If the text does not parse, LastNumber
-                    // becomes 0 and the result is 1.
-                    int.TryParse( ListQ.LastOrDefault( f=>f.Delivery).Intercept_Number.ToString(),out LastNumber );
+                    // The delivered record with the highest message number, whatever order the
+                    // messages were stored in. If none of the unsent records has Delivery set,
+                    // it yields null and reading Intercept_Number throws, which lands in the catch
+                    // and returns 0. If the text does not parse, LastNumber becomes 0 and the
+                    // result is 1.
+                    int.TryParse( ListQ.Where( f=>f.Delivery).OrderBy( f=>f.Intercept_Number).LastOrDefault().Intercept_Number.ToString(),out LastNumber );
                     LastNumber++;
                 }
                 dbstr.Dispose();
