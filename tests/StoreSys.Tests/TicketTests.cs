@@ -259,13 +259,22 @@ namespace StoreSys.Tests
             var c = DataLayerTests.NewCustomer("مشتری ی");
             var rice = DataLayerTests.NewProduct(c, "1001", "برنج");
             for (int i = 1; i <= 11; i++) DataLayerTests.Ticket(c, 9, i == 11 ? "B-11" : "", (rice, 1));
-            var list = new frmTickets(9) { FormName = "frmTicketsR" };
+            // In a tabbed MDI parent, as frmMain opens it: Alt+T in «تعداد نمایش» applies the page size and leaves the mouse to the next click.
+            var main = new XtraForm { IsMdiContainer = true };
+            new DevExpress.XtraTabbedMdi.XtraTabbedMdiManager { MdiParent = main };
+            main.Show();
+            var list = new frmTickets(9) { FormName = "frmTicketsR", MdiParent = main };
             list.Show();
             var hed = F<GridView>(list, "grdHed");
             Assert.Equal(11, hed.DataRowCount);
-            F<SpinEdit>(list, "TxtPerPage").EditValue = 10m;
-            F<BarButtonItem>(list, "barConfirmPerPage").PerformClick();
+            var perPage = F<SpinEdit>(list, "TxtPerPage").MaskBox;
+            Focus(perPage);
+            perPage.Text = "10";
+            var alt = Message.Create(perPage.Handle, 0x104, (IntPtr)(int)Keys.Menu, IntPtr.Zero);
+            Assert.False(perPage.PreProcessMessage(ref alt));
+            Key(perPage, Keys.Alt | Keys.T);
             Assert.Equal(10, hed.DataRowCount);
+            Assert.False(main.Capture);
             F<BarButtonItem>(list, "barNext_Page").PerformClick();
             Assert.Equal(1, hed.DataRowCount);
             F<BarButtonItem>(list, "barPre_Page").PerformClick();

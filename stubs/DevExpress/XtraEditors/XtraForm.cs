@@ -21,5 +21,10 @@ namespace DevExpress.XtraEditors
         public bool AllowMdiBar { get; set; }
         public FormIconOptions IconOptions { get; } = new FormIconOptions();
         public bool ShowMdiChildCaptionInParentTitle { get; set; }
+
+        // Mono gives an MDI parent whose child is maximized (as the tabbed MDI stand-in opens them) that child's window menu,
+        // which takes the Alt key and then holds the mouse, so the next click only closes it; the tabbed MDI has no such menu.
+        protected override bool ProcessCmdKey(ref System.Windows.Forms.Message msg, System.Windows.Forms.Keys keyData)
+            => (!IsMdiContainer || (keyData & System.Windows.Forms.Keys.KeyCode) != System.Windows.Forms.Keys.Menu) && base.ProcessCmdKey(ref msg, keyData);
     }
 }
