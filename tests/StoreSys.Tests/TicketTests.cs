@@ -270,7 +270,7 @@ namespace StoreSys.Tests
             var perPage = F<SpinEdit>(list, "TxtPerPage").MaskBox;
             Focus(perPage);
             perPage.Text = "10";
-            var alt = Message.Create(perPage.Handle, 0x104, (IntPtr)(int)Keys.Menu, IntPtr.Zero);
+            var alt = Message.Create(perPage.Handle, 0x104, (IntPtr)(int)Keys.Menu, IntPtr.Zero); // WM_SYSKEYDOWN: Alt goes down first
             Assert.False(perPage.PreProcessMessage(ref alt));
             Key(perPage, Keys.Alt | Keys.T);
             Assert.Equal(10, hed.DataRowCount);
