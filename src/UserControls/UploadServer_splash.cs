@@ -339,7 +339,7 @@ namespace StoreSys.UserControls
                         Mob = s.Mob,
                         Name = s.Name,
                         NationalId = s.NationalID,
-                        Pass = s.Pass,
+                        Pass = s.Pass ?? "",
                         PriceAlarm = s.PriceAlarm,
                         PriceKind = s.PriceKind,
                         Shopmaster = s.Shopname,

@@ -69,6 +69,10 @@ namespace StoreSys.Tests
             Register();
             var web = WebCustomer("مشتری وب", "web1", true);
             WebCustomer("مشتری محلی", "local1", false);
+            // A customer added in the program has no password until his first log-in on the site.
+            var added = DataLayerTests.NewCustomer("مشتری تازه");
+            added.ActiveWeb = true; added.UserName = "new1";
+            TestDb.Resolve<ExDes_I>().Update(added, added.Mob);
             using (var client = new StoreDBContext("Data Source=" + companyDb))
             {
                 client.ClientExdes.Add(new ClientExde { Id = web.Id, AccnoV = web.AccnoV, Mob = web.Mob, UserName = "web1", Pass = "changed", ActiveWeb = true, FirstTime = false, DateModified = DateTime.Now });
@@ -83,9 +87,8 @@ namespace StoreSys.Tests
 
             using (var client = new StoreDBContext("Data Source=" + companyDb))
             {
-                var ex = client.ClientExdes.Single();
-                Assert.Equal(web.Id, ex.Id);
-                Assert.Equal("changed", ex.Pass);
+                Assert.Equal("changed", client.ClientExdes.Single(e => e.Id == web.Id).Pass);
+                Assert.Equal("", client.ClientExdes.Single(e => e.Id == added.Id).Pass);
                 Assert.Equal("admin", client.ClientUserIds.Single().UserName);
                 Assert.Equal("تهران", client.ClientCities.Single(c => c.Id == 1).CityName);
                 Assert.Equal(1, client.ClientStates.Single(s => s.Id == 2).IdCity);
