@@ -272,9 +272,15 @@ namespace StoreSys.Tests
             perPage.Text = "10";
             var alt = Message.Create(perPage.Handle, 0x104, (IntPtr)(int)Keys.Menu, IntPtr.Zero); // WM_SYSKEYDOWN: Alt goes down first
             Assert.False(perPage.PreProcessMessage(ref alt));
-            Key(perPage, Keys.Alt | Keys.T);
+            Press(perPage, Keys.Alt | Keys.T);
             Assert.Equal(10, hed.DataRowCount);
             Assert.False(main.Capture);
+            // Alt+T where it is no shortcut leaves the arrows to the box (Mono's window menu of the maximized child took them).
+            Press(F<SearchControl>(list, "searchGrid").MaskBox, Keys.Alt | Keys.T);
+            Press(perPage, Keys.Up);
+            Assert.Equal("11", perPage.Text);
+            Press(perPage, Keys.Down);
+            Assert.Equal("10", perPage.Text);
             F<BarButtonItem>(list, "barNext_Page").PerformClick();
             Assert.Equal(1, hed.DataRowCount);
             F<BarButtonItem>(list, "barPre_Page").PerformClick();

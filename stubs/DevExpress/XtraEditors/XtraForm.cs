@@ -23,8 +23,9 @@ namespace DevExpress.XtraEditors
         public bool ShowMdiChildCaptionInParentTitle { get; set; }
 
         // Mono gives an MDI parent whose child is maximized (as the tabbed MDI stand-in opens them) that child's window menu,
-        // which takes the Alt key and then holds the mouse, so the next click only closes it; the tabbed MDI has no such menu.
+        // which takes Alt and the keys pressed with it: after Alt it holds the mouse, so the next click only closes it, and after
+        // Alt+T it takes the arrow keys until Escape; the tabbed MDI has no such menu.
         protected override bool ProcessCmdKey(ref System.Windows.Forms.Message msg, System.Windows.Forms.Keys keyData)
-            => (!IsMdiContainer || (keyData & System.Windows.Forms.Keys.KeyCode) != System.Windows.Forms.Keys.Menu) && base.ProcessCmdKey(ref msg, keyData);
+            => (!IsMdiContainer || (keyData & System.Windows.Forms.Keys.Alt) == 0 && (keyData & System.Windows.Forms.Keys.KeyCode) != System.Windows.Forms.Keys.Menu) && base.ProcessCmdKey(ref msg, keyData);
     }
 }
