@@ -288,6 +288,17 @@ namespace StoreSys.Tests
                 upload.Dispose();
             }
 
+            // Ctrl+T in the stock report's page box shows the page: the focused box's shortcut comes before the main window's.
+            F<NavBarItem>(main, "navAmount_Rep").PerformClick();
+            var report = main.MdiChildren.OfType<StoreSys.Forms_Store.frmRep_Amounts>().Single();
+            var page = F<object>(report, "getData");
+            var pager = F<ButtonEdit>(report, "btnPaging");
+            Focus(pager);
+            TestDb.Press(pager.MaskBox, Keys.Control | Keys.T);
+            Assert.True(TelegramHelper.TokenValid);
+            Assert.NotSame(page, F<object>(report, "getData"));
+            Close(report);
+
             Key(main, Keys.Control | Keys.T);
             Assert.False(TelegramHelper.TokenValid);
             Wait(() => !Busy(main, "backgroundWorker1"));

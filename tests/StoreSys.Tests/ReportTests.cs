@@ -83,7 +83,7 @@ namespace StoreSys.Tests
             var perPage = F<SpinEdit>(frm, "TxtPerPage");
             Focus(perPage);
             perPage.MaskBox.Text = "10";
-            Key(perPage.MaskBox, Keys.Alt | Keys.T);
+            Press(perPage.MaskBox, Keys.Alt | Keys.T);
             Assert.Equal(10, F<PagingList<MasterView>>(frm, "getData").ListData.Count);
             Close(frm);
         }

@@ -98,8 +98,12 @@ namespace StoreSys.Tests
         public static T Open<T>(T f) where T : Form { f.Show(); Application.DoEvents(); return f; }
         /// <summary>A key pressed in c: its KeyDown as the window system raises it.</summary>
         public static void Key(Control c, Keys k) => typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { new KeyEventArgs(k) });
-        /// <summary>A key pressed in c as the window system delivers it: first to the dialog keys of c and its parents, then to its KeyDown.</summary>
-        public static void Press(Control c, Keys k) { var m = Message.Create(c.Handle, 0x100, (IntPtr)(int)k, IntPtr.Zero); if (!c.PreProcessMessage(ref m)) Key(c, k); }
+        /// <summary>A key pressed in c as the window system delivers it: first to the command and dialog keys of c and its parents, then to the key preview of its forms and to its KeyDown.</summary>
+        public static void Press(Control c, Keys k)
+        {
+            var m = Message.Create(c.Handle, 0x100, (IntPtr)(int)k, IntPtr.Zero);
+            if (!c.PreProcessMessage(ref m)) typeof(Control).GetMethod("ProcessKeyMessage", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { m });
+        }
         /// <summary>Focuses an editor of a shown form, as a click in it does.</summary>
         public static void Focus(Control c) { c.FindForm().Activate(); c.Focus(); Application.DoEvents(); Assert.True(c.ContainsFocus); }
         public static void Close(Form f) { f.Close(); f.Dispose(); }

@@ -189,13 +189,13 @@ namespace DevExpress.XtraEditors
 
         public void PerformClick(EditorButton button) => OnEditorButtonClick(button);
 
-        // A key that is the shortcut of a visible, enabled button clicks it.
-        protected override void OnBoxKeyDown(KeyEventArgs e)
+        // A key that is the shortcut of a visible, enabled button clicks it, before the key preview of its form and the main window.
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            var b = Properties.Buttons.FirstOrDefault(x => x.Visible && x.Enabled && x.Shortcut?.Key == e.KeyData);
-            if (b == null) { base.OnBoxKeyDown(e); return; }
+            var b = Properties.Buttons.FirstOrDefault(x => x.Visible && x.Enabled && x.Shortcut?.Key == keyData);
+            if (b == null) return base.ProcessCmdKey(ref msg, keyData);
             OnEditorButtonClick(b);
-            e.Handled = e.SuppressKeyPress = true;
+            return true;
         }
         protected virtual void OnEditorButtonClick(EditorButton button) { if (button.Enabled) Properties.RaiseButtonClick(this, button); }
 
