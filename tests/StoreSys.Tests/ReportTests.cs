@@ -73,7 +73,14 @@ namespace StoreSys.Tests
             Click(frm, 0);
             Check();
 
-            F<LookUpEdit>(frm, "lookCustomer").EditValue = a.Id;
+            // After Alt+T in the customer box, the open list's Down, Down and Enter pick its second row.
+            var look = F<LookUpEdit>(frm, "lookCustomer");
+            Focus(look);
+            Press(look.MaskBox, Keys.Alt | Keys.T);
+            Buttons(look, "▼").Single().PerformClick();
+            foreach (var k in new[] { Keys.Down, Keys.Down, Keys.Enter }) Press(look.MaskBox, k);
+            Assert.Equal(b.Id, look.EditValue);
+            look.EditValue = a.Id;
             Click(frm, 1);
             Assert.Equal(5, Row().Amount);
 

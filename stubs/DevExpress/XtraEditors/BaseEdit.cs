@@ -91,7 +91,7 @@ namespace DevExpress.XtraEditors
 
     public class TextEdit : BaseEdit
     {
-        protected readonly TextBox box = new TextBox { Dock = DockStyle.Fill, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle };
+        protected readonly TextBox box = new Box { Dock = DockStyle.Fill, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle };
         public TextEdit()
         {
             Controls.Add(box);
@@ -110,6 +110,14 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemTextEdit();
         public new RepositoryItemTextEdit Properties => (RepositoryItemTextEdit)base.Properties;
         public TextBox MaskBox => box;
+
+        // Mono's TextBox hands every key to its right-click menu, open or not: Alt with a key puts the closed menu into keyboard
+        // navigation, and the next arrows and Enter run its Cut or Paste. Keys with Alt go past it to the editor, as in Windows Forms.
+        sealed class Box : TextBox
+        {
+            protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+                => (keyData & Keys.Alt) != 0 ? ((TextEdit)Parent).ProcessCmdKey(ref msg, keyData) : base.ProcessCmdKey(ref msg, keyData);
+        }
 
         public override string Text { get => box.Text; set => box.Text = value ?? ""; }
         public int SelectionStart { get => box.SelectionStart; set => box.SelectionStart = value; }
