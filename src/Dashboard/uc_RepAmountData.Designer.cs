@@ -1030,7 +1030,7 @@ namespace StoreSys.Dashboard
             this.rbSort.Name = "rbSort";
             this.rbSort.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
             new DevExpress.XtraEditors.Controls.RadioGroupItem("Descript", "مرتب بر اساس نام کالا"),
-            new DevExpress.XtraEditors.Controls.RadioGroupItem("Amount", "موجودی مثبت"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("AmountD", "موجودی مثبت"),
             new DevExpress.XtraEditors.Controls.RadioGroupItem("Amount", "موجودی منفی")});
             this.rbSort.Size = new System.Drawing.Size(144, 72);
             this.rbSort.TabIndex = 8;

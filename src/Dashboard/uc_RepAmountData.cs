@@ -218,8 +218,8 @@ namespace StoreSys.Dashboard
                 OfDate = txtSOfDate.Text,
                 ToDate = txtSToDate.Text,
                 ViewAmount = Convert.ToInt16(rbView.EditValue),
-                OrderFiled = rbSort.EditValue.ToString(),
-                SortOrder = "A",
+                OrderFiled = rbSort.EditValue.ToString() == "AmountD" ? "Amount" : rbSort.EditValue.ToString(),
+                SortOrder = rbSort.EditValue.ToString() == "AmountD" ? "D" : "A",
             };
             // FireSearch is true only when a date differs from the stored defaults or a customer
             // is chosen. With default dates and no customer it is false.
@@ -242,8 +242,8 @@ namespace StoreSys.Dashboard
                 OfDate = txtSOfDate.Text,
                 ToDate = txtSToDate.Text,
                 ViewAmount = Convert.ToInt16(rbView.EditValue),
-                OrderFiled = rbSort.EditValue.ToString(),
-                SortOrder = "A",
+                OrderFiled = rbSort.EditValue.ToString() == "AmountD" ? "Amount" : rbSort.EditValue.ToString(),
+                SortOrder = rbSort.EditValue.ToString() == "AmountD" ? "D" : "A",
             };
 
             // Paging after a search keeps the filtered query. Otherwise only the page changes.
