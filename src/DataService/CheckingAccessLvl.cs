@@ -59,7 +59,7 @@ namespace StoreSys.DataService
                     case "LVL1":
                         if (idEdit != null)
                         {
-                            if (Is_LevelAccess != "frmUnits" || Is_LevelAccess != "frmRunners")
+                            if (Is_LevelAccess != "frmUnits" && Is_LevelAccess != "frmRunners")
                             {
                                 if (idEdit > 0)
                                 {
@@ -74,7 +74,7 @@ namespace StoreSys.DataService
                     case "LVL2":
                         if (idEdit != null)
                         {
-                            if (Is_LevelAccess != "frmUnits" || Is_LevelAccess != "frmRunners")
+                            if (Is_LevelAccess != "frmUnits" && Is_LevelAccess != "frmRunners")
                             {
                                 if (idEdit > 0)
                                 {
@@ -142,7 +142,7 @@ namespace StoreSys.DataService
                     case "LVL1":
                         if (idEdit != null)
                         {
-                            if (Is_LevelAccess != "frmUnits" || Is_LevelAccess != "frmRunners")
+                            if (Is_LevelAccess != "frmUnits" && Is_LevelAccess != "frmRunners")
                             {
                                 if (idEdit > 0)
                                 {
@@ -157,7 +157,7 @@ namespace StoreSys.DataService
                     case "LVL2":
                         if (idEdit != null)
                         {
-                            if (Is_LevelAccess != "frmUnits" || Is_LevelAccess != "frmRunners")
+                            if (Is_LevelAccess != "frmUnits" && Is_LevelAccess != "frmRunners")
                             {
                                 if (idEdit > 0)
                                 {
