@@ -235,6 +235,13 @@ namespace StoreSys.Tests
             Ticket(customer, 9, "", (NewProduct(customer, "1002", "شکر"), 5));
             Click(list, 2);
             Assert.Equal(5, Assert.Single(Rows<ProductsView>(list)).Amount);
+            // A code that another product of the customer holds is refused on an edit too.
+            NewProduct(customer, "1003", "عدس");
+            Click(list, 2);
+            Tool(list, Rows<ProductsView>(list).FindIndex(p => p.CodeN == "1002"), 0);
+            Set(Opened<frmProductEdit>(), "txtCode", "1003");
+            using (var d = new Dialogs()) { Click(Opened<frmProductEdit>(), 0); Assert.Contains(2001L, d.Codes); }
+            Assert.NotNull(master.GetByCode(customer.Id, "1002"));
             list.Close();
         }
 

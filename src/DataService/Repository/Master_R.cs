@@ -118,8 +118,8 @@ namespace StoreSys.DataService.Repository
 
         }
         /// <summary>
-        /// true means edit mode, where exactly one match on code or name counts as the row being
-        /// edited and is allowed.
+        /// true means edit mode, where a match on code or name is allowed only for the row being
+        /// edited.
         /// </summary>
         public Master Update(Master model)
         {
@@ -178,7 +178,7 @@ namespace StoreSys.DataService.Repository
                 // The id is copied into a local so it can be replaced by the id of the newly
                 // created master before the customer row is written.
                 long idPrdMaster = model.IdPrdMaster;
-                if (CheckForSave(model.CodeN, model.AccnoV, model.IdExDe, model.Descript, model.IdPrdMaster, model.Unit, false, ref mess, db))
+                if (CheckForSave(model.CodeN, model.AccnoV, model.IdExDe, model.Descript, model.IdPrdMaster, model.IdPrd, model.Unit, false, ref mess, db))
                 {
                     if (idPrdMaster == 0)
                     {
@@ -253,7 +253,7 @@ namespace StoreSys.DataService.Repository
                     model.DateModified = DateTime.Now;
                     model.User_Id = Utility.vuserC;
                     List<string> mess = new List<string>();
-                    if (CheckForSave(model.CodeN, model.AccnoV, model.IdExDe, model.Descript, model.IdPrdMaster, model.Unit, true, ref mess, db))
+                    if (CheckForSave(model.CodeN, model.AccnoV, model.IdExDe, model.Descript, model.IdPrdMaster, model.IdPrd, model.Unit, true, ref mess, db))
                     {
                         // ToModelC takes the price from Pricems, not Prices, and also copies
                         // IdPrdMaster, so a save can move the row to another master.
@@ -414,7 +414,7 @@ namespace StoreSys.DataService.Repository
         /// messages. The code and name checks apply only within one customer (exId), and they are
         /// skipped entirely while exId is 0.
         /// </summary>
-        private bool CheckForSave(string strCodeN, string AccnoV, long exId, string strName, long idprdmaster, long unit, bool editeMode, ref List<string> mess, StoreDbModel db)
+        private bool CheckForSave(string strCodeN, string AccnoV, long exId, string strName, long idprdmaster, long idprd, long unit, bool editeMode, ref List<string> mess, StoreDbModel db)
         {
             bool issave = true;
             // All customer products are loaded into memory for the duplicate checks below.
@@ -452,13 +452,10 @@ namespace StoreSys.DataService.Repository
                     if (center.Any())
                     {
                         int count = center.Count();
-                        // In edit mode a single match is taken to be the row being edited. For
-                        // example, with one other row holding the same code and the edited row
-                        // changed to that code, the count is still 1 and the save passes.
+                        // In edit mode only the row being edited may hold the same code.
                         if (editeMode)
                         {
-                            if (count == 1)
-                                count = 0;
+                            count = center.Count(f => f.IdPrd != idprd);
                         }
 
                         if (count > 0)
@@ -484,8 +481,7 @@ namespace StoreSys.DataService.Repository
                         int count = center.Count();
                         if (editeMode)
                         {
-                            if (count == 1)
-                                count = 0;
+                            count = center.Count(f => f.IdPrd != idprd);
                         }
                         if (count > 0)
                         {
@@ -511,7 +507,7 @@ namespace StoreSys.DataService.Repository
         }
         /// <summary>
         /// Same rules as CheckForSave for the central list, with code and name unique across all
-        /// masters and no customer fields checked.
+        /// masters (in edit mode only the master's own row is ignored) and no customer fields checked.
         /// </summary>
         private bool CheckForSaveM(string strCodeN, string strName, long idprdmaster, long unit, bool editeMode, ref List<string> mess, StoreDbModel db)
         {
@@ -539,8 +535,7 @@ namespace StoreSys.DataService.Repository
                     int count = center.Count();
                     if (editeMode)
                     {
-                        if (count == 1)
-                            count = 0;
+                        count = center.Count(f => f.IdPrd != idprdmaster);
                     }
 
                     if (count > 0)
@@ -563,8 +558,7 @@ namespace StoreSys.DataService.Repository
                     int count = center.Count();
                     if (editeMode)
                     {
-                        if (count == 1)
-                            count = 0;
+                        count = center.Count(f => f.IdPrd != idprdmaster);
                     }
                     if (count > 0)
                     {
