@@ -83,6 +83,10 @@ namespace StoreSys.Tests
             look.EditValue = a.Id;
             Click(frm, 1);
             Assert.Equal(5, Row().Amount);
+            // Without a from-date every document of the customer is in the range, and none counts twice.
+            F<TextEdit>(frm, "txtSOfDate").Text = "";
+            Click(frm, 1);
+            Assert.Equal(5, Row().Amount);
 
             // The page size typed in «تعداد نمایش» is applied by its confirm glyph's shortcut Alt+T.
             for (int i = 0; i < 10; i++) NewProduct(a, "20" + i, "کالا " + i);

@@ -33,9 +33,9 @@ namespace StoreSys.DataService.Repository
                 PagingList<MasterView> getData = new PagingList<MasterView>();
                 // AsEnumerable makes every later filter run in memory over the loaded detail rows.
                 var getAllProducts_InDoc = db.Store_TicketDtls.Include("StoreTicketHed").Include("MasterCustomer").AsNoTracking().AsEnumerable();
-                // Without a from-date, this set is never replaced by a date filter and holds at
-                // most one detail row.
-                var getAllProducts_InDocBeforeDate = db.Store_TicketDtls.Take(1).Include("StoreTicketHed").Include("MasterCustomer").AsNoTracking().AsEnumerable();
+                // Without a from-date, this set is never replaced by a date filter and holds no
+                // detail rows.
+                var getAllProducts_InDocBeforeDate = db.Store_TicketDtls.Take(0).Include("StoreTicketHed").Include("MasterCustomer").AsNoTracking().AsEnumerable();
 
                 // Only the in-range set is filtered here. The before-date set takes the customer
                 // filter when it is built from this set at the from-date step.
@@ -178,7 +178,12 @@ namespace StoreSys.DataService.Repository
                         IdPrd = s.IdPrd,
                         Sadereh = 0,
                         Varedeh = 0,
-                        First = s.Amount
+                        First = s.Amount,
+                        Wage = s.Wage,
+                        WageFirst = s.Wage,
+                        WageA = s.Wage,
+                        WageExport = 0,
+                        WageImport = 0
                     }));
 
                 //پیدا کردن کالاهای هم موجودی
@@ -338,11 +343,11 @@ namespace StoreSys.DataService.Repository
                               .Select(a => new { a, _ProductView = a._Products != null ? config.CreateMapper().Map<List<MasterCustomerView>>(a._Products) : new List<MasterCustomerView>() })
                               .Select(a => new { a, _First = ListFirstAmounts.Where(f => f.IdPrd == a.a.s.Key).FirstOrDefault() })
                               .Select(a => new { a, _MojodiAByPrdC = a.a.a.s.GroupBy(g => g.IdPrdC).Select(b => new { IdPrdC = b.Key, MojodiA = b.Max(m => m.MasterCustomer.MojodiA) }) })
-                              .Select(a => new { a, _mojodiA = (a.a._First != null ? a.a._First.Amount : a._MojodiAByPrdC.Sum(sum => sum.MojodiA)) + (a.a.a.a._Products.Any() ? a.a.a.a._Products.Sum(s2 => s2.MojodiA) : 0) })
+                              .Select(a => new { a, _mojodiA = a.a._First != null ? a.a._First.Amount : a._MojodiAByPrdC.Sum(sum => sum.MojodiA) + (a.a.a.a._Products.Any() ? a.a.a.a._Products.Sum(s2 => s2.MojodiA) : 0) })
                               .Select(a => new { a, _sadereh = a.a.a.a.a.s.Where(w => w.StoreTicketHed.Kind == 10).Sum(sum => sum.Amount) })
                               .Select(a => new { a, _varedeh = a.a.a.a.a.a.s.Where(w => w.StoreTicketHed.Kind == 9).Sum(sum => sum.Amount) })
                               .Select(a => new { a, _WageAByPrdC = a.a.a.a.a.a.a.s.GroupBy(g => g.IdPrdC).Select(b => new { IdPrdC = b.Key, WageA = b.Max(m => m.MasterCustomer.WageA) }) })
-                              .Select(a => new { a, _wageA = (a.a.a.a.a.a._First != null ? a.a.a.a.a.a._First.Wage : a._WageAByPrdC.Sum(sum => sum.WageA)) + (a.a.a.a.a.a.a.a._Products.Any() ? a.a.a.a.a.a.a.a._Products.Sum(s2 => s2.WageA) : 0) })
+                              .Select(a => new { a, _wageA = a.a.a.a.a.a._First != null ? a.a.a.a.a.a._First.Wage : a._WageAByPrdC.Sum(sum => sum.WageA) + (a.a.a.a.a.a.a.a._Products.Any() ? a.a.a.a.a.a.a.a._Products.Sum(s2 => s2.WageA) : 0) })
                               .Select(a => new { a, _Wagesadereh = a.a.a.a.a.a.a.a.a.s.Where(w => w.StoreTicketHed.Kind == 10).Sum(sum => sum.Wage) })
                               .Select(a => new { a, _Wagevaredeh = a.a.a.a.a.a.a.a.a.a.s.Where(w => w.StoreTicketHed.Kind == 9).Sum(sum => sum.Wage) })
                               .Select(a => new CalcAmountProducts
