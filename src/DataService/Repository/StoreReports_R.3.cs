@@ -24,9 +24,8 @@ namespace StoreSys.DataService.Repository
                     master = db.MasterCustomers.Where(w => w.IdPrd == prd).ToList();
                     // With a customer selected, the product id is replaced by its master product
                     // id, so the ticket query below matches every customer variant of that master
-                    // product. FirstOrDefault returns null when the product has no MasterCustomer
-                    // row.
-                    prd = master.FirstOrDefault().IdPrdMaster;
+                    // product. A product with no MasterCustomer row keeps its own id.
+                    prd = master.FirstOrDefault()?.IdPrdMaster ?? prd;
                 }
                 else
                 { master = db.MasterCustomers.Where(w => w.IdPrdMaster == prd).ToList(); }
