@@ -390,7 +390,7 @@ namespace StoreSys.DataService.Repository
                                 // 0.
                                 item.Customer.SalesAmountWithTax = svr_exp.Where(s => s.MasterId == item.Customer.MasterId).Select(s => s.TotalPrice).DefaultIfEmpty(0).Sum();
                                 item.Customer.SalesAmountWithOutTax = svr_exp.Where(s => s.MasterId == item.Customer.MasterId).Select(s => s.TotalPriceWithOutTax).DefaultIfEmpty(0).Sum();
-                                item.Customer.SalesCount = svr_exp.Where(s => s.StoreTicketId == item.Customer.MasterId).Select(ab => ab.CountTicket).DefaultIfEmpty(0).Sum();
+                                item.Customer.SalesCount = svr_exp.Where(s => s.MasterId == item.Customer.MasterId).Select(ab => ab.CountTicket).DefaultIfEmpty(0).Sum();
 
                             }
                         }
@@ -401,7 +401,7 @@ namespace StoreSys.DataService.Repository
 
                                 item.Visitor.SalesAmountWithTax = svr_exp.Where(s => s.MasterId == item.Visitor.MasterId).Select(s => s.TotalPrice).DefaultIfEmpty(0).Sum();
                                 item.Visitor.SalesAmountWithOutTax = svr_exp.Where(s => s.MasterId == item.Visitor.MasterId).Select(s => s.TotalPriceWithOutTax).DefaultIfEmpty(0).Sum();
-                                item.Visitor.SalesCount = svr_exp.Where(s => s.StoreTicketId == item.Visitor.MasterId).Select(ab => ab.CountTicket).DefaultIfEmpty(0).Sum();
+                                item.Visitor.SalesCount = svr_exp.Where(s => s.MasterId == item.Visitor.MasterId).Select(ab => ab.CountTicket).DefaultIfEmpty(0).Sum();
 
                             }
                         }
@@ -412,7 +412,7 @@ namespace StoreSys.DataService.Repository
 
                                 item.MarketPersonel.SalesAmountWithTax = svr_exp.Where(s => s.MasterId == item.MarketPersonel.MasterId).Select(s => s.TotalPrice).DefaultIfEmpty(0).Sum();
                                 item.MarketPersonel.SalesAmountWithOutTax = svr_exp.Where(s => s.MasterId == item.MarketPersonel.MasterId).Select(s => s.TotalPriceWithOutTax).DefaultIfEmpty(0).Sum();
-                                item.MarketPersonel.SalesCount = svr_exp.Where(s => s.StoreTicketId == item.MarketPersonel.MasterId).Select(ab => ab.CountTicket).DefaultIfEmpty(0).Sum();
+                                item.MarketPersonel.SalesCount = svr_exp.Where(s => s.MasterId == item.MarketPersonel.MasterId).Select(ab => ab.CountTicket).DefaultIfEmpty(0).Sum();
 
                             }
                         }
@@ -493,15 +493,14 @@ namespace StoreSys.DataService.Repository
                                 .Where(w => (fromDate == null || w.Store_TicketHed.FinalTime >= ShMiDateTime.ConvToDateTimeMi(fromDate.ToString())))
                                  .Where(w => (toDate == null || w.Store_TicketHed.FinalTime <= ShMiDateTime.ConvToDateTimeMi(toDate.ToString())))
                                 .Select(s => s);
-                    // i is the row position after AsEnumerable. Row 0 keeps its ItemPrice; every
-                    // later row adds RelatedProd.BasePrice when it is set. With two rows priced
-                    // 100 and a BasePrice of 20, the rows become 100 and 120. Reverse then puts
-                    // the last row first.
+                    // Every row adds RelatedProd.BasePrice to its ItemPrice when it is set. With
+                    // two rows priced 100 and a BasePrice of 20, both rows become 120. Reverse then
+                    // puts the last row first.
                     return query
                             .AsEnumerable()
-                            .Select((a, i) => new TiketViewDtl
+                            .Select(a => new TiketViewDtl
                             {
-                                ItemPrice = a.ItemPrice + (i > 0 && a.RelatedProd!.BasePrice != null ? a.RelatedProd!.BasePrice : 0),
+                                ItemPrice = a.ItemPrice + (a.RelatedProd!.BasePrice != null ? a.RelatedProd!.BasePrice : 0),
                                 customerName = context.Store_TicketHed.Where(w => w.StoreTicketId == a.StoreTicketId)
                                 .Select(s => s.Customer_RelatedRec.FullName).FirstOrDefault(),
                                 objMrsoolStaff = context.Store_TicketHed.Where(w => w.StoreTicketId == a.StoreTicketId).Select(x => x.StoreOpClm_Ref39Rec).FirstOrDefault(),
