@@ -134,10 +134,10 @@ namespace StoreSys.DataService.Repository
             m_View.Masters = Mapper.Map<List<Models.Master>>(m_View.MasterCustomerViewList);
             StoreReports_I.DoWorkEventArgs = new DoWorkEventArgs(m_View.Masters.Count, m_View.Masters.Count, Properties.Resources.AmounProductsCalculation);
             GetDoWorkEvent(StoreReports_I.DoWorkEventArgs, m_View.Masters.Count);
-            // The join keeps the entity from the database rows (a), not the recalculated values in
-            // m_View.Masters (b), so the bulk update below writes back the rows as they were
-            // loaded; a product id present only in the recalculated list produces no row.
-            var order = StoreR().EFDB.Masters.AsEnumerable().Join(m_View.Masters, a => a.IdPrd, b => b.IdPrd, (a, b) => a).AsQueryable();
+            // The join keeps the recalculated values in m_View.Masters (b) for product ids found
+            // in the database rows (a), so the bulk update below writes those values; a product
+            // id present only in the recalculated list produces no row.
+            var order = StoreR().EFDB.Masters.AsEnumerable().Join(m_View.Masters, a => a.IdPrd, b => b.IdPrd, (a, b) => b).AsQueryable();
             var s = m_View.Masters;
             await StoreR().EFDB.BulkUpdateAsync(order);
             return m_View;
