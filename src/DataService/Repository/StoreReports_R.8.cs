@@ -71,11 +71,11 @@ namespace StoreSys.DataService.Repository
                           let _Products = products.Where(p => p.IdPrdMaster == s.Key && !s.Any(t => t.IdPrdC == p.IdPrd))
                           let _First = first.FirstOrDefault(f => f.IdPrd == s.Key)
                           let _MojodiAByPrdC = s.GroupBy(g => g.IdPrdC).Select(b => new { b.Key, MojodiA = b.Max(m => m.MasterCustomer.MojodiA) })
-                          let _mojodiA = (_First != null ? _First.Amount : _MojodiAByPrdC.Sum(sum => sum.MojodiA)) + (_Products.Any() ? _Products.Sum(s2 => s2.MojodiA) : 0d)
+                          let _mojodiA = _First != null ? _First.Amount : (_MojodiAByPrdC.Sum(sum => sum.MojodiA) + (_Products.Any() ? _Products.Sum(s2 => s2.MojodiA) : 0d))
                           let _sadereh = s.Where(w => w.StoreTicketHed.Kind == 10).Sum(sum => sum.Amount)
                           let _varedeh = s.Where(w => w.StoreTicketHed.Kind == 9).Sum(sum => sum.Amount)
                           let _WageAByPrdC = s.GroupBy(g => g.IdPrdC).Select(b => new { b.Key, WageA = b.Max(m => m.MasterCustomer.WageA) })
-                          let _wageA = (_First != null ? _First.Wage : _WageAByPrdC.Sum(sum => sum.WageA)) + (_Products.Any() ? _Products.Sum(s2 => s2.WageA) : 0d)
+                          let _wageA = _First != null ? _First.Wage : (_WageAByPrdC.Sum(sum => sum.WageA) + (_Products.Any() ? _Products.Sum(s2 => s2.WageA) : 0d))
                           let _Wagesadereh = s.Where(w => w.StoreTicketHed.Kind == 10).Sum(sum => sum.Wage)
                           let _Wagevaredeh = s.Where(w => w.StoreTicketHed.Kind == 9).Sum(sum => sum.Wage)
                           select new CalcAmountProducts
