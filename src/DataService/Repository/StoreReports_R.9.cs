@@ -217,8 +217,9 @@ namespace StoreSys.DataService.Repository
 
                     First = getPrdids.Any(a => a == s.IdPrd) ? ListFirstAmountsInStore.FirstOrDefault(w => w.IdPrd == s.IdPrd).First : s.FirstAmount,
                     IdPrd = s.IdPrd,
+                    CodeM = s.CodeM,
 
-                }).OrderBy(s => s.IdPrd);
+                }).OrderBy(s => s.IdPrd).ToList();
 
                 db.Masters.ToList();
 
@@ -314,9 +315,8 @@ namespace StoreSys.DataService.Repository
                 }).ToList());
 
                 // The report row sums the negative and positive parts. Example: OperCounter -5,
-                // OperCounter2 12 gives Amount 7. If no row matches, FirstOrDefault adds a null
-                // entry.
-                result2.Add(getDatafromDbMaster.Where(m => m.IdPrdMaster == model.PrdCodeM && m.IdPrd == m.IdPrdMaster).Select(s => new CalcAmountProducts
+                // OperCounter2 12 gives Amount 7. If no row matches, no entry is added.
+                result2.AddRange(getDatafromDbMaster.Where(m => m.IdPrdMaster == model.PrdCodeM && m.IdPrd == m.IdPrdMaster).Select(s => new CalcAmountProducts
                 {
                     Amount = s.OperCounter + s.OperCounter2,
                     First = s.FirstAmount,
@@ -331,7 +331,7 @@ namespace StoreSys.DataService.Repository
                     WageExport = (double)s.PriceA,
                     WageA = (double)s.PriceA
 
-                }).OrderBy(s => s.IdPrd).FirstOrDefault());
+                }).OrderBy(s => s.IdPrd).Take(1));
 
             }
 
