@@ -625,6 +625,7 @@ namespace StoreSys.DataService.Repository
 
                             tran.Rollback();
                             db = Tools.resetDB(db);
+                            throw;
 
                         }
                     }
@@ -723,6 +724,7 @@ namespace StoreSys.DataService.Repository
 
                             }
 
+                            tran.Commit();
                             msg += Environment.NewLine + "عملیات حذف سند انجام شد";
                         }
                     }
