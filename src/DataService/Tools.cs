@@ -106,6 +106,7 @@ namespace StoreSys.DataService
                 }
                 #endregion
                 Configuration Config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
+                setting.Upgrade();
                 setting.PassSa = passSa;
                 setting.Pass = Pass;
                 setting.PCName = pcName;
@@ -115,10 +116,9 @@ namespace StoreSys.DataService
                 setting.PathDB = path;
                 setting.Skin = skin;
 
-                // Save writes the current values first, so the Upgrade and Reload that follow
-                // start from the values just set.
+                // Upgrade runs before the new values are set, so Save writes the values just set
+                // and Reload starts from them.
                 setting.Save();
-                setting.Upgrade();
                 setting.Reload();
                 ConfigurationManager.RefreshSection("appConfig");
                 if (showMessage)
@@ -137,9 +137,9 @@ namespace StoreSys.DataService
             try
             {
                 var setting = Settings.Default;
+                setting.Upgrade();
                 setting.Skin = themeName;
                 setting.Save();
-                setting.Upgrade();
                 setting.Reload();
 
             }
@@ -296,10 +296,10 @@ namespace StoreSys.DataService
                 LogsDB.Root.Add(XE);
                 LogsDB.Save(Application.StartupPath + "\\ArchiveYears.xml");
 
-                // The year's DB name is passed as both the catalog and the User ID, and the
+                // The year's DB name is passed as the catalog with the stored User ID, and the
                 // connection is switched to the new year's database right after the XML is saved.
                 // If this step fails, the year entry is already written.
-                ConfigChangeKey(Utility.strServer, DB, DB, Utility.strPass_Con, Utility.strPassSa_Con, Utility.pcName, Utility.strPathDataBaseFile, true, Utility.skinName);
+                ConfigChangeKey(Utility.strServer, DB, Settings.Default.UserName, Utility.strPass_Con, Utility.strPassSa_Con, Utility.pcName, Utility.strPathDataBaseFile, true, Utility.skinName);
             }
             catch (Exception ex)
             {
