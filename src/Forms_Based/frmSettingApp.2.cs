@@ -85,8 +85,9 @@ namespace StoreSys.Forms_Based
                     }
                     Utility.Show_Alarm(this, "تایید", "ثبت تنظیمات کاربر با موفقیت انجام شد", Properties.Resources.ico_ok, 2000);
                 }
-                catch
+                catch (Exception ex)
                 {
+                    Utility.Show_Alarm(this, "خطا", ex.Message, Properties.Resources.ico_cancel, 2000);
                 }
             }
         }
