@@ -597,9 +597,9 @@ namespace StoreSys.Forms_Based
 
                     Utility.Show_Alarm(this, "تایید", "ثبت تنظیمات کاربر با موفقیت انجام شد", Resources.ico_ok);
                 }
-                catch
+                catch (Exception ex)
                 {
-                    // ignored
+                    Utility.Show_Alarm(this, "خطا", ex.Message, Resources.ico_cancel);
                 }
             }
         }
@@ -628,9 +628,9 @@ namespace StoreSys.Forms_Based
                     }
                     Utility.Show_Alarm(this, "تایید", "ثبت دسترسی کاربر با موفقیت انجام شد", Resources.ico_ok);
                 }
-                catch
+                catch (Exception ex)
                 {
-                    // ignored
+                    Utility.Show_Alarm(this, "خطا", ex.Message, Resources.ico_cancel);
                 }
             }
         }
