@@ -153,8 +153,11 @@ namespace StoreSys.Forms_Store
 
 
 
+        private bool lastTicketSaved;
+
         public void SaveTicket()
         {
+            lastTicketSaved = false;
             if (!dxErrorHed.HasErrors)
             {
                 CompelexObjects<TicketView, bool> error = new CompelexObjects<TicketView, bool>();
@@ -169,6 +172,7 @@ namespace StoreSys.Forms_Store
                         error = rep.Update(_model, new StoreDbModel(), true);     //ثبت هدر برگ
                         if (!error.Error)
                         {
+                            lastTicketSaved = true;
                             Utility.Show_Alarm(this, "تایید", "عملیات ثبت با موفقیت انجام شد", Properties.Resources.ico_ok, 2000);
                         }
                     }
@@ -729,7 +733,7 @@ namespace StoreSys.Forms_Store
                 {
                     SaveTicket();
                     loadModel();
-                    print = true;
+                    print = lastTicketSaved;
                 }
             }
             else
