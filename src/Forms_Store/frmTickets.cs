@@ -69,6 +69,7 @@ namespace StoreSys.Forms_Store
             };
             // LoadFirst ignores the search boxes and always fetches page one for this kind.
             getData = rep.GetAll(_kind, getData.Page, getData.PerPage);
+            btnPaging.EditValue = 1;
             UpdateDG();
         }
 
@@ -658,8 +659,8 @@ namespace StoreSys.Forms_Store
 
         private void grdHed_RowCountChanged(object sender, EventArgs e)
         {
-            // After any grid filter, the visible rows become ListData, so the report and text
-            // search work on what is shown.
+            // After any grid filter, the visible rows become ListData, so the report works on
+            // what is shown.
             getData.ListData = StoreSys.DataService.Tools.GetFilteredData<StoreSys.Models.CustomModels.TicketView>(this.grdHed);
         }
 
@@ -815,23 +816,23 @@ namespace StoreSys.Forms_Store
 
         private void searchGrid_TextChanged_1(object sender, EventArgs e)
         {
-            // Text search filters the current page in memory. Any null string field among those
-            // compared would throw, so the matching relies on non-null values.
+            // Text search filters the current page in memory. Null string fields are treated as
+            // empty text.
             if (!string.IsNullOrEmpty(this.searchGrid.Text))
             {
-                List<TicketView> tick = new List<TicketView>(getData.ListData);
-                tick = tick.Where(w => (w.AccnoV.Contains(this.searchGrid.Text.Trim()) ||
+                List<TicketView> tick = new List<TicketView>(bk_Data);
+                tick = tick.Where(w => ((w.AccnoV ?? "").Contains(this.searchGrid.Text.Trim()) ||
                 w.CustomNumber.Contains(this.searchGrid.Text.Trim()) ||
                 w.Explain.Contains(this.searchGrid.Text.Trim()) ||   
                 w.Id_TiketHed.ToString().Contains(this.searchGrid.Text.Trim()) ||
-                w.NameCustomer.Contains(this.searchGrid.Text.Trim()) ||
+                (w.NameCustomer ?? "").Contains(this.searchGrid.Text.Trim()) ||
                 w.Number_Ticket.ToString().Contains(this.searchGrid.Text.Trim()) ||
-                w.RunnerName.Contains(this.searchGrid.Text.Trim()) ||
-                w.Havale_Barname.Contains(this.searchGrid.Text.Trim()) ||
+                (w.RunnerName ?? "").Contains(this.searchGrid.Text.Trim()) ||
+                (w.Havale_Barname ?? "").Contains(this.searchGrid.Text.Trim()) ||
                 w.Bargiri_Takhliye.ToString().Contains(this.searchGrid.Text.Trim()) ||
                 w.Bongah_Paskeraye.ToString().Contains(this.searchGrid.Text.Trim()) ||
                 w.RunnerPhone.Contains(this.searchGrid.Text.Trim())||
-                w.RunnerNameFull.Contains(this.searchGrid.Text.Trim()) ||
+                (w.RunnerNameFull ?? "").Contains(this.searchGrid.Text.Trim()) ||
                 w.CarNumber.Contains(this.searchGrid.Text.Trim()))).ToList();
                 this.GrdDataView.DataSource = tick;
             }

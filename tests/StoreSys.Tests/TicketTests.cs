@@ -294,6 +294,8 @@ namespace StoreSys.Tests
             Assert.Equal(1, hed.DataRowCount);
             search.Text = "zzz";
             Assert.Equal(0, hed.DataRowCount);
+            search.Text = "راننده";
+            Assert.Equal(10, hed.DataRowCount);
             search.Text = "";
             Assert.Equal(10, hed.DataRowCount);
         }
