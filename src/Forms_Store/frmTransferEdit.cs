@@ -624,7 +624,7 @@ namespace StoreSys.Forms_Store
                     long tmpId = _modelDtl.Id_PrdMaster;
                     if (tmpId == 0)
                     {
-                        MasterCustomer mstMmnz = repMaster.GetById(_model.To_IdExDe, _modelDtl.IdPrdC);
+                        MasterCustomer mstMmnz = repMaster.GetById(_model.To_IdExDe, OldPrdC);
                         if (mstMmnz != null)
                         {
                             tmpId = mstMmnz.IdPrdMaster;
