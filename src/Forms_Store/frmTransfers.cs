@@ -239,7 +239,7 @@ namespace StoreSys.Forms_Store
             }
             else if (e.Button == btnPanel.Buttons[2])
             {
-                Search();
+                FilterData();
             }
         }
 
@@ -1228,6 +1228,7 @@ namespace StoreSys.Forms_Store
             this.grdHed.MasterRowGetRelationCount += new DevExpress.XtraGrid.Views.Grid.MasterRowGetRelationCountEventHandler(this.grdHed_MasterRowGetRelationCount);
             this.grdHed.CustomRowCellEditForEditing += new DevExpress.XtraGrid.Views.Grid.CustomRowCellEditEventHandler(this.ViewData_CustomRowCellEditForEditing);
             this.grdHed.RowCountChanged += new System.EventHandler(this.grdHed_RowCountChanged);
+            this.grdHed.CustomDrawCell += new DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventHandler(this.grdHed_CustomDrawCell);
             // 
             // cluOfCode
             // 
