@@ -1275,9 +1275,10 @@ namespace StoreSys.Reports
             // xrTableCell19
             // 
             xrTableCell19.Dpi = 254f;
-            xrTableCell19.ExpressionBindings.AddRange(new ExpressionBinding[] { new ExpressionBinding("BeforePrint", "Text", "[Id_TiketHed].Count()") });
+            xrTableCell19.ExpressionBindings.AddRange(new ExpressionBinding[] { new ExpressionBinding("BeforePrint", "Text", "sumCount([Id_TiketHed])") });
             xrTableCell19.Multiline = true;
             xrTableCell19.Name = "xrTableCell19";
+            xrTableCell19.Summary = new XRSummary { Running = SummaryRunning.Report };
             xrTableCell19.Text = "xrTableCell19";
             xrTableCell19.Weight = 0.2091813551301585;
             // 
