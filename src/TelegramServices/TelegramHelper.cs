@@ -260,6 +260,8 @@ namespace StoreSys.TelegramServices {
                                         bot.MakeRequestAsync(sendMess).Wait();
                                     }
                                 }
+                            } else if (!string.IsNullOrEmpty(td1.Photos)) {
+                                rep.Add(td1);
                             }
                         }
                 } catch (Exception ex) {
