@@ -45,6 +45,7 @@ namespace StoreSys.UserControls
                 workingArea.Bottom - Size.Height);
 
             bwUpload.WorkerReportsProgress = true;
+            bwUpload.WorkerSupportsCancellation = true;
             try
             {
                 if (Utility.CompanyInfo.ActiveWebSite == true)
@@ -211,6 +212,8 @@ namespace StoreSys.UserControls
                     foreach (var item in getClientExdes)
                     {
                         var getEx = getdb.Where(w => w.Id == item.Id).FirstOrDefault();
+                        if (getEx == null)
+                            continue;
                         if (getEx.Pass != item.Pass && getEx.Mob== item.Mob)
                         {
                             getEx.Pass = item.Pass;
@@ -252,9 +255,13 @@ namespace StoreSys.UserControls
                         EngGetExplain = ex.Message
                     };
                     labelPrgress = ex.Message;
-                    new frmMessageBox(2001, frmMessageBox.enumHed.خطا, frmMessageBox.enumBt.OK, "SyncData", (ex.InnerException?.InnerException ?? ex.InnerException ?? ex).Message).ShowDialog(); ;
-                    btnclose.Text = "خطا در بارگذاری اطلاعات";
-                    btnclose.Enabled = true;
+                    this.Invoke((MethodInvoker)(() =>
+                    {
+                        new frmMessageBox(2001, frmMessageBox.enumHed.خطا, frmMessageBox.enumBt.OK, "SyncData", (ex.InnerException?.InnerException ?? ex.InnerException ?? ex).Message).ShowDialog(); ;
+                        btnclose.Text = "خطا در بارگذاری اطلاعات";
+                        btnclose.Enabled = true;
+                    }));
+                    return err;
 
                 }
             }
@@ -371,9 +378,12 @@ namespace StoreSys.UserControls
                         EngGetExplain = ex.Message
                     };
                     labelPrgress = ex.Message;
-                    new frmMessageBox(2001, frmMessageBox.enumHed.خطا, frmMessageBox.enumBt.OK, "SyncData", (ex.InnerException?.InnerException ?? ex.InnerException ?? ex).Message).ShowDialog(); ;
-                    btnclose.Text = "خطا در بارگذاری اطلاعات";
-                    btnclose.Enabled = true;
+                    this.Invoke((MethodInvoker)(() =>
+                    {
+                        new frmMessageBox(2001, frmMessageBox.enumHed.خطا, frmMessageBox.enumBt.OK, "SyncData", (ex.InnerException?.InnerException ?? ex.InnerException ?? ex).Message).ShowDialog(); ;
+                        btnclose.Text = "خطا در بارگذاری اطلاعات";
+                        btnclose.Enabled = true;
+                    }));
 
                 }
             }
@@ -404,9 +414,12 @@ namespace StoreSys.UserControls
                         EngGetExplain = ex.Message
                     };
                     labelPrgress = ex.Message;
-                    new frmMessageBox(2001, frmMessageBox.enumHed.خطا, frmMessageBox.enumBt.OK, "SyncData", ex.Message).ShowDialog(); ;
-                    btnclose.Text = "خطا در بارگذاری اطلاعات";
-                    btnclose.Enabled = true;
+                    this.Invoke((MethodInvoker)(() =>
+                    {
+                        new frmMessageBox(2001, frmMessageBox.enumHed.خطا, frmMessageBox.enumBt.OK, "SyncData", ex.Message).ShowDialog(); ;
+                        btnclose.Text = "خطا در بارگذاری اطلاعات";
+                        btnclose.Enabled = true;
+                    }));
 
                 }
             }
