@@ -531,7 +531,8 @@ namespace StoreSys
                     bTelegramStop.Tag = 1;
                     ((ToolTipItem)tilebar_user.SuperTip.Items[3]).Text = "CTRL + T سرویس تلگرام فعال";
                     tilebar_user.Elements[1].Image = Resources.telegram16;
-                    backgroundWorker1.RunWorkerAsync();
+                    if (!backgroundWorker1.IsBusy)
+                        backgroundWorker1.RunWorkerAsync();
                 }
             }
             else
@@ -584,7 +585,7 @@ namespace StoreSys
                 // Updates the clock text every 15 seconds for as long as the application runs.
                 // This worker has no exit condition.
                 Thread.Sleep(15000);
-                tilebar_date.Elements[1].Text = Date.GetTime1(DateTime.Now);
+                Invoke(new Action(() => tilebar_date.Elements[1].Text = Date.GetTime1(DateTime.Now)));
             }
         }
 
@@ -763,10 +764,14 @@ namespace StoreSys
             if (ret == DialogResult.Yes)
             {
                 Backup();
+                Dispose();
                 Application.Restart();
             }
             else if (ret == DialogResult.No)
+            {
+                Dispose();
                 Application.Restart();
+            }
         }
 
         private void barBot_ItemClick(object sender, ItemClickEventArgs e)
@@ -854,7 +859,7 @@ namespace StoreSys
 
                 }
                 Thread.Sleep(15000);
-                TileBarTicket.Visible = false;
+                Invoke(new Action(() => TileBarTicket.Visible = false));
                 bool foundnew = false; string strMsg = "";
                 bool isMinimized = false;
                 if (this.WindowState == FormWindowState.Minimized)
@@ -873,8 +878,11 @@ namespace StoreSys
                         strMsg += Environment.NewLine + $"{rets.Model} تیکت جدید";
                         if (!isMinimized)
                         {
-                            TileBarTicket.Elements[2].Text = rets.Model.ToString();
-                            TileBarTicket.Visible = foundnew;
+                            Invoke(new Action(() =>
+                            {
+                                TileBarTicket.Elements[2].Text = rets.Model.ToString();
+                                TileBarTicket.Visible = foundnew;
+                            }));
                         }
                     }
                 }
@@ -884,7 +892,7 @@ namespace StoreSys
                 {
                     // Index 4 selects the fifth of the five toast templates defined in the
                     // designer.
-                    ShowNotify("تیکت ها", strMsg, "", 4, this);
+                    Invoke(new Action(() => ShowNotify("تیکت ها", strMsg, "", 4, this)));
                 }
                 
             }
