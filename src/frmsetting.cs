@@ -99,6 +99,7 @@ namespace StoreSys
                         Connect.Open();
                         var databases = Connect.GetSchema("Databases");
                         Connect.Close();
+                        cmbData.Properties.Items.Clear();
                         foreach (System.Data.DataRow database in databases.Rows)
                         {
                             cmbData.Properties.Items.Add(database["database_name"].ToString());
@@ -120,13 +121,13 @@ namespace StoreSys
 
         private void LoadSetting()
         {
+            txtpasssa.Text = Utility.strPassSa_Con;
             loadServerNames();
             // Replaces the server picked by loadServerNames with the configured one.
             cmbServerName.EditValue = Utility.strServer;
             cmbData.Text = Utility.strDB;
             txtUser.Text = Utility.strUserName;
             txtPass.Text = Utility.strPass_Con;
-            txtpasssa.Text = Utility.strPassSa_Con;
             txtpcname.Text = Utility.pcName;
             txtdbPath.Text = Utility.strPathDataBaseFile;
             looktheme.Text = Utility.skinName;
