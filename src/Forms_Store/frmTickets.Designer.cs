@@ -521,6 +521,7 @@ namespace StoreSys.Forms_Store
             this.grdHed.MasterRowGetRelationCount += new DevExpress.XtraGrid.Views.Grid.MasterRowGetRelationCountEventHandler(this.bandedGridView1_MasterRowGetRelationCount);
             this.grdHed.CustomRowCellEditForEditing += new DevExpress.XtraGrid.Views.Grid.CustomRowCellEditEventHandler(this.ViewData_CustomRowCellEditForEditing);
             this.grdHed.RowCountChanged += new System.EventHandler(this.grdHed_RowCountChanged);
+            this.grdHed.CustomDrawCell += new DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventHandler(this.grdHed_CustomDrawCell);
             // 
             // cluCode
             // 

@@ -465,8 +465,8 @@ namespace StoreSys.Forms_Store
         }
 
         /// <summary>
-        /// This handler is not wired in the designer. It changes the shared repository buttons, so
-        /// the icons and tooltips reflect whichever row was painted last.
+        /// Rewrites the shared repository buttons, so the icons and tooltips reflect whichever
+        /// row was painted last.
         /// </summary>
         private void grdHed_CustomDrawCell(object sender, DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventArgs e)
         {
