@@ -140,6 +140,7 @@ namespace StoreSys.Dashboard
             getData = rep.ViewAmountsAll(getData.Page, getData.PerPage, new StoreDbModel(), true);
             // countItems is captured only here, never from a filtered result.
             countItems = getData.Total;
+            btnPaging.EditValue = 1;
             UpdateDG();
         }
         private void UpdateDG()

@@ -139,6 +139,7 @@ namespace StoreSys.Forms_Store
             // countItems is refreshed only here, so it stays at the unfiltered total while
             // searches run.
             countItems = getData.Total;
+            btnPaging.EditValue = 1;
             UpdateDG();
         }
 

@@ -147,6 +147,7 @@ namespace StoreSys.Forms_Store
                 PerPage = Convert.ToInt32(TxtPerPage.EditValue)
             };
             getData = rep.GetAll(getData.Page, getData.PerPage);
+            btnPaging.EditValue = 1;
             UpdateDG();
         }
 
