@@ -12,7 +12,7 @@ using static StoreSys.Tests.TestDb;
 
 namespace StoreSys.Tests
 {
-    /// <summary>Issue 8: backup management, a new financial year and switching between year databases.</summary>
+    /// <summary>Backup management, a new financial year and switching between year databases.</summary>
     public class BackupYearTests
     {
         public BackupYearTests()

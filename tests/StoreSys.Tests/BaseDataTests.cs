@@ -16,7 +16,7 @@ using static StoreSys.Tests.DataLayerTests;
 
 namespace StoreSys.Tests
 {
-    /// <summary>Issue 3: customers, recipients, products, units and drivers through their forms, and the list print.</summary>
+    /// <summary>Customers, recipients, products, units and drivers through their forms, and the list print.</summary>
     public class BaseDataTests : IDisposable
     {
         public BaseDataTests() => TestDb.Fresh();

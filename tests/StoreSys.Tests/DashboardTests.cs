@@ -16,7 +16,7 @@ using static StoreSys.Tests.DataLayerTests;
 
 namespace StoreSys.Tests
 {
-    /// <summary>Issue 12: the dashboard (a user's actions as tiles and the stock amounts) inside an MDI parent, as frmMain opens it.</summary>
+    /// <summary>The dashboard (a user's actions as tiles and the stock amounts) inside an MDI parent, as frmMain opens it.</summary>
     public class DashboardTests : IDisposable
     {
         readonly ExdeView a, b;

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace StoreSys.Tests
 {
-    /// <summary>Issue 2: login, base records, a receipt and an issue through the repositories as Ninject resolves them.</summary>
+    /// <summary>Login, base records, a receipt and an issue through the repositories as Ninject resolves them.</summary>
     public class DataLayerTests
     {
         public DataLayerTests() => TestDb.Fresh();

@@ -20,7 +20,7 @@ using static StoreSys.Tests.TestDb;
 
 namespace StoreSys.Tests
 {
-    /// <summary>Issue 13: the main window, from the login to every menu, its workers, keys, year switch and access levels.</summary>
+    /// <summary>The main window, from the login to every menu, its workers, keys, year switch and access levels.</summary>
     public class MainTests : IDisposable
     {
         readonly YearsFile years;

@@ -15,7 +15,7 @@ using static StoreSys.Tests.DataLayerTests;
 
 namespace StoreSys.Tests
 {
-    /// <summary>Issue 6: stock amounts, product card, receipt/issue, customer and income reports and their prints.</summary>
+    /// <summary>Stock amounts, product card, receipt/issue, customer and income reports and their prints.</summary>
     public class ReportTests
     {
         ExdeView a, b;

@@ -20,7 +20,7 @@ using static StoreSys.Tests.TestDb;
 
 namespace StoreSys.Tests
 {
-    /// <summary>Issue 7: company info, users and access levels, per-user settings.</summary>
+    /// <summary>Company info, users and access levels, per-user settings.</summary>
     public class SettingsTests
     {
         public SettingsTests() => TestDb.Fresh();

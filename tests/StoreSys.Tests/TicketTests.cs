@@ -19,7 +19,7 @@ using static StoreSys.Tests.TestDb;
 
 namespace StoreSys.Tests
 {
-    /// <summary>Issue 4: receipts (9) and issues (10) entered in frmTicketEdit and kept in frmTickets, as frmMain opens them.</summary>
+    /// <summary>Receipts (9) and issues (10) entered in frmTicketEdit and kept in frmTickets, as frmMain opens them.</summary>
     public class TicketTests : IDisposable
     {
         public TicketTests() => TestDb.Fresh();

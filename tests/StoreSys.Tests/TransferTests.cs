@@ -18,7 +18,7 @@ using static StoreSys.Tests.DataLayerTests;
 
 namespace StoreSys.Tests
 {
-    /// <summary>Issue 5: transfers between customers' stores through frmTransferEdit and frmTransfers.</summary>
+    /// <summary>Transfers between customers' stores through frmTransferEdit and frmTransfers.</summary>
     public class TransferTests
     {
         readonly ExdeView a, b;

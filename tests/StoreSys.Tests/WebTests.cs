@@ -18,7 +18,7 @@ using static StoreSys.Tests.TestDb;
 
 namespace StoreSys.Tests
 {
-    /// <summary>Issue 11: the web panel upload and the support tickets, on temporary manager and company SQLite files.</summary>
+    /// <summary>The web panel upload and the support tickets, on temporary manager and company SQLite files.</summary>
     public class WebTests
     {
         readonly string manager, companyDb;
