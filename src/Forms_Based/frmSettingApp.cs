@@ -269,16 +269,15 @@ namespace StoreSys.Forms_Based
             {
                 cmbPrinters.Text = _modelSetting.GetPrinter;
             }
-            // NewDate and Check_Customer_BList_B are nullable here; the cast throws if the stored
-            // value is null. For both, true maps to index 0.
-            rbDateDoc.SelectedIndex = (bool)_modelSetting.NewDate ? 0 : 1;
+            // For NewDate and Check_Customer_BList_B, true maps to index 0.
+            rbDateDoc.SelectedIndex = _modelSetting.NewDate ? 0 : 1;
             chkBAmount.Checked = _modelSetting.Check_Amount;
             // This mapping is inverted against the two radios around it: true selects index 1.
             // UpdateSetting keeps the same mapping, so a load followed by a save keeps the value.
             rbBlackAmount.SelectedIndex = _modelSetting.Check_Amount_B ? 1 : 0;
             chkTavizblock.Checked = _modelSetting.ViewFooter;
             chkBCustomers.Checked = _modelSetting.Check_Customer_BList;
-            rbBlackCustomers.SelectedIndex = (bool)_modelSetting.Check_Customer_BList_B ? 0 : 1;
+            rbBlackCustomers.SelectedIndex = _modelSetting.Check_Customer_BList_B ? 0 : 1;
             chkViewDaily.Checked = _modelSetting.ViewDaily;
             txtTax.EditValue = _modelSetting.Tax;
             txtTol.EditValue = _modelSetting.Toll;
@@ -376,8 +375,8 @@ namespace StoreSys.Forms_Based
 
         private void LoadAccess(UserView modelUser)
         {
-            // A user with no access row gives null here, and reading Access_En would then throw.
-            // An Access_En value outside LVL1 to LVL4 leaves all four boxes unchecked.
+            // A user with no access row gets a blank User_Access here. An Access_En value outside
+            // LVL1 to LVL4 leaves all four boxes unchecked.
             _modelAccess = repAccess.GetByUserC(modelUser.UserC);
             chkLvl1.Checked = false;
             chkLvl2.Checked = false;
@@ -452,8 +451,8 @@ namespace StoreSys.Forms_Based
         }
 
         /// <summary>
-        /// Button 0 edits the card at rowselect, and button 1 deletes it. rowselect is set to 0 in
-        /// the constructor and is never changed here, so both buttons act on the row at handle 0.
+        /// Button 0 edits the card at rowselect, and button 1 deletes it. rowselect follows the
+        /// focused card (Lv_Users_FocusedRowChanged).
         /// </summary>
         private void RepItemBtnTools_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
