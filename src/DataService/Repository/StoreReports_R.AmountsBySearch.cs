@@ -372,7 +372,7 @@ namespace StoreSys.DataService.Repository
                     // These masters moved only before the range. They keep their earlier closing
                     // as both opening and closing, with zero movement.
                     IEnumerable<CalcAmountProducts> getcalcs = ListFirstAmounts.Where(s => getNotInDateMaster.Select(a => a.ToString()).Contains(s.IdPrd.ToString())).ToList();
-                    var ddd = getcalcs.Select(s =>
+                    var carriedOver = getcalcs.Select(s =>
                         new
                         {
                             s,
@@ -401,7 +401,7 @@ namespace StoreSys.DataService.Repository
                             MacterC = CustomersStoreList.Where(w => w.IdPrdMaster == a.a.a.a.a.s.IdPrd).ToList().Union(a.a.a._ProductView, new MasterCustomerViewComparer()).ToList()
                         }).ToList();
 
-                    ProductsAmount.AddRange(ddd);
+                    ProductsAmount.AddRange(carriedOver);
                     //پیدا کردن کالاهای هم موجودی
                 }
                 else
@@ -463,7 +463,7 @@ namespace StoreSys.DataService.Repository
                     // Masters that moved only before the range, in the customer branch. They are
                     // carried over the same way, with the master id copied too.
                     IEnumerable<CalcAmountProducts> getcalcs = ListFirstAmounts.Where(s => getNotInDateMaster.Select(a => a.ToString()).Contains(s.IdPrd.ToString())).ToList();
-                    var ddd = getcalcs.Select(s => new { s, _mojodiA = s.Amount })
+                    var carriedOver = getcalcs.Select(s => new { s, _mojodiA = s.Amount })
                         .Select(a => new { a, _wageA = a.s.Wage })
                         .Select(a => new CalcAmountProducts()
                         {
@@ -482,7 +482,7 @@ namespace StoreSys.DataService.Repository
                             MacterC = CustomersStoreList.Where(w => w.IdPrdMaster == a.a.s.IdPrd).ToList()
                         }).ToList();
 
-                    ProductsAmount.AddRange(ddd);
+                    ProductsAmount.AddRange(carriedOver);
                     //پیدا کردن کالاهای هم موجودی
                 }
 

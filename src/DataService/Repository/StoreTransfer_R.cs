@@ -716,10 +716,10 @@ namespace StoreSys.DataService.Repository
                                 db.SaveChanges();
                             }
 
-                            var getHedTransfer = db.Transfer_StoreDtls.FirstOrDefault(f => f.Id_TransferDtl == TransferDtlID);
-                            if (getHedTransfer != null)
+                            var getDtlTransfer = db.Transfer_StoreDtls.FirstOrDefault(f => f.Id_TransferDtl == TransferDtlID);
+                            if (getDtlTransfer != null)
                             {
-                                db.Transfer_StoreDtls.Remove(getHedTransfer);
+                                db.Transfer_StoreDtls.Remove(getDtlTransfer);
                                 db.SaveChanges();
 
                             }

@@ -89,13 +89,12 @@ namespace StoreSys.DataService.Repository
             var dbstr = new Models.StoreDbModel();
             try
             {
-                var modelSlider = new Models.User_Access();
-                modelSlider = dbstr.User_Access.AsNoTracking().FirstOrDefault(f => f.UserC == userc);
+                var access = dbstr.User_Access.AsNoTracking().FirstOrDefault(f => f.UserC == userc);
                 // A missing user yields an empty User_Access rather than null. Callers then see
                 // default values, not an absence.
-                if (modelSlider == null) modelSlider = new Models.User_Access();
+                if (access == null) access = new Models.User_Access();
                 dbstr.Dispose();
-                return modelSlider;
+                return access;
             }
             catch (Exception ex)
             {

@@ -88,12 +88,12 @@ namespace StoreSys.DataService.Repository
             var dbstr = new Models.StoreDbModel();
             try
             {
-                var modelSlider = dbstr.User_Setting.AsNoTracking()
+                var setting = dbstr.User_Setting.AsNoTracking()
                     .FirstOrDefault(f => f.UserC == userc);
                 // Unlike User_Access, this returns null when the user has no setting row. Only a
                 // database error produces an empty User_Setting, so callers must handle both.
                 dbstr.Dispose();
-                return modelSlider;
+                return setting;
             }
             catch (Exception ex)
             {
