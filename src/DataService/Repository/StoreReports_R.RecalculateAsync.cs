@@ -138,7 +138,6 @@ namespace StoreSys.DataService.Repository
             // in the database rows (a), so the bulk update below writes those values; a product
             // id present only in the recalculated list produces no row.
             var order = StoreR().EFDB.Masters.AsEnumerable().Join(m_View.Masters, a => a.IdPrd, b => b.IdPrd, (a, b) => b).AsQueryable();
-            var s = m_View.Masters;
             await StoreR().EFDB.BulkUpdateAsync(order);
             return m_View;
         }
