@@ -153,11 +153,9 @@ namespace StoreSys.Forms_Store
 
 
 
-        private bool lastTicketSaved;
-
-        public void SaveTicket()
+        /// <summary>Saves the header of a ticket that has lines; true when it was saved.</summary>
+        public bool SaveTicket()
         {
-            lastTicketSaved = false;
             if (!dxErrorHed.HasErrors)
             {
                 CompelexObjects<TicketView, bool> error = new CompelexObjects<TicketView, bool>();
@@ -172,14 +170,14 @@ namespace StoreSys.Forms_Store
                         error = rep.Update(_model, new StoreDbModel(), true);     //ثبت هدر برگ
                         if (!error.Error)
                         {
-                            lastTicketSaved = true;
                             Utility.Show_Alarm(this, "تایید", "عملیات ثبت با موفقیت انجام شد", Properties.Resources.ico_ok, 2000);
+                            return true;
                         }
                     }
 
                 }
             }
-
+            return false;
         }
 
         private void SendSms()
@@ -731,9 +729,8 @@ namespace StoreSys.Forms_Store
 
                 if (DialogResult.Yes == msgBox.ShowDialog())
                 {
-                    SaveTicket();
+                    print = SaveTicket();
                     loadModel();
-                    print = lastTicketSaved;
                 }
             }
             else
