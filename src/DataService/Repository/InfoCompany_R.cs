@@ -267,8 +267,10 @@ namespace StoreSys.DataService.Repository
                 {
 
                     DirectorySecurity ds = direc.GetAccessControl();
-                    SecurityIdentifier ius = new SecurityIdentifier(WellKnownSidType.WorldSid, null);
-                    ds.AddAccessRule(new FileSystemAccessRule(ius, FileSystemRights.FullControl, AccessControlType.Allow));
+                    // The SQL Server service writes the backup file: the group of all services
+                    // (NT SERVICE\ALL SERVICES) may write in the folder, not every local user.
+                    SecurityIdentifier ius = new SecurityIdentifier("S-1-5-80-0");
+                    ds.AddAccessRule(new FileSystemAccessRule(ius, FileSystemRights.Modify, AccessControlType.Allow));
                     direc.SetAccessControl(ds);
                     db.Database.ExecuteSqlCommand("SpBackUp @PathBackup, @DataBaseName",
                          new SqlParameter("@PathBackup", strpath),
