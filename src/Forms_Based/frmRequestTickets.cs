@@ -17,9 +17,8 @@ namespace StoreSys.Forms_Based
         public frmRequestTickets()
         {
             InitializeComponent();
-            // Closed and InProgress share 3 in StatusTicketSearch and the search reads 3 as InProgress: only that one is offered.
-            lookStatus.Properties.DataSource = new[] { StatusTicketSearch.All, StatusTicketSearch.Open, StatusTicketSearch.New, StatusTicketSearch.NewAnswer, StatusTicketSearch.InProgress }
-                .Select(s => new { Id = s, Name = s == StatusTicketSearch.InProgress ? EnumHelper.GetDescription(StatusTicket.InProgress) : EnumHelper.GetDescription(s) }).ToList();
+            lookStatus.Properties.DataSource = new[] { StatusTicketSearch.All, StatusTicketSearch.Open, StatusTicketSearch.New, StatusTicketSearch.NewAnswer, StatusTicketSearch.InProgress, StatusTicketSearch.Closed }
+                .Select(s => new { Id = s, Name = EnumHelper.GetDescription(s) }).ToList();
             lookStatus.EditValue = StatusTicketSearch.All;
             Shown += (s, e) => shown = true;
         }

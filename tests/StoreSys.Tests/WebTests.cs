@@ -168,6 +168,16 @@ namespace StoreSys.Tests
             Assert.Equal(2, F<GridView>(opened, "ViewDtl").DataRowCount);
             Assert.Equal(0, poll.GetNewTicketRequest(company).Result.Model);
             opened.Close(); opened.Dispose();
+
+            // Closed on the web: the closed filter finds it, in progress no longer does.
+            Exec(manager, "UPDATE RequestTicket SET StatusTicket = 4 WHERE TicketId = @t;", ("@t", id));
+            var status = F<LookUpEdit>(list, "lookStatus");
+            status.EditValue = StatusTicketSearch.Closed;
+            Click(list, 2);
+            Assert.Equal(1, view.DataRowCount);
+            status.EditValue = StatusTicketSearch.InProgress;
+            Click(list, 2);
+            Assert.Equal(0, view.DataRowCount);
             list.Close(); list.Dispose();
         }
     }

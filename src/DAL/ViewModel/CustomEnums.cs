@@ -59,8 +59,8 @@ namespace StoreSys.DAL.ViewModel
         Closed = 4
     }
     /// <summary>
-    /// The values here do not line up with StatusTicket: Closed is 4 there but 3 here, so casting
-    /// between the two enums does not keep the meaning.
+    /// New to Closed carry the values of StatusTicket, so a search value casts to the status it
+    /// looks for.
     /// </summary>
     public enum StatusTicketSearch
     {
@@ -76,13 +76,9 @@ namespace StoreSys.DAL.ViewModel
         [Description("در حال بررسی")]
         InProgress = 3
       ,
-        /// <summary>
-        /// Closed shares the value 3 with InProgress, so converting 3 back to this enum cannot tell
-        /// the two apart.
-        /// </summary>
         [Display(Name = "بسته شده")]
         [Description("بسته شده")]
-        Closed = 3
+        Closed = 4
       ,
         /// <summary>
         /// All is 0, the default of the enum, so an unset search value means all tickets.
@@ -93,6 +89,6 @@ namespace StoreSys.DAL.ViewModel
       ,
         [Display(Name = "تیکت های باز")]
         [Description("تیکت های باز")]
-        Open = 4
+        Open = 5
     }
 }
