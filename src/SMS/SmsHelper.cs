@@ -361,7 +361,7 @@ namespace StoreSys.SMS
 
 						var mess = getMessages.ToList();
 
-						Parallel.ForEach(mess, m =>
+						mess.ForEach(m =>
 						{
 							long idexde = 0;
 							string accno = "", fullname = "";
