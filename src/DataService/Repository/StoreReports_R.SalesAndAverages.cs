@@ -348,8 +348,8 @@ namespace StoreSys.DataService.Repository
         #region GetMasterCustomerList
         /// <summary>
         /// Returns confirmed master-customer records that have a visitor or a marketing person,
-        /// filled with sales totals from the stored procedure. Any exception is caught, and
-        /// whatever list holds at that moment is returned.
+        /// filled with sales totals from the stored procedure. On error it shows a dialog and
+        /// returns null.
         /// </summary>
         public List<MasterCustomerView> GetMasterCustomerList(DateTime? fromTime, DateTime? toTime)
         {
@@ -421,6 +421,8 @@ namespace StoreSys.DataService.Repository
                 }
                 catch (Exception ex)
                 {
+                    UImessages.ShowDialog_a(ex.Message + "\nInnerException:" + ex.InnerException?.Message, "خطا");
+                    return null;
                 }
             }
 
@@ -446,6 +448,8 @@ namespace StoreSys.DataService.Repository
                 }
                 catch (Exception ex)
                 {
+                    UImessages.ShowDialog_a(ex.Message + "\nInnerException:" + ex.InnerException?.Message, "خطا");
+                    return null;
                 }
             }
 
