@@ -208,14 +208,15 @@ namespace StoreSys.DataService.Repository
 
                 var getPrdids = ListFirstAmountsInStore.Select(s => s.IdPrd).ToList();
                             
-                // Per product, takes the amount from the opening list when it has that id,
-                // otherwise from the row's own FirstAmount.
+                // Per product, takes the amount and wage from the opening list when it has that
+                // id, otherwise from the row's own FirstAmount and PriceA.
                 IEnumerable<MasterView> resultM = getDatafromDbMaster.Select(s => new MasterView
                 {
 
                     Amount = getPrdids.Any(a=> a == s.IdPrd) ? ListFirstAmountsInStore.FirstOrDefault(w => w.IdPrd == s.IdPrd).Amount : s.FirstAmount,
 
                     First = getPrdids.Any(a => a == s.IdPrd) ? ListFirstAmountsInStore.FirstOrDefault(w => w.IdPrd == s.IdPrd).First : s.FirstAmount,
+                    Wage = getPrdids.Any(a => a == s.IdPrd) ? ListFirstAmountsInStore.FirstOrDefault(w => w.IdPrd == s.IdPrd).Wage : (double)s.PriceA,
                     IdPrd = s.IdPrd,
                     CodeM = s.CodeM,
 
