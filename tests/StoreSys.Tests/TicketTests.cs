@@ -88,6 +88,19 @@ namespace StoreSys.Tests
             Line(frm, rice, 1);
             Assert.Equal(11, DataLayerTests.Stock(rice));
             Assert.Equal(new long[] { 1, 2 }, List(9).ListData.Select(t => t.Number_Ticket).OrderBy(n => n));
+
+            // Edited to the number of the other ticket: refused. Added with no line: asked for the line.
+            var rep = TestDb.Resolve<StoreTicket_I>();
+            var first = List(9).ListData.Single(t => t.Number_Ticket == 1);
+            first.Number_Ticket = 2;
+            using (var d = new Dialogs())
+            {
+                Assert.True(rep.Update(first, null).Error);
+                first.Id_TiketHed = 0;
+                Assert.True(rep.Add(first, null, null).Error);
+                Assert.Contains("لطفا ابتدا کالای مورد نظر را به جدول اضافه کنید", d.All);
+            }
+            Assert.Equal(new long[] { 1, 2 }, List(9).ListData.Select(t => t.Number_Ticket).OrderBy(n => n));
         }
 
         [Fact]
@@ -298,6 +311,12 @@ namespace StoreSys.Tests
             Assert.Equal(10, hed.DataRowCount);
             search.Text = "";
             Assert.Equal(10, hed.DataRowCount);
+
+            // The repository's search of a page passes over a field stored empty (NULL).
+            var rows = Enumerable.Range(0, 10).Select(i => (TicketView)hed.GetRow(i)).ToList();
+            rows.Where(t => t.Havale_Barname == "").ToList().ForEach(t => t.Havale_Barname = null);
+            using (new Dialogs())
+                Assert.Single(TestDb.Resolve<StoreTicket_I>().GetAllSearch("B-11", new PagingList<TicketView> { ListData = rows }).ListData);
         }
 
         [Fact]

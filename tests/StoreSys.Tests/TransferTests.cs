@@ -91,6 +91,13 @@ namespace StoreSys.Tests
             Assert.Equal(a.Id, issue.IdExDe);
             Assert.Equal(2, tickets.GetByIdView(issue.Id_TiketHed).Store_TicketDtls.Count);
             Assert.Equal(new[] { 4.0, 2.0 }, tickets.GetByIdView(receipt.Id_TiketHed).Store_TicketDtls.Select(s => s.Amount));
+
+            // A second transfer edited to the first one's number is refused.
+            var second = NewTransfer("T-2", (rice, 1));
+            var edited = F<TransferView>(second, "_model");
+            Close(second);
+            edited.Number = "T-1";
+            using (new Dialogs()) Assert.True(TestDb.Resolve<StoreTransfer_I>().Update(edited).Error);
         }
 
         [Fact]

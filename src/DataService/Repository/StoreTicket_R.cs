@@ -77,8 +77,8 @@ namespace StoreSys.DataService.Repository
                 {
                     // A new ticket has exactly one line, so the header totals are copied from that
                     // line instead of being summed.
-                    model.Total_Amount = child.Amount;
-                    model.Total_Wage = child.Wage;
+                    model.Total_Amount = child?.Amount ?? 0;
+                    model.Total_Wage = child?.Wage ?? 0;
                     model.DateModified = DateTime.Now;
                     model.User_Id = Utility.vuserC;
                     long Number_Ticket = 0;
@@ -201,12 +201,10 @@ namespace StoreSys.DataService.Repository
                             db.SaveChanges();
                         }
                         strerr = strerr + Environment.NewLine + "عملیات حذف سند انجام شد";
-                        tran.Commit();
                     }
                     catch (Exception exx)
                     {
                         strerr = strerr + Environment.NewLine + exx.Message;
-                        tran.Rollback();
                         db = Tools.resetDB(db);
                     }
                     new UserControls.frmMessageBox(2001, UserControls.frmMessageBox.enumHed.خطا, UserControls.frmMessageBox.enumBt.OK, "frmStoreTicket", strerr).ShowDialog();
@@ -471,8 +469,8 @@ namespace StoreSys.DataService.Repository
                     model.Total_Wage = model.Store_TicketDtls.Sum(s => s.Wage);
                     model.DateModified = DateTime.Now;
                     model.User_Id = Utility.vuserC;
-                    // In edit mode exactly one header with the same number and Kind is accepted,
-                    // because that header is taken to be this ticket.
+                    // In edit mode a header with the same number and Kind is accepted only when
+                    // it is this ticket.
                     if (CheckForSave(model, true, ref mess, db))
                     {
                         model.DateM = Date.FromFarsiDate(model.Date) ?? DateTime.Now;
@@ -853,12 +851,10 @@ namespace StoreSys.DataService.Repository
                 if (getwork.Any())
                 {
                     var count = getwork.Count();
-                    // In edit mode a single match is the ticket itself and is ignored. Two or more
-                    // matches still fail.
+                    // In edit mode only the ticket being edited may hold the same number.
                     if (editeMode)
                     {
-                        if (count == 1)
-                            count = 0;
+                        count = getwork.Count(f => f.Id_TiketHed != model.Id_TiketHed);
                     }
                     if (count > 0)
                     {
@@ -1570,17 +1566,17 @@ namespace StoreSys.DataService.Repository
                 Result = datasource;
                 if (!string.IsNullOrEmpty(searchkey))
                 {
-                    Result.ListData = Result.ListData.Where(w => w.Date.ToLower().Contains(searchkey.ToLower())
+                    Result.ListData = Result.ListData.Where(w => (w.Date ?? "").ToLower().Contains(searchkey.ToLower())
                     || w.Number_Ticket.ToString().ToLower().Contains(searchkey.ToLower())
-                    || w.Havale_Barname.ToLower().Contains(searchkey.ToLower())
+                    || (w.Havale_Barname ?? "").ToLower().Contains(searchkey.ToLower())
                     || w.CarNumber.ToLower().Contains(searchkey.ToLower())
-                    || w.CarCode.ToLower().Contains(searchkey.ToLower())
+                    || (w.CarCode ?? "").ToLower().Contains(searchkey.ToLower())
                     || w.CustomNumber.ToLower().Contains(searchkey.ToLower())
-                    || w.NameCustomer.ToLower().Contains(searchkey.ToLower())
+                    || (w.NameCustomer ?? "").ToLower().Contains(searchkey.ToLower())
                     || w.RunnerName.ToLower().Contains(searchkey.ToLower())
                     || w.Explain.ToLower().Contains(searchkey.ToLower())
                     || w.Serial_Factor.ToString().ToLower().Contains(searchkey.ToLower())
-                    || w.AccnoV.ToLower().Contains(searchkey.ToLower())).OrderByDescending(o => o.Number_Ticket).ToList();
+                    || (w.AccnoV ?? "").ToLower().Contains(searchkey.ToLower())).OrderByDescending(o => o.Number_Ticket).ToList();
                 }
                 return Result;
             }

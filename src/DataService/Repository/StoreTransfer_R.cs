@@ -1050,13 +1050,11 @@ namespace StoreSys.DataService.Repository
                     if (bader.Any())
                     {
                         var cbader = bader.Count();
-                        // In edit mode, exactly one match is assumed to be the transfer itself and
-                        // is allowed. Two or more matches, or any match when adding, is a
-                        // duplicate. A number that moves onto another transfer's number while
-                        // editing is accepted if only one other transfer has it.
+                        // In edit mode only the transfer being edited may hold the same number;
+                        // any match when adding is a duplicate.
                         if (editeMode)
                         {
-                            if (cbader == 1) cbader = 0;
+                            cbader = bader.Count(f => f.Id_TransferHed != model.Id_TransferHed);
                         }
                         if (cbader > 0)
                         {
